@@ -9,49 +9,8 @@ using System.Runtime.CompilerServices;
 
 namespace Pelvolia.Properties
 {
-    [GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
-    [DebuggerNonUserCode]
-    internal class Resources
+    public partial class Resources
     {
-        private static ResourceManager resourceMan;
-
-        private static CultureInfo resourceCulture;
-
-        internal Resources()
-        {
-        }
-
-        [EditorBrowsable(EditorBrowsableState.Advanced)]
-        internal static ResourceManager ResourceManager
-        {
-            get
-            {
-                if (resourceMan == null)
-                {
-                    var resourceManager = new ResourceManager("Pelvolia.Properties.Resources", typeof(Resources).Assembly);
-                    resourceMan = resourceManager;
-                }
-
-                return resourceMan;
-            }
-        }
-
-        [EditorBrowsable(EditorBrowsableState.Advanced)]
-        internal static CultureInfo Culture
-        {
-            get { return resourceCulture; }
-            set { resourceCulture = value; }
-        }
-
-        internal static Bitmap AddObject
-        {
-            get
-            {
-                object obj = ResourceManager.GetObject("AddObject", resourceCulture);
-                return (Bitmap)obj;
-            }
-        }
-
         internal static Bitmap Bottom2Top
         {
             get
@@ -66,15 +25,6 @@ namespace Pelvolia.Properties
             get
             {
                 object obj = ResourceManager.GetObject("Bottom2Top1", resourceCulture);
-                return (Bitmap)obj;
-            }
-        }
-
-        internal static Bitmap Close48x48
-        {
-            get
-            {
-                object obj = ResourceManager.GetObject("Close48x48", resourceCulture);
                 return (Bitmap)obj;
             }
         }
@@ -106,29 +56,11 @@ namespace Pelvolia.Properties
             }
         }
 
-        internal static Bitmap down_64x64
-        {
-            get
-            {
-                object obj = ResourceManager.GetObject("down 64x64", resourceCulture);
-                return (Bitmap)obj;
-            }
-        }
-
         internal static Bitmap drill_head
         {
             get
             {
                 object obj = ResourceManager.GetObject("drill head", resourceCulture);
-                return (Bitmap)obj;
-            }
-        }
-
-        internal static Bitmap drill_head_on
-        {
-            get
-            {
-                object obj = ResourceManager.GetObject("drill head on", resourceCulture);
                 return (Bitmap)obj;
             }
         }
@@ -147,24 +79,6 @@ namespace Pelvolia.Properties
             get
             {
                 object obj = ResourceManager.GetObject("fAN", resourceCulture);
-                return (Bitmap)obj;
-            }
-        }
-
-        internal static Bitmap FAN_RUNNING_48X48
-        {
-            get
-            {
-                object obj = ResourceManager.GetObject("FAN RUNNING 48X48", resourceCulture);
-                return (Bitmap)obj;
-            }
-        }
-
-        internal static Bitmap FAN2_48X48
-        {
-            get
-            {
-                object obj = ResourceManager.GetObject("FAN2 48X48", resourceCulture);
                 return (Bitmap)obj;
             }
         }
@@ -205,15 +119,6 @@ namespace Pelvolia.Properties
             }
         }
 
-        internal static Bitmap LaserOn
-        {
-            get
-            {
-                object obj = ResourceManager.GetObject("LaserOn", resourceCulture);
-                return (Bitmap)obj;
-            }
-        }
-
         internal static Bitmap LightBulbOff_48x48
         {
             get
@@ -228,15 +133,6 @@ namespace Pelvolia.Properties
             get
             {
                 object obj = ResourceManager.GetObject("LightBulbOn 48x48", resourceCulture);
-                return (Bitmap)obj;
-            }
-        }
-
-        internal static Bitmap MinusSign
-        {
-            get
-            {
-                object obj = ResourceManager.GetObject("MinusSign", resourceCulture);
                 return (Bitmap)obj;
             }
         }
@@ -304,15 +200,6 @@ namespace Pelvolia.Properties
             }
         }
 
-        internal static Bitmap PerfCenterCpl
-        {
-            get
-            {
-                object obj = ResourceManager.GetObject("PerfCenterCpl", resourceCulture);
-                return (Bitmap)obj;
-            }
-        }
-
         internal static Bitmap Play128x128
         {
             get
@@ -331,15 +218,6 @@ namespace Pelvolia.Properties
             }
         }
 
-        internal static Bitmap plus_Sign_big
-        {
-            get
-            {
-                object obj = ResourceManager.GetObject("plus Sign big", resourceCulture);
-                return (Bitmap)obj;
-            }
-        }
-
         internal static Bitmap PWM
         {
             get
@@ -354,15 +232,6 @@ namespace Pelvolia.Properties
             get
             {
                 object obj = ResourceManager.GetObject("SHowPlots", resourceCulture);
-                return (Bitmap)obj;
-            }
-        }
-
-        internal static Bitmap Stop48x48
-        {
-            get
-            {
-                object obj = ResourceManager.GetObject("Stop48x48", resourceCulture);
                 return (Bitmap)obj;
             }
         }
@@ -390,15 +259,6 @@ namespace Pelvolia.Properties
             get
             {
                 object obj = ResourceManager.GetObject("Temperature", resourceCulture);
-                return (Bitmap)obj;
-            }
-        }
-
-        internal static Bitmap TemperatureSetPoint
-        {
-            get
-            {
-                object obj = ResourceManager.GetObject("TemperatureSetPoint", resourceCulture);
                 return (Bitmap)obj;
             }
         }
