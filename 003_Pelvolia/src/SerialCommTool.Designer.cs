@@ -49,7 +49,7 @@ namespace Pelvolia
             this.CB0x80SendExtrusionInfo = new System.Windows.Forms.CheckBox();
             this.CB0x10LookAhead = new System.Windows.Forms.CheckBox();
             this.button3 = new System.Windows.Forms.Button();
-            this.logBox1 = new HyrelPrinterControls.LogMasterRichTextBox();
+            this.logBox1 = new ZalnotraPrinterControls.LogMasterRichTextBox();
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.COMToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.rEFRESHToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -532,7 +532,7 @@ namespace Pelvolia
         private System.Windows.Forms.Label labelReceiveIndicator;
         private System.Windows.Forms.Timer timer1;
         private System.Windows.Forms.ToolTip toolTip1;
-        public HyrelPrinterControls.LogMasterRichTextBox logBox1;
+        public ZalnotraPrinterControls.LogMasterRichTextBox logBox1;
         public System.Windows.Forms.Timer timerSerialProcessor;
         private System.Windows.Forms.Button button3;
         private System.Windows.Forms.CheckBox CB0x01Delta_X_Y_ScaleFactor;

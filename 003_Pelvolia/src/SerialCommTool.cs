@@ -6,7 +6,7 @@ using System.Drawing;
 using System.IO.Ports;
 using System.IO;
 using Pelvolia.Properties;
-using HyrelPrinterControls;
+using ZalnotraPrinterControls;
 using System.Linq;
 using System.Diagnostics;
 

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.IO.Ports;
 using Pelvolia.Properties;
-using HyrelPrinterControls;
+using ZalnotraPrinterControls;
 using System.Linq;
 
 namespace Pelvolia
@@ -426,7 +426,7 @@ namespace Pelvolia
                             }
 
                             if (Main.main.printPanel == null) return;
-                            Main.main.printPanel.ProcessHyrelMessage(incomingstring);//let the printpanel process all messages from printer
+                            Main.main.printPanel.ProcessZalnotraMessage(incomingstring);//let the printpanel process all messages from printer
                             incomingstring = "";//reset command string
                         }
                     }

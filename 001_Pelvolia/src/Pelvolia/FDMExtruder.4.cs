@@ -83,4 +83,23 @@ namespace Pelvolia
         BitScope,
         FilamentDispenser
     }
+
+    /// <summary>
+    /// Clone targets for M703, in this order: SendInitialPrintHeadParameters turns head11..head15
+    /// (1 to 5) into addresses 11 to 15 and head21..head25 (6 to 10) into 21 to 25.
+    /// </summary>
+    public enum cloneOptions
+    {
+        none,
+        head11,
+        head12,
+        head13,
+        head14,
+        head15,
+        head21,
+        head22,
+        head23,
+        head24,
+        head25
+    }
 }

@@ -334,7 +334,7 @@ namespace Pelvolia
         public bool heaterEnabled;
         public int FanSpeed;
         public int SelectedGroupBox;
-        public int headCloneAlias;
+        public cloneOptions headCloneAlias;
         /// <summary>
         /// Room for 24 group boxes (0x18).
         /// </summary>

@@ -1625,6 +1625,10 @@ namespace Pelvolia
                 GL.Material(MaterialFace.Front, MaterialParameter.Emission, new OpenTK.Graphics.Color4((byte)10, (byte)10, (byte)10, (byte)255));
             }
         }
+        public void SetGLMaterialColor(Color DesiredColor)
+        {
+            SetGLMaterialColor(DesiredColor, true);
+        }
         #endregion 3D graphics computations
         #region gcode generation
 
@@ -1720,7 +1724,7 @@ namespace Pelvolia
                     return "";
                 case ActionType.Gcode:
                     return "";
-                case ActionType.Image:
+                case ActionType.BitMap:
 
                     return "";
                 case ActionType.DXFFile:
@@ -1961,6 +1965,7 @@ namespace Pelvolia
             if (String.IsNullOrEmpty(RECIPEFORGCODE))
             {
                 RECIPEFORGCODE = ProjectComposer.getRecipe(RecipeInformation.RecipeType.RcpLaser_4200);
+                ReicpeFileName = RECIPEFORGCODE;
             }
             if (!File.Exists(RECIPEFORGCODE))
             {

@@ -1,6 +1,3 @@
-using AForge;
-using AForge.Imaging;
-using KiwiSprites;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -15,6 +12,7 @@ using System.Windows.Forms;
 
 using System.Xml.Serialization;
 using Utils;
+using VectorF = Pelvolia.DXFActionObject.VectorF;
 
 namespace Pelvolia
 {
@@ -527,7 +525,6 @@ namespace Pelvolia
 
             float GLx, GLy;
             float lineWidth;
-            ColorFromArray myPen;
 
 
             SetGLolor(Color.White); //using System.Drawing.Color;

@@ -31,6 +31,8 @@ namespace Pelvolia
         private List<List<List<IntPoint>>> masterClipperPath = new List<List<List<IntPoint>>>();
         private List<IntPoint> MovePath = new List<IntPoint>();
         polyline thePolyLine = null;
+        // Clipper paths are built at 100 times drawing units.
+        private float scaleValue = 100;
 
         public PointF dxfObjectCenter = new PointF();
         DxfElement workingDXFElement = new DxfElement();
@@ -1267,24 +1269,6 @@ namespace Pelvolia
                     }
                 }
             }
-        }
-
-        public void ShowDialog()
-        {
-            var cuttingEarDialog = new PolygonCuttingEarInterface.frmCuttingEars();
-            cuttingEarDialog.rdoSelect.Checked = true;
-
-            cuttingEarDialog.m_alSelectedPts.Add(new Point((int) Moves3D[0].start.X, (int) Moves3D[0].start.Y));
-            cuttingEarDialog.DrawCross((int) Moves3D[0].start.X, (int) Moves3D[0].start.Y);
-            int ii = 0;
-            foreach (BeginEndMove3D move3D in Moves3D)
-            {
-                ii++;
-                cuttingEarDialog.m_alSelectedPts.Add(new Point((int) move3D.end.X, (int) move3D.end.Y));
-                cuttingEarDialog.DrawCross((int) move3D.end.X, (int) move3D.end.Y);
-            }
-            cuttingEarDialog.Show();
-            cuttingEarDialog.btnCut_Click(null, null);
         }
 
         /// <summary>

@@ -9,8 +9,6 @@ using OpenTK.Graphics.OpenGL;
 using OpenTK.Graphics;
 using OpenTK.Input;
 
-using CSharpCode.SharpSvgLibrary.Svg;
-using CSharpCode.SharpSvgLibrary.Svg.Implementation;
 
 namespace Pelvolia
 {

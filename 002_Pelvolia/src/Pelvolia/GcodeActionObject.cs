@@ -1,5 +1,4 @@
-using AForge.Imaging.Filters;
-using HyrelPrinterControls;
+using ZalnotraPrinterControls;
 using OpenTK.Graphics.OpenGL;
 using System;
 using System.Collections.Generic;
@@ -154,7 +153,7 @@ namespace Pelvolia
         public GcodeActionObject()
             : base()
         {
-            actionType = ActionObject.ActionType.Gcode;
+            actionType = ActionType.Gcode;
         }
 
         public void LoadFile()

@@ -11,7 +11,7 @@ using System.Diagnostics;
 using System.IO;
 using Point3D = Pelvolia.Point3D;
 
-using HyrelPrinterControls;
+using ZalnotraPrinterControls;
 using AForge.Imaging;
 using FastColoredTextBoxNS;
 using System.Windows.Media.Media3D;

@@ -9,55 +9,6 @@ namespace Pelvolia.view {
         /// Required designer variable.
         /// </summary>
         private System.ComponentModel.IContainer components = null;
-        public Microsoft.Win32.RegistryKey printerKey;
-
-        public System.Windows.Forms.CheckBox CBInvertZHomeSense;
-        public System.Windows.Forms.NumericUpDown NUDG59Yoffset;
-        public System.Windows.Forms.NumericUpDown NUDG59Xoffset;
-        public System.Windows.Forms.NumericUpDown NUDG58Yoffset;
-        public System.Windows.Forms.NumericUpDown NUDG58Xoffset;
-        public System.Windows.Forms.NumericUpDown NUDG57Yoffset;
-        public System.Windows.Forms.NumericUpDown NUDG57Xoffset;
-        public System.Windows.Forms.NumericUpDown NUDG56Yoffset;
-        public System.Windows.Forms.NumericUpDown NUDG56Xoffset;
-        public System.Windows.Forms.NumericUpDown NUDG55Yoffset;
-        public System.Windows.Forms.NumericUpDown NUDG55Xoffset;
-        public System.Windows.Forms.NumericUpDown NUDG54Yoffset;
-        public System.Windows.Forms.NumericUpDown NUDG54Xoffset;
-        
-        private System.Windows.Forms.TextBox textBoxSurferbuddyRootDirectory;
-
-
-
-        public System.Windows.Forms.Panel background;
-        public System.Windows.Forms.Panel GridColor;
-        public System.Windows.Forms.Panel filament6;
-        public System.Windows.Forms.TrackBar trackBar25;
-        public System.Windows.Forms.Panel filament10;
-        public System.Windows.Forms.Panel filament9;
-        public System.Windows.Forms.Panel filament7;
-        public System.Windows.Forms.TrackBar trackBar21;
-        public System.Windows.Forms.TrackBar trackBar22;
-        public System.Windows.Forms.Panel filament8;
-        public System.Windows.Forms.TrackBar trackBar23;
-        public System.Windows.Forms.TrackBar trackBar24;
-        public System.Windows.Forms.Panel filament1;
-        public System.Windows.Forms.Panel filament4;
-        public System.Windows.Forms.TrackBar trackBar1;
-        public System.Windows.Forms.TrackBar trackBar2;
-        public System.Windows.Forms.TrackBar trackBar3;
-        public System.Windows.Forms.TrackBar trackBar4;
-        public System.Windows.Forms.Panel filament3;
-        public System.Windows.Forms.Panel filament2;
-        public System.Windows.Forms.Panel filament5;
-        public System.Windows.Forms.TrackBar trackBar5;
-        public System.Windows.Forms.TrackBar trackBarSelectedFilament;
-        public System.Windows.Forms.Panel selectedFilament;
-
-
-        public System.Windows.Forms.TextBox textBoxQcDumpPath;
-
-
 
         private void button5_Click(object sender,System.EventArgs e) {
             Main.main.HotInjectCommands.AddLast( "G56 X" + NUDG56Xoffset.Value.ToString() +

@@ -1,10 +1,7 @@
 namespace Pelvolia.view
 {
-    using PelvaTroControl;
     using ZalnotraPrinterControls;
     using Microsoft.Win32;
-    using PickandPlaceAllignment;
-    using ProjectComposer;
     using Pelvolia;
     using Pelvolia.model;
     using System;
@@ -39,9 +36,8 @@ namespace Pelvolia.view
             // printer name loads every default shown below.
             RegistryKey key = printerKey.CreateSubKey(printername);
             this.currentPrinterKey = key;
-            // This value is read as an int, while every other value here is cast to string. A
-            // stored value of the other kind would make the cast throw.
-            bool flag = 1 == ((int) key.GetValue("hasDumpArea", 0));
+            // Read with Convert, so the value may be stored as an int or as a string.
+            bool flag = 1 == Convert.ToInt32(key.GetValue("hasDumpArea", 0));
             // Each fallback is the control's current text, so a missing value leaves that text box
             // unchanged.
             this.TextBoxDumpAreaLeft.Text = (string) key.GetValue("dumpAreaLeft", this.TextBoxDumpAreaLeft.Text);
@@ -188,9 +184,10 @@ namespace Pelvolia.view
             Main.main.InvertXHomeSense = this.CBInvertXHomeSense.Checked;
             Main.main.InvertYHomeSense = this.CBInvertYHomeSense.Checked;
             Main.main.InvertZHomeSense = this.CBInvertZHomeSense.Checked;
-            Main.main.InvertWHomeSense = this.CBInvertAHomeSense.Checked;
-            Main.main.InvertAHomeSense = this.CBInvertBHomeSense.Checked;
-            Main.main.InvertBHomeSense = this.CBInvertCHomeSense.Checked;
+            // Main has no C flag: W takes the C box, and A and B take their own boxes.
+            Main.main.InvertWHomeSense = this.CBInvertCHomeSense.Checked;
+            Main.main.InvertAHomeSense = this.CBInvertAHomeSense.Checked;
+            Main.main.InvertBHomeSense = this.CBInvertBHomeSense.Checked;
             Main.main.ReverseXMotor = this.CBReverseXMotor.Checked;
             Main.main.ReverseYMotor = this.CBReverseYMotor.Checked;
             // The composer gets the simple-mode flag only after it has been read from its checkbox
@@ -275,10 +272,9 @@ namespace Pelvolia.view
                     {
                         valueName = strArray[0].Trim();
                         data = strArray[1].Trim();
-                        // The prefix is tested on the untrimmed name, so a line with leading
-                        // spaces is not imported. Names with an unlisted prefix are dropped, and a
-                        // stored value is always written as a string.
-                        if (strArray[0].StartsWith("NUD"))
+                        // Names with an unlisted prefix are dropped, and a stored value is always
+                        // written as a string.
+                        if (valueName.StartsWith("NUD"))
                         {
                             key.SetValue(valueName, data);
                             // A beep marks that a pulses-per-mm value has been changed by the
@@ -288,15 +284,15 @@ namespace Pelvolia.view
                                 SystemSounds.Asterisk.Play();
                             }
                         }
-                        else if (strArray[0].StartsWith("CB"))
+                        else if (valueName.StartsWith("CB") || valueName.StartsWith("checkBox"))
                         {
                             key.SetValue(valueName, data);
                         }
-                        else if (strArray[0].StartsWith("TextBox"))
+                        else if (valueName.StartsWith("TextBox", StringComparison.OrdinalIgnoreCase) || valueName.StartsWith("dumpArea") || valueName == "filterPath")
                         {
                             key.SetValue(valueName, data);
                         }
-                        else if (strArray[0].StartsWith("comboBox"))
+                        else if (valueName.StartsWith("comboBox"))
                         {
                             key.SetValue(valueName, data);
                         }
@@ -454,9 +450,6 @@ namespace Pelvolia.view
                     Main.main.WarmInjectCommands.AddLast(str4);
                     Main.main.RTBGCodeEditor.AppendText(str4 + "\n");
                 }
-                // This is queued every time, while GetPrinterSettingsStrings adds M660 only when Z
-                // homes in the reverse direction.
-                Main.main.WarmInjectCommands.AddLast("M762 P666 S1;*M660 H0 Z" + this.NUDZHomeSensorOffset.Value + " \n");
             }
         }
 

@@ -191,7 +191,7 @@ namespace Pelvolia.view
 
         private void CBToggleSuctionHead2OnOff_CheckedChanged(object sender, System.EventArgs e)
         {
-            if (CBToggleSuctionHead1OnOff.Checked)
+            if (CBToggleSuctionHead2OnOff.Checked)
             {
                 injectManualCommand("M8 S100"); // 100 percent
             }
@@ -840,9 +840,9 @@ namespace Pelvolia.view
         {
             string startFolder = System.IO.Path.GetDirectoryName(SourceFileName);
             string FileNameOnly = System.IO.Path.GetFileNameWithoutExtension(SourceFileName);
-            string dirName = startFolder + "\\" + "Backups" + "\\";
+            string dirName = System.IO.Path.Combine(startFolder, "Backups");
             if (!System.IO.Directory.Exists(dirName)) System.IO.Directory.CreateDirectory(dirName);
-            dirName = dirName + "\\" + FileNameOnly + "\\";
+            dirName = System.IO.Path.Combine(dirName, FileNameOnly);
             if (!System.IO.Directory.Exists(dirName)) System.IO.Directory.CreateDirectory(dirName);
             string BackupTargetName = "";
 
@@ -855,7 +855,7 @@ namespace Pelvolia.view
                     System.IO.Directory.CreateDirectory(dirName);
                 }
 
-                string filenamebase = dirName + "\\" + "Backup";
+                string filenamebase = System.IO.Path.Combine(dirName, "Backup");
 
 
                 // Backup files have no extension. The number is appended directly to "Backup".
@@ -935,21 +935,21 @@ namespace Pelvolia.view
         }
 
         /// <summary>
-        /// Queues the inspection run on HotInjectCommands: first the homing commands, then for each
+        /// Queues the inspection run on WarmInjectCommands: first the homing commands, then for each
         /// visible PCB row a move, a dwell, M791 and another dwell, and finally the closing
         /// commands. Rows whose cell 1 is null or FALSE are skipped.
         /// </summary>
         private void MakePicturesOfAllPCBParts(object sender, System.EventArgs e)
         {
-             UseMicroScopeOffset.Checked = true;
+             UseTopCamera.Checked = true;
 
             SetZForPcbInspection();
             float pnpxLocation = 0.0f;
             float pnpyLocation = 0.0f;
 
-            Pelvolia.Main.main.HotInjectCommands.AddLast("G53");
+            Pelvolia.Main.main.WarmInjectCommands.AddLast("G53");
 
-            Pelvolia.Main.main.HotInjectCommands.AddLast("G28 X0 Y0"); // Home on the X and Y axis
+            Pelvolia.Main.main.WarmInjectCommands.AddLast("G28 X0 Y0"); // Home on the X and Y axis
 
             string pcbPartWillShow = "";
             foreach (System.Windows.Forms.DataGridViewRow row in DGVPickNPlacePCB.Rows)
@@ -964,24 +964,24 @@ namespace Pelvolia.view
 
                 pnpxLocation = System.Convert.ToSingle(row.Cells[2].Value);
                 pnpyLocation = System.Convert.ToSingle(row.Cells[3].Value);
-                // This move goes through WarmInjectCommand, not through the HotInjectCommands list
-                // that the surrounding steps are appended to.
+                // This move goes through WarmInjectCommand, the same list the surrounding steps are
+                // appended to, so the picture is taken after the move.
                 SendToLocationWithPickandPlaceOffsets(pnpxLocation, pnpyLocation);
 
                 // pausetomove
-                Pelvolia.Main.main.HotInjectCommands.AddLast("G4 P500");
+                Pelvolia.Main.main.WarmInjectCommands.AddLast("G4 P500");
 
 
-                Pelvolia.Main.main.HotInjectCommands.AddLast("M791");
+                Pelvolia.Main.main.WarmInjectCommands.AddLast("M791");
                 // pausetocapture
 
-                Pelvolia.Main.main.HotInjectCommands.AddLast("G4 P500");
+                Pelvolia.Main.main.WarmInjectCommands.AddLast("G4 P500");
 
 
             }
 
-            Pelvolia.Main.main.HotInjectCommands.AddLast("G53 X0 Y0");
-            Pelvolia.Main.main.HotInjectCommands.AddLast("M30 ; end of the automatic loop");
+            Pelvolia.Main.main.WarmInjectCommands.AddLast("G53 X0 Y0");
+            Pelvolia.Main.main.WarmInjectCommands.AddLast("M30 ; end of the automatic loop");
 
         }
 
@@ -1020,7 +1020,7 @@ namespace Pelvolia.view
             Microsoft.Win32.RegistryKey k = printerKey.CreateSubKey("Hydra");
             string trdir = (string)k.GetValue("textBoxSurferbuddyRootDirectory", "Y:\\Master Components\\");
 
-            trdir += partNumber;
+            trdir = System.IO.Path.Combine(trdir, partNumber);
 
             CurrentPart = partNumber;
             currentPartDirectory = trdir;
@@ -1029,7 +1029,7 @@ namespace Pelvolia.view
 
             Pelvolia.Main.main.fileSystemTreeViewPartData.Load(trdir);
 
-            string path = trdir + "\\" + "Properties";
+            string path = System.IO.Path.Combine(trdir, "Properties");
 
             if (!System.IO.File.Exists(path)) return;
 

@@ -91,11 +91,11 @@ namespace Pelvolia.view
             // The sign is negated, so "up" sends the negative of the button value.
             float DistanceToMove = -((ArrowButton)sender).CurrentValueF;
             if (CBFineMove.Checked) DistanceToMove *= 0.05F;
-            // While big Z moves are off, any distance above 1.0 is capped at 1.0 before unit
-            // conversion. With a step of 5, for example, only 1.0 is used.
+            // While big Z moves are off, the move is capped at 1.0 in size before unit
+            // conversion. With a step of 5, for example, only -1.0 is used.
             if (!checkBoxEnableBigZMove.Checked)
             {
-                if (DistanceToMove > 1.0F) DistanceToMove = 1.0F;
+                if (DistanceToMove < -1.0F) DistanceToMove = -1.0F;
 
             }else
 
@@ -207,7 +207,7 @@ namespace Pelvolia.view
         /// </summary>
         public void ProcessHeatercontrolString( int HHIndex, string propertiesString)
         {
-            if(HHIndex > Extruders.Length) return;
+            if(HHIndex >= Extruders.Length) return;
             Extruders[HHIndex].textBoxSoapDisplay.Text = Extruders[HHIndex].SoapString = propertiesString;
             Extruders[HHIndex].DeSerialize(propertiesString);
             // When this head state flag is set, the stored head temperature becomes the desired
@@ -890,7 +890,7 @@ namespace Pelvolia.view
         }
         /// <summary>
         /// Both zero-based head numbers and bus addresses are accepted. Addresses 16 and 26 map to
-        /// slots 12 and 10 here, unlike ConvertToHeadIndex. Non-numeric input is caught and logged.
+        /// slots 10 and 12, as in ConvertToHeadIndex. Non-numeric input is caught and logged.
         /// </summary>
         public void RegisterBootLoader(String Valuestring)// This reports bootloaders that are running
         {
@@ -915,13 +915,13 @@ namespace Pelvolia.view
                     case 13: SetupBootloader( 2); break;
                     case 14: SetupBootloader( 3); break;
                     case 15: SetupBootloader( 4); break;
-                    case 16: SetupBootloader( 12); break;
+                    case 16: SetupBootloader( 10); break;
                     case 21: SetupBootloader( 5); break;
                     case 22: SetupBootloader( 6); break;
                     case 23: SetupBootloader( 7); break;
                     case 24: SetupBootloader( 8); break;
                     case 25: SetupBootloader( 9); break;
-                    case 26: SetupBootloader( 10); break;
+                    case 26: SetupBootloader( 12); break;
                     case 41: SetupBootloader( 11); break;
 
                     case 91: { HotBed1.Enabled = true; hotBed1ToolStripMenuItem.Enabled = true; HotBed1.Text ="HotBed" ; } break;

@@ -380,7 +380,7 @@ namespace Pelvolia.view
                     // Moves the center by the dragged pixels times seconds per pixel, so the trace
                     // follows the cursor one-for-one. Dragging right gives a negative x and shows
                     // earlier time.
-                    double change = x * workingTemperatureDataSet.currentZoomLevel * TimeSpan.TicksPerSecond;
+                    double change = x * workingTemperatureDataSet.CurrentZoomLevel * TimeSpan.TicksPerSecond;
                     this.centerTime += change;
                     // Restarting from the current x makes each move event apply only the distance
                     // since the previous one.

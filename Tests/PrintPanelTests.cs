@@ -1,0 +1,105 @@
+using System.Drawing;
+using System.Windows.Forms;
+using Pelvolia.view;
+using Xunit;
+
+namespace Pelvolia.Tests
+{
+    [Collection("main window")]
+    public class PrintPanelTests
+    {
+        private readonly MainWindowFixture fixture;
+        private readonly PrintPanel panel;
+
+        public PrintPanelTests(MainWindowFixture fixture)
+        {
+            this.fixture = fixture;
+            panel = fixture.Window.printPanel;
+            fixture.Sent();
+        }
+
+        [Fact]
+        public void MainWindowOpensWithThePrintPanelAndItsImages()
+        {
+            Assert.Same(fixture.Window, Main.main);
+            Assert.True(panel.Visible);
+            Assert.IsType<Bitmap>(Properties.Resources.Transfer_Text_right);
+        }
+
+        [Fact]
+        public void HeadPanelHeaterSwitchesItsHeadOnAndOff()
+        {
+            panel.ProcessZalnotraMessage(">RG:11\n");
+            fixture.Sent();
+            FDMExtruder head = panel.Extruders[0];
+            head.NudDesiredFushionTemp.Value = 200;
+            head.TBFusionChamberHeaterEnable.PerformClick();
+            Assert.Contains("M104 S200 T11", fixture.Sent());
+            head.TBFusionChamberHeaterEnable.PerformClick();
+            Assert.Contains("M104 S0 T11", fixture.Sent());
+        }
+
+        [Fact]
+        public void JogSendsARelativeMoveScaledForFineMoveAndInches()
+        {
+            panel.arrowButtonZPlus.PerformClick();
+            Assert.Equal("G91\nG0 Z1\nG90", fixture.Sent());
+
+            panel.CBFineMove.Checked = true;
+            panel.TBMMInch.PerformClick();
+            fixture.Sent();
+            panel.arrowButtonZPlus.PerformClick();
+            panel.TBMMInch.PerformClick();
+            panel.CBFineMove.Checked = false;
+            Assert.StartsWith("G91\nG0 Z0.00196", fixture.Sent());
+        }
+
+        [Fact]
+        public void MachineIOButtonsSendTheirCommands()
+        {
+            panel.tabControlMain.SelectedTab = panel.tabPageMachineIO;
+            foreach (Control control in panel.groupBoxMachineIO.Controls)
+            {
+                if (control is Button) ((Button)control).PerformClick();
+            }
+            string sent = fixture.Sent();
+            foreach (string code in new[] { "M41", "M42", "M44", "M45", "M868", "M869", "M671 S1", "M671 S0" })
+                Assert.Contains(code, sent);
+        }
+
+        [Fact]
+        public void ZCalibrationSendsM682AndTheAnswersFillTheHomeBoxes()
+        {
+            panel.tabControlMain.SelectedTab = panel.tabPageMachineIO;
+            panel.buttonCalibrateZAxis.PerformClick();
+            Assert.Contains("M682", fixture.Sent());
+            panel.ProcessZalnotraMessage(">Z1:1.234\n");
+            panel.ProcessZalnotraMessage(">Z5:-0.500\n");
+            Assert.Equal(1.234m, panel.NUDZHome1.Value);
+            Assert.Equal(-0.5m, panel.NUDZHome5.Value);
+        }
+
+        [Fact]
+        public void PrinterReportsUpdateTheHeadPanelsPositionsAndLogs()
+        {
+            FDMExtruder head = panel.Extruders[1];
+            panel.Extruders[0].HEADTYPE = HeadType.Volcano_25;
+            panel.ProcessZalnotraMessage(">RI:12:SOP:" + panel.Extruders[0].serializeTool() + "\n");
+            Assert.Equal(HeadType.Volcano_25, head.HEADTYPE);
+
+            panel.ProcessZalnotraMessage(">RT:T12 195.5 40 25 50\n");
+            Assert.Equal("195.5°C", head.labelActualTemperature.Text);
+
+            panel.ProcessZalnotraMessage(">PO:X10.5:Y20:Z3:A0:B0:C0:F1200\n");
+            Assert.Contains("10.5", panel.labelAbsoluteX.Text);
+
+            panel.ProcessZalnotraMessage(">RM:12\n");
+            Assert.False(head.Enabled);
+            panel.ProcessZalnotraMessage(">RG:12\n");
+            Assert.True(head.Enabled);
+
+            panel.ProcessZalnotraMessage(">ER:CAN timeout\n");
+            Assert.Contains("CAN timeout", fixture.Window.LogBox.Text);
+        }
+    }
+}
