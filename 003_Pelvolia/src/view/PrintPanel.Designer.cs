@@ -272,21 +272,21 @@ namespace Pelvolia.view
             // flowLayoutPanelHeads
             // 
             this.flowLayoutPanelHeads.AutoScroll = true;
-            this.flowLayoutPanelHeads.Controls.Add(this.HotBed2);
-            this.flowLayoutPanelHeads.Controls.Add(this.HotBed1);
-            this.flowLayoutPanelHeads.Controls.Add(this.fdmExtruder13);
-            this.flowLayoutPanelHeads.Controls.Add(this.fdmExtruder12);
-            this.flowLayoutPanelHeads.Controls.Add(this.fdmExtruder10);
-            this.flowLayoutPanelHeads.Controls.Add(this.fdmExtruder9);
-            this.flowLayoutPanelHeads.Controls.Add(this.fdmExtruder8);
-            this.flowLayoutPanelHeads.Controls.Add(this.fdmExtruder7);
-            this.flowLayoutPanelHeads.Controls.Add(this.fdmExtruder6);
-            this.flowLayoutPanelHeads.Controls.Add(this.fdmExtruder11);
-            this.flowLayoutPanelHeads.Controls.Add(this.fdmExtruder5);
-            this.flowLayoutPanelHeads.Controls.Add(this.fdmExtruder4);
-            this.flowLayoutPanelHeads.Controls.Add(this.fdmExtruder3);
-            this.flowLayoutPanelHeads.Controls.Add(this.fdmExtruder2);
             this.flowLayoutPanelHeads.Controls.Add(this.fdmExtruder1);
+            this.flowLayoutPanelHeads.Controls.Add(this.fdmExtruder2);
+            this.flowLayoutPanelHeads.Controls.Add(this.fdmExtruder3);
+            this.flowLayoutPanelHeads.Controls.Add(this.fdmExtruder4);
+            this.flowLayoutPanelHeads.Controls.Add(this.fdmExtruder5);
+            this.flowLayoutPanelHeads.Controls.Add(this.fdmExtruder11);
+            this.flowLayoutPanelHeads.Controls.Add(this.fdmExtruder6);
+            this.flowLayoutPanelHeads.Controls.Add(this.fdmExtruder7);
+            this.flowLayoutPanelHeads.Controls.Add(this.fdmExtruder8);
+            this.flowLayoutPanelHeads.Controls.Add(this.fdmExtruder9);
+            this.flowLayoutPanelHeads.Controls.Add(this.fdmExtruder10);
+            this.flowLayoutPanelHeads.Controls.Add(this.fdmExtruder12);
+            this.flowLayoutPanelHeads.Controls.Add(this.fdmExtruder13);
+            this.flowLayoutPanelHeads.Controls.Add(this.HotBed1);
+            this.flowLayoutPanelHeads.Controls.Add(this.HotBed2);
             this.flowLayoutPanelHeads.ContextMenuStrip = this.contextMenuStripHeads;
             this.flowLayoutPanelHeads.Dock = System.Windows.Forms.DockStyle.Top;
             this.flowLayoutPanelHeads.Name = "flowLayoutPanelHeads";
