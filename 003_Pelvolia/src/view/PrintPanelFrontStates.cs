@@ -756,7 +756,7 @@ namespace Pelvolia.view
                 Main.printerSettings.textBoxSoftwareVersion.Text = ResponeParameters[2];
                 Main.printerSettings.textBoxMCUType.Text = ResponeParameters[3];
                 Main.printerSettings.textBoxUID.Text = ResponeParameters[4];
-                Main.printerSettings.textBoxMasterUart.Text = ResponeParameters[5];
+                Main.printerSettings.textBoxMasterUart.Text = ResponeParameters[5].Trim();
 
                 // A BOOTUP notice in the UART field triggers a ping before communications are
                 // reset.
