@@ -658,6 +658,7 @@ namespace Pelvolia.view
 
                 }
             }
+            ProcessTemperatures_storeTemperatureHistoryData();
         }
 
         /// <summary>
@@ -729,13 +730,29 @@ namespace Pelvolia.view
         }
 		
 		
+        /// <summary>
+        /// Adds one entry to the temperature history per temperature report: per Extruders slot the actual
+        /// temperature, the target the heater is set to (DesriedTemperature, 0 while off) and the heater and fan
+        /// duty; chamber temperature and humidity as the first installed head reports them, whose actual
+        /// temperature becomes lastReportedTemperature. The temperature view repaints while it shows this history.
+        /// </summary>
         public void ProcessTemperatures_storeTemperatureHistoryData()
         {
             StringBuilder sb = new StringBuilder();
+            double[] actual = new double[Extruders.Length], target = new double[Extruders.Length];
+            double[] heaterDuty = new double[Extruders.Length], fanDuty = new double[Extruders.Length];
+            int slot = 0;
             foreach (FDMExtruder ExtruderToCheck in Extruders)
             {
-
+                actual[slot] = ExtruderToCheck.ActualTemperature;
+                target[slot] = ExtruderToCheck.DesriedTemperature;
+                heaterDuty[slot] = ExtruderToCheck.HEATERDUTY;
+                fanDuty[slot++] = ExtruderToCheck.FanDuty;
             }
+            FDMExtruder reporting = Array.Find(Extruders, head => head.INSTALLED) ?? Extruders[0];
+            lastReportedTemperature = reporting.ActualTemperature;
+            Main.main.TemperatureHistory.AddEntry(actual, target, heaterDuty, fanDuty, reporting.ChamberTemp, reporting.Humidity);
+            if (Main.main.temperatureView1.workingTemperatureDataSet == Main.main.TemperatureHistory) Main.main.temperatureView1.Invalidate();
         }
         /// <summary>
         /// The connection flag is set and the motion fault is cleared before the fields are

@@ -7,6 +7,8 @@ using System.Linq;
 using System.Windows.Forms;
 using Pelvolia.model;
 using System.IO;
+using System.Globalization;
+using System.Text;
 using System.Xml.Serialization;
 using Microsoft.Win32;
 
@@ -57,6 +59,8 @@ namespace Pelvolia.view
             InitializeComponent();
 
             workingTemperatureDataSet = currentTemperatureHistory;
+            // The job view shows the live history, which holds the running job's temperatures.
+            temperatureDataSetJobView = currentTemperatureHistory;
             workingTemperatureDataSet.CurrentZoomLevel = 1;
             // The zoom level counts seconds per pixel, so the visible span is zoom × width
             // seconds. At zoom 1 and the designer width of 976, that is 976 s, or 9,760,000,000
@@ -150,8 +154,10 @@ namespace Pelvolia.view
                 timespanInticks = workingTemperatureDataSet.CurrentZoomLevel * width2;
                 timespanInticks *= TimeSpan.TicksPerSecond;
                 HalfSpan = timespanInticks / 2;
-                // Keeps the window from starting before the first sample; nothing here limits it
-                // against maxTime.
+                // Keeps the window's center from passing the last sample (so a data set viewed
+                // after another one shows its own times) and the window from starting before the
+                // first sample.
+                if (centerTime > workingTemperatureDataSet.currentHistory.maxTime) centerTime = workingTemperatureDataSet.currentHistory.maxTime;
                 if (centerTime < (minTime + HalfSpan)) centerTime = minTime + HalfSpan;
                 lefttime = centerTime - HalfSpan;
                 righttime = centerTime + HalfSpan;
@@ -178,14 +184,14 @@ namespace Pelvolia.view
             this.axisWidth = (float)rect.Width;
             float x2 = x1 + this.axisWidth;
 
-            float xValue = 100;
+            float xValue = x1;
             double num2 = this.righttime - this.timeTick;
-            int num3 = Width / 10;
+            float num3 = rect.Width / 10f;
             SolidBrush solidBrush = new SolidBrush(currentTemperatureHistory.fontColor);
             DateTime dt;
             string str;
-            // Vertical grid lines step a tenth of the control width starting from x = 100. Each
-            // label shows its tick time as hh:mm:ss on a 12-hour clock.
+            // Vertical grid lines step a tenth of the plot width from its left edge, one per time
+            // tick. Each label shows its tick time as hh:mm:ss on a 12-hour clock.
             for (; num < num2; num += this.timeTick)
                 {
                 g.DrawLine(gridPen, xValue, y2, xValue, y3);
@@ -240,7 +246,7 @@ namespace Pelvolia.view
 
             int extruderCount = Main.main.printPanel.Extruders.Length;
             int index = 0;
-            int listsize = currentTemperatureHistory.currentHistory.entries.Count;
+            int listsize = workingTemperatureDataSet.currentHistory.entries.Count;
 
             int extrd;
             double timediff;
@@ -263,12 +269,12 @@ namespace Pelvolia.view
             // follows an out-of-order one would be missed.
             for (index = 0; index < listsize; index++)
                 {
-                if (currentTemperatureHistory.currentHistory.entries[index].time < lefttime) continue;
-                if (currentTemperatureHistory.currentHistory.entries[index].time > righttime) break;
-                timediff = (currentTemperatureHistory.currentHistory.entries[index].time - lefttime);
-                // Turns ticks into pixels from the left edge, because the zoom level is seconds
+                if (workingTemperatureDataSet.currentHistory.entries[index].time < lefttime) continue;
+                if (workingTemperatureDataSet.currentHistory.entries[index].time > righttime) break;
+                timediff = (workingTemperatureDataSet.currentHistory.entries[index].time - lefttime);
+                // Turns ticks into pixels from the plot's left edge, because the zoom level is seconds
                 // per pixel. With zoom 2, a sample 60 s after lefttime lands at 60 / 2 = 30 px.
-                float time = (float)timediff / (float)((float)(workingTemperatureDataSet.CurrentZoomLevel * TimeSpan.TicksPerSecond));
+                float time = x1 + (float)timediff / (float)((float)(workingTemperatureDataSet.CurrentZoomLevel * TimeSpan.TicksPerSecond));
                 for (extrd = 0; extrd < extruderCount; extrd++)
                     {
                     FDMExtruder ext = Main.main.printPanel.Extruders[extrd];
@@ -280,18 +286,18 @@ namespace Pelvolia.view
                         {
                         // ExtrdrDataArray is indexed by extruder slot, so every entry must hold an
                         // element for each slot up to the last enabled extruder.
-                        temperature = (currentTemperatureHistory.currentHistory.entries[index].ExtrdrDataArray[extrd].ActualTemperature);
+                        temperature = (workingTemperatureDataSet.currentHistory.entries[index].ExtrdrDataArray[extrd].ActualTemperature);
                         ext.ActualTemperatureList.AddLast(new PointF((float)time, (float)(y2 - tempScale * temperature)));
                         }
                     if (ext.TBPlotDesiredTemp.STATE)
                         {
 
-                        temperature = currentTemperatureHistory.currentHistory.entries[index].ExtrdrDataArray[extrd].TargetTemperature;
+                        temperature = workingTemperatureDataSet.currentHistory.entries[index].ExtrdrDataArray[extrd].TargetTemperature;
                         ext.DesiredTemperatureList.AddLast(new PointF((float)time, (float)(y2 - tempScale * temperature)));
                         }
                     if (ext.TBPlotHeaterDuty.STATE)
                         {
-                        temperature = (currentTemperatureHistory.currentHistory.entries[index].ExtrdrDataArray[extrd].HeaterDuty);
+                        temperature = (workingTemperatureDataSet.currentHistory.entries[index].ExtrdrDataArray[extrd].HeaterDuty);
 
                         // Duty values use the temperature scale too, so a duty of 100 lies on the
                         // 100° grid line.
@@ -299,16 +305,16 @@ namespace Pelvolia.view
                         }
                     if (ext.TBPlotDFanDuty.STATE)
                         {
-                        temperature = (currentTemperatureHistory.currentHistory.entries[index].ExtrdrDataArray[extrd].FanDuty);
+                        temperature = (workingTemperatureDataSet.currentHistory.entries[index].ExtrdrDataArray[extrd].FanDuty);
                         ext.FanDutyCycleList.AddLast(new PointF((float)time, (float)(y2 - tempScale * temperature)));
                         }
                     }
 
                 // Humidity and chamber points are gathered for every in-window entry regardless of
                 // any toggle. They are drawn only when HotBed1's fan duty toggle is on.
-                temperature = currentTemperatureHistory.currentHistory.entries[index].Humidity;
+                temperature = workingTemperatureDataSet.currentHistory.entries[index].Humidity;
                 humidityList.AddLast(new PointF((float)time, (float)(y2 - tempScale * temperature)));
-                temperature = currentTemperatureHistory.currentHistory.entries[index].ChamberTemp;
+                temperature = workingTemperatureDataSet.currentHistory.entries[index].ChamberTemp;
                 chamberTemperatureList.AddLast(new PointF((float)time, (float)(y2 - tempScale * temperature)));
 
                 }
@@ -463,11 +469,11 @@ namespace Pelvolia.view
                     delta += 20;
                     }
 
-                // Zoom-out stops at 600 s per pixel. This handler does not repaint, so the new
-                // zoom shows on the next paint.
+                // Zoom-out stops at 600 s per pixel.
                 if (delta > 600) delta = 600;
                 workingTemperatureDataSet.CurrentZoomLevel = delta;
                 }
+            this.Invalidate();
             }
 
         private void CBShowExtruder1_CheckedChanged(object sender, EventArgs e)
@@ -577,17 +583,36 @@ namespace Pelvolia.view
 
             if (result012 == DialogResult.OK)
                 {
-                string filename = cOpenFileDialog1.FileName;
-                using (StreamWriter file = new System.IO.StreamWriter(filename))
-                    {
-                    // Writes the header only: four extruders with actual, programmed, heater and
-                    // fan columns each, then the hot bed's three, then the G-code line. No data
-                    // rows are written.
-                    file.WriteLine("TIME::,Act_Temp1,Prg_Temp1,HtrDuty1,FanDuty1,Act_Temp2,Prg_Temp2,HtrDuty2,FanDuty2,Act_Temp3,Prg_Temp3,HtrDuty3,FanDuty3,Act_Temp4,Prg_Temp4,HtrDuty4,FanDuty4,Act_TempHB,Prg_TempHB,HtrDutyHB,GcodeLine");
+                ExportCurrentViewToFile(cOpenFileDialog1.FileName);
+                }
+            }
 
-                    file.Close();
-                    file.Dispose();
+        /// <summary>
+        /// Writes the data set being viewed to filename as CSV: the header, then one row per entry
+        /// with its time, heads 1-4 (slots 0-3) and hot bed 1 (slot 13). Entries hold no G-code
+        /// line, so that column stays empty.
+        /// </summary>
+        public void ExportCurrentViewToFile(string filename)
+            {
+            using (StreamWriter file = new System.IO.StreamWriter(filename))
+                {
+                // The header: four extruders with actual, programmed, heater and fan columns
+                // each, then the hot bed's three, then the G-code line.
+                file.WriteLine("TIME::,Act_Temp1,Prg_Temp1,HtrDuty1,FanDuty1,Act_Temp2,Prg_Temp2,HtrDuty2,FanDuty2,Act_Temp3,Prg_Temp3,HtrDuty3,FanDuty3,Act_Temp4,Prg_Temp4,HtrDuty4,FanDuty4,Act_TempHB,Prg_TempHB,HtrDutyHB,GcodeLine");
+                foreach (TemperatureDataSet.TemperatureEntry entry in workingTemperatureDataSet.currentHistory.entries)
+                    {
+                    StringBuilder row = new StringBuilder(new DateTime(entry.time).ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture));
+                    foreach (int slot in new[] { 0, 1, 2, 3, 13 })
+                        {
+                        TemperatureDataSet.ExtruderTemperature head = entry.ExtrdrDataArray[slot];
+                        row.Append(string.Format(CultureInfo.InvariantCulture, ",{0},{1},{2}", head.ActualTemperature, head.TargetTemperature, head.HeaterDuty));
+                        if (slot != 13) row.Append(string.Format(CultureInfo.InvariantCulture, ",{0}", head.FanDuty));
+                        }
+                    file.WriteLine(row.Append(",").ToString());
                     }
+
+                file.Close();
+                file.Dispose();
                 }
             }
 
@@ -624,17 +649,20 @@ namespace Pelvolia.view
             {
             // Puts the first sample at the left edge of the window.
             this.centerTime = workingTemperatureDataSet.currentHistory.minTime + HalfSpan;
+            this.Invalidate();
             }
 
         private void gotoCenterTimeToolStripMenuItem_Click(object sender, EventArgs e)
             {
-            this.centerTime = (workingTemperatureDataSet.currentHistory.maxTime - workingTemperatureDataSet.currentHistory.minTime);
+            this.centerTime = (workingTemperatureDataSet.currentHistory.maxTime + workingTemperatureDataSet.currentHistory.minTime) / 2;
+            this.Invalidate();
             }
 
         private void gotoLastTimeToolStripMenuItem_Click(object sender, EventArgs e)
             {
             // Puts the last sample at the right edge of the window.
             this.centerTime = workingTemperatureDataSet.currentHistory.maxTime - HalfSpan;
+            this.Invalidate();
             }
 
         private void button1_Click(object sender, EventArgs e)
@@ -644,7 +672,7 @@ namespace Pelvolia.view
         private void watchHistoryToolStripMenuItem_Click(object sender, EventArgs e)
             {
 
-            if (temperatureDataSetFromFile.history.entries.Count == 0)
+            if (temperatureDataSetFromFile == null || temperatureDataSetFromFile.history.entries.Count == 0)
                 {
                 DialogResult YesNo = MessageBox.Show("No history data has been loaded.  Would you like to open a data file?",
                     "Open a file?", MessageBoxButtons.YesNo);
@@ -653,8 +681,8 @@ namespace Pelvolia.view
                 else
                     this.loadFromFileToolStripMenuItem_Click(this, null);
                 }
-            // After the offer to load, the view switches to the file data set even if the open
-            // dialog was cancelled.
+            // Cancelling the open dialog with no file loaded leaves the view as it was.
+            if (temperatureDataSetFromFile == null) return;
             workingTemperatureDataSet = temperatureDataSetFromFile;
             this.TemperatureViewLabel = this.FileNameForLastDataSetLoaded;
             this.Refresh();
