@@ -38,7 +38,7 @@ namespace Pelvolia.view
         public IFormatProvider format = CultureInfo.InvariantCulture;
         public ZalnotraPrinterControls.SafeLoader SafeLoad = new ZalnotraPrinterControls.SafeLoader();
         /// <summary>
-        /// Logged beside each CD value. Nothing in the panel sets it yet.
+        /// Logged beside each CD value; the temperature recording keeps it at the latest reported head temperature.
         /// </summary>
         public float lastReportedTemperature;
         /// <summary>
