@@ -58,7 +58,8 @@ namespace FastColoredTextBoxNS
         private void OnToolTip()
         {
             toolTipDelay.Stop();
-            if (ToolTipNeeded == null || TextLength == 0)
+            // The editor may have left its form (its item is no longer shown) since the mouse rested.
+            if (ToolTipNeeded == null || TextLength == 0 || FindForm() == null)
                 return;
             string text = Text;
             int start = GetCharIndexFromPosition(lastMouseCoord);

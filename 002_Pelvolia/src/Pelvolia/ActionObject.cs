@@ -532,7 +532,7 @@ namespace Pelvolia
                     case "M6":
                         e.ToolTipText = e.HoveredWord + " Tool Change();";
                         break;
-                    case "M7:":
+                    case "M7":
                         e.ToolTipText = e.HoveredWord + " Mist Coolant On (CNC specific)";
                         break;
                     case "M8":
@@ -1348,26 +1348,46 @@ namespace Pelvolia
             // Saves that delete and recreate the file can fire while it is briefly absent; there
             // is nothing to reload then.
             if (!File.Exists(FULLFILENAME)) return;
+            // Only the kinds ReloadFile reloads ask first.
+            if ((actionType == ActionType.STLFile || actionType == ActionType.Gcode || actionType == ActionType.DXFFile) && !determineReload()) return;
+            ReloadFile(e.FullPath);
+        }
 
+        /// <summary>
+        /// Starts watching FULLFILENAME; a change runs OnChanged on the thread of owner (the
+        /// control that shows the item).
+        /// </summary>
+        public void WatchFile(System.ComponentModel.ISynchronizeInvoke owner)
+        {
+            watcher.Path = Path.GetDirectoryName(Path.GetFullPath(FULLFILENAME));
+            watcher.Filter = Path.GetFileName(FULLFILENAME);
+            watcher.SynchronizingObject = owner;
+            watcherHandler = new FileSystemEventHandler(OnChanged);
+            watcher.Changed += watcherHandler;
+            watcher.EnableRaisingEvents = true;
+        }
+
+        /// <summary>
+        /// Reloads the item from fullPath once the user agreed to it in OnChanged.
+        /// </summary>
+        public void ReloadFile(string fullPath)
+        {
             // Each case casts this to the subclass that matches actionType, so actionType must
             // agree with the runtime type or the cast throws InvalidCastException. Other action
             // types are not reloaded but still get Redraw3D and the sound below.
             switch (actionType)
             {
                 case ActionType.STLFile:
-                    if (!determineReload()) return;
                     STLActionObject stlObject = (STLActionObject)this;
-                    stlObject.loadFile(e.FullPath);
+                    stlObject.loadFile(fullPath);
                     break;
                 case ActionType.Gcode:
-                    if (!determineReload()) return;
                     GcodeActionObject gcodeObject = (GcodeActionObject)this;
-                    gcodeObject.LoadFile(e.FullPath);
+                    gcodeObject.LoadFile(fullPath);
                     break;
                 case ActionType.DXFFile:
-                    if (!determineReload()) return;
                     DXFActionObject dxfObject = (DXFActionObject)this;
-                    dxfObject.loadFile(e.FullPath);
+                    dxfObject.loadFile(fullPath);
                     // A reloaded DXF is re-sorted and its 3D vectors rebuilt, so the drawing and
                     // G-code match the new geometry.
                     dxfObject.SortDxfObjectsBynearestNeighbor();
@@ -1659,7 +1679,7 @@ namespace Pelvolia
         }
 
         /// <summary>
-        /// Suppressed items write nothing and return 0. The count covers the pieces split on '\n'
+        /// Suppressed items write nothing and return 0. The count covers the lines split on '\n'
         /// and excludes the two marker comments.
         /// </summary>
         public int WriteGcodeFromGcodeEditor(StreamWriter streamWriter)
@@ -1670,7 +1690,7 @@ namespace Pelvolia
             string[] tempStrings = GcodeEditor.Text.Split(new[] { '\n' });
             for (int i = 0; i < tempStrings.Length; ++i)
             {
-                streamWriter.Write(tempStrings[i]);
+                streamWriter.WriteLine(tempStrings[i]);
                 linecNT++;
             }
             streamWriter.Write(";End of gcode from " + fullFileName + " \n");
@@ -1809,8 +1829,9 @@ namespace Pelvolia
             SofB.Append(string.Format("F{0:0.###} ;Set Feedrate\n", feedrate));
             InsertG0(SofB, moves[0]);
             currentPoint = moves[0];
-            // Starts at pair 1; pair 0 (indices 0 and 1) only positions the head and sets the
-            // feed.
+            // Pair 0 (indices 0 and 1) is cut here from the start the head is on; the loop
+            // starts at pair 1.
+            SofB.Append(("G1 X" + string.Format("{0:0.###} ", moves[1].X) + string.Format(" Y{0:0.###} E.1 \n", moves[1].Y)));
             count = 2;
             while (count < numMoves)
             {

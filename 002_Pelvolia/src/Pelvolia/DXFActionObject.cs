@@ -1197,35 +1197,9 @@ namespace Pelvolia
                 myColor = Color.Fuchsia;
             SetGLMaterialColor(myColor);
 
-            float avgX = 0f, avgY = 0f;
-            // Each move adds two points, and avgX/avgY average all of them to give the rotation
-            // pivot.
-            int moveCount = Moves3D.Count*2;  //2X vectors because we have a begin and end point
-            int moveIndex = 0;
-            int i = 0;
-
-            moves = new PointF[moveCount];
-            for (i = 0; i < moveCount; i += 2)  //Step = 2, we have 2 vectors per move 
-            {
-                moves[i] = new PointF(Moves3D[moveIndex].start.X, Moves3D[moveIndex].start.Y);
-                moves[i + 1] = new PointF(Moves3D[moveIndex].end.X, Moves3D[moveIndex].end.Y);
-                avgX += Moves3D[moveIndex].start.X;
-                avgX += Moves3D[moveIndex].end.X;
-                avgY += Moves3D[moveIndex].start.Y;
-                avgY += Moves3D[moveIndex].end.Y;
-                moveIndex++;
-            }
-            avgX /= moveCount;
-            avgY /= moveCount;
-            PointF point = new PointF(avgX, avgY);
-            Matrix myMatrix = new Matrix();
-            var theta = rotationX;
-            // Rotation about the averaged centre comes first, then scale, then translation. With
-            // MatrixOrder.Append, changing this order moves or skews the preview.
-            myMatrix.RotateAt(theta, point, MatrixOrder.Append);
-            myMatrix.Scale(scaleX, scaleY, MatrixOrder.Append);
-            myMatrix.Translate(_xOffset, _yOffset, MatrixOrder.Append);
-            myMatrix.TransformPoints(moves);
+            CreateMoves(_xOffset, _yOffset);
+            int moveCount = moves.Length;
+            int i;
 
             for (i = 0; i < moveCount; i += 2)  //Step = 2, we have 2 vectors per move 
             {
@@ -1269,6 +1243,43 @@ namespace Pelvolia
                     }
                 }
             }
+        }
+
+        /// <summary>
+        /// Fills moves (which the preview draws and CreateGcode cuts) from Moves3D: rotated,
+        /// scaled and shifted by the given offsets.
+        /// </summary>
+        public void CreateMoves(float _xOffset, float _yOffset)
+        {
+            float avgX = 0f, avgY = 0f;
+            // Each move adds two points, and avgX/avgY average all of them to give the rotation
+            // pivot.
+            int moveCount = Moves3D.Count*2;  //2X vectors because we have a begin and end point
+            int moveIndex = 0;
+            int i = 0;
+
+            moves = new PointF[moveCount];
+            for (i = 0; i < moveCount; i += 2)  //Step = 2, we have 2 vectors per move 
+            {
+                moves[i] = new PointF(Moves3D[moveIndex].start.X, Moves3D[moveIndex].start.Y);
+                moves[i + 1] = new PointF(Moves3D[moveIndex].end.X, Moves3D[moveIndex].end.Y);
+                avgX += Moves3D[moveIndex].start.X;
+                avgX += Moves3D[moveIndex].end.X;
+                avgY += Moves3D[moveIndex].start.Y;
+                avgY += Moves3D[moveIndex].end.Y;
+                moveIndex++;
+            }
+            avgX /= moveCount;
+            avgY /= moveCount;
+            PointF point = new PointF(avgX, avgY);
+            Matrix myMatrix = new Matrix();
+            var theta = rotationX;
+            // Rotation about the averaged centre comes first, then scale, then translation. With
+            // MatrixOrder.Append, changing this order moves or skews the preview.
+            myMatrix.RotateAt(theta, point, MatrixOrder.Append);
+            myMatrix.Scale(scaleX, scaleY, MatrixOrder.Append);
+            myMatrix.Translate(_xOffset, _yOffset, MatrixOrder.Append);
+            myMatrix.TransformPoints(moves);
         }
 
         /// <summary>
@@ -1533,6 +1544,7 @@ namespace Pelvolia
 
             if (!GenerateOffsetsOnly)
             {
+                CreateMoves(0, 0);
                 GcodeEditor.AppendText(CreateGCodeFromPathPoints(Generate4thAxisVectorTracking, moves));
             }
             GcodeEditor.AppendText(createOffsetGcodeFromClipperPathPoints());

@@ -479,6 +479,7 @@ namespace Pelvolia
             sortMovesbyNearestNeighbor();
 
             this.GcodeEditor.AppendText(CreateGCodeFromMoves3D(false));
+            this.GcodeEditor.AppendText(CreateEndingGcode());
         }
 
         public string CreateGCodeFromPathPoints()

@@ -141,7 +141,7 @@ namespace Pelvolia
         /// Builds the saved form of the whole tree. Each stored fileName is rewritten to point into
         /// the project folder, while originalFullFileName keeps the source path for
         /// CopyFilesToProjectDirectory. For example, project "Board1.rproj" with source
-        /// "D:\parts\top.drl" stores "C:\PelvoliaProjects\Board1\top.drl".
+        /// "D:\parts\top.drl" stores "&lt;ProjectsDirectory&gt;/Board1/top.drl".
         /// </summary>
         public static SerializableTreeCollection convertTreeNodeCollection(TreeView treeView, string _projectName)
         {
@@ -159,7 +159,7 @@ namespace Pelvolia
 					
 					//save the full filename for later copying to project folder
 					newNode.originalFullFileName = newNode.fileName;
-					newNode.fileName = @"C:\PelvoliaProjects\"  + Path.GetFileNameWithoutExtension(_projectName) +  @"\" + Path.GetFileName(node.ACTIONOBJECT.fullFileName);
+					newNode.fileName = Path.Combine(ProjectComposer.ProjectsDirectory, Path.GetFileNameWithoutExtension(_projectName), Path.GetFileName(node.ACTIONOBJECT.fullFileName));
 
 				}
                 newCollection.children.Add(newNode); 
@@ -181,9 +181,8 @@ namespace Pelvolia
         //first make sure the directory has been created
         public static void CopyFilesToProjectDirectory(SerializableTreeCollection treeCollection, string projectName)
         {
-            // The folder name is projectName unchanged, while stored file paths use the name with
-            // its extension removed. The two match only when projectName has no extension.
-            string projectFileDirectory = @"C:\PelvoliaProjects\" + projectName + @"\";
+            // The folder name is the name with its extension removed, as in the stored file paths.
+            string projectFileDirectory = Path.Combine(ProjectComposer.ProjectsDirectory, Path.GetFileNameWithoutExtension(projectName)) + Path.DirectorySeparatorChar;
             CopyFilesToProjectDirectory(treeCollection, projectName, projectFileDirectory);
         }
         //second verison just for possibly checking off line/off site files for printing
@@ -216,9 +215,11 @@ namespace Pelvolia
             {
                 // Only the file name of the stored path is kept, so two sources with the same name
                 // from different folders land on one target. Overwrite is on, so the last one
-                // visited wins and repeated saves replace earlier copies. A missing source makes
-                // File.Copy throw, which stops the remaining copies.
-                File.Copy(node.originalFullFileName, projectDirectory + Path.GetFileName(node.fileName), true);
+                // visited wins and repeated saves replace earlier copies; a file already in the
+                // folder stays. A missing source makes File.Copy throw, which stops the remaining
+                // copies.
+                if (Path.GetFullPath(node.originalFullFileName) != Path.GetFullPath(projectDirectory + Path.GetFileName(node.fileName)))
+                    File.Copy(node.originalFullFileName, projectDirectory + Path.GetFileName(node.fileName), true);
             }
 
             if (node.children != null)
@@ -257,7 +258,7 @@ namespace Pelvolia
 				_mainNode.nextNode = new SerializableTreeNode((ActionObjectTreeNode)actionObjectTreeNode.NextNode);
 				//save the full filename for later copying to project folder
 				_mainNode.nextNode.originalFullFileName = _mainNode.nextNode.fileName;
-				_mainNode.nextNode.fileName = @"C:\PelvoliaProjects\" + Path.GetFileNameWithoutExtension(_projectName) + @"\" + Path.GetFileName(((ActionObjectTreeNode)actionObjectTreeNode.NextNode).ACTIONOBJECT.fullFileName);
+				_mainNode.nextNode.fileName = Path.Combine(ProjectComposer.ProjectsDirectory, Path.GetFileNameWithoutExtension(_projectName), Path.GetFileName(((ActionObjectTreeNode)actionObjectTreeNode.NextNode).ACTIONOBJECT.fullFileName));
 
 			}
 
@@ -275,7 +276,7 @@ namespace Pelvolia
 					newNode.originalFullFileName = newNode.fileName;
 					// Every child must have an ACTIONOBJECT, because its fullFileName is read
 					// here.
-					newNode.fileName = @"C:\PelvoliaProjects\" + Path.GetFileNameWithoutExtension(_projectName) + @"\" + Path.GetFileName(newActionObjectTreeNode.ACTIONOBJECT.fullFileName);
+					newNode.fileName = Path.Combine(ProjectComposer.ProjectsDirectory, Path.GetFileNameWithoutExtension(_projectName), Path.GetFileName(newActionObjectTreeNode.ACTIONOBJECT.fullFileName));
                     _mainNode.children.Add(newNode);
                     SerializeTreeNodes(newNode, newActionObjectTreeNode, _projectName);
                 }
@@ -426,13 +427,13 @@ namespace Pelvolia
 
                     return new ActionObjectTreeNode(newActionObject7);
                 case ActionType.Gcode:
-					// The G-code file is not read here; only its path is recorded.
 					GcodeActionObject newActionObject8 = new GcodeActionObject();
 					newActionObject8.TEXT = this.text;
 					
 
 					this.setSerializableData(newActionObject8);
 					newActionObject8.FULLFILENAME = this.fileName;
+					newActionObject8.LoadFile(this.fileName);
 					return new ActionObjectTreeNode(newActionObject8);
 
 				case ActionType.PLYFile:
@@ -481,6 +482,7 @@ namespace Pelvolia
 				case ActionType.TextMessage:
 					SMSActionObject newActionObject9 = new SMSActionObject();
 					newActionObject9.SMSNumber = this.SMSNUMBER;
+					newActionObject9.TEXT = this.text;
 					ActionObjectTreeNode retObj9 = new ActionObjectTreeNode(newActionObject9);
 					retObj9.Text = this.SMSNUMBER;
 					return retObj9;
