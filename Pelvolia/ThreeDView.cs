@@ -60,8 +60,9 @@ namespace Pelvolia
             Matrix4 projection = Matrix4.CreatePerspectiveFieldOfView(MathHelper.PiOver4, Math.Max(1, Width) / (float)Math.Max(1, Height), 1, 10000);
             GL.LoadMatrix(ref projection);
             GL.MatrixMode(MatrixMode.Modelview);
-            float size = Math.Max(width, depth);
-            Matrix4 view = Matrix4.LookAt(new Vector3(width / 2, -depth * 0.6f, size * 1.1f), new Vector3(width / 2, depth / 2, 0), Vector3.UnitZ);
+            // The camera looks at the bed's middle from the front; a profile with no size yet still gets a view.
+            float size = Math.Max(1, Math.Max(width, depth));
+            Matrix4 view = Matrix4.LookAt(new Vector3(width / 2, depth / 2 - size * 1.1f, size * 1.1f), new Vector3(width / 2, depth / 2, 0), Vector3.UnitZ);
             GL.LoadMatrix(ref view);
             // The items colour their lines through materials, so the scene is lit by one light.
             GL.Enable(EnableCap.Lighting);
