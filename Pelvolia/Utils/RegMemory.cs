@@ -12,15 +12,19 @@ namespace Utils
     {
         private const string KeyName = @"Software\Pelvolia";
 
+        // Its key is not closed: under Mono, closing one handle of a key closes every open handle of that key,
+        // among them the printer settings' printerKey.
+        private static RegistryKey Key
+        {
+            get { return Registry.CurrentUser.CreateSubKey(KeyName); }
+        }
+
         /// <summary>
         /// The folder stored under name, e.g. "GCODEDirectory"; "" when none is stored yet.
         /// </summary>
         public static string GetLastdirectoryUsed(string name)
         {
-            using (RegistryKey key = Registry.CurrentUser.CreateSubKey(KeyName))
-            {
-                return key.GetValue(name, "").ToString();
-            }
+            return Key.GetValue(name, "").ToString();
         }
 
         /// <summary>
@@ -31,10 +35,7 @@ namespace Utils
         {
             if (!File.Exists(fileName)) return false;
             string kind = Path.GetExtension(fileName).TrimStart('.').ToUpper();
-            using (RegistryKey key = Registry.CurrentUser.CreateSubKey(KeyName))
-            {
-                key.SetValue(kind + "Directory", Path.GetDirectoryName(Path.GetFullPath(fileName)));
-            }
+            Key.SetValue(kind + "Directory", Path.GetDirectoryName(Path.GetFullPath(fileName)));
             return true;
         }
 
