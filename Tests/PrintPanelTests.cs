@@ -55,6 +55,22 @@ namespace Pelvolia.Tests
         }
 
         [Fact]
+        public void ZeroCalibrateAndZOverrideJogWithG928AndResetTheOffset()
+        {
+            panel.CBEnableXYZeroCalibrate.Checked = true;
+            panel.arrowButtonZMinus.PerformClick();
+            panel.CBEnableXYZeroCalibrate.Checked = false;
+            Assert.Equal("G928 Z-1", fixture.Sent());
+
+            panel.arrowButtonZPlus.PerformClick();
+            panel.CBEnableZOverRide.Checked = true;
+            panel.arrowButtonZOverRideUp.PerformClick();
+            panel.CBEnableZOverRide.Checked = false;
+            Assert.EndsWith("G928 Z-1", fixture.Sent());
+            Assert.Equal(0, panel.ZDeltaOffset);
+        }
+
+        [Fact]
         public void MachineIOButtonsSendTheirCommands()
         {
             panel.tabControlMain.SelectedTab = panel.tabPageMachineIO;
