@@ -1,6 +1,6 @@
 // The print panel's missing members, written anew: its constructor, the command queues it sends through, the
-// jog move, the head register/remove and connection calls, the host hooks of the head panels, and the state the
-// panel keeps.
+// jog move, the head register/remove and connection calls, the placement CSV load, the host hooks of the head
+// panels, and the state the panel keeps.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -287,6 +287,27 @@ namespace Pelvolia.view
         public string[] DeSerializeArray(string path)
         {
             return System.IO.File.ReadAllText(path).TrimEnd('\r', '\n').Split(',');
+        }
+
+        /// <summary>
+        /// A placement CSV comes in as a pick-and-place item loads it, into the PCB grid; its header names the grid
+        /// columns it fills (Enabled, WillShow, X, Y, Designator, Rotation, Footprint, PartNumber). The grid is
+        /// saved back under that name.
+        /// </summary>
+        public void LoadPickPlaceCsvFile(string fileName)
+        {
+            PickPlaceActionObject placement = new PickPlaceActionObject();
+            placement.WorkingPickPlaceDGV = DGVPickNPlacePCB;
+            placement.LoadFile(fileName);
+            Main.main.ProjectComposerControl1.LastCSVFileLoaded = fileName;
+        }
+
+        private void loadCsvFileToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            using (OpenFileDialog dialog = new OpenFileDialog { Filter = "CSV files|*.csv|All files|*.*" })
+            {
+                if (dialog.ShowDialog() == DialogResult.OK) LoadPickPlaceCsvFile(dialog.FileName);
+            }
         }
 
         // ---- Host hooks of the head panels ----

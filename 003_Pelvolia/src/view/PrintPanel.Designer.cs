@@ -1,6 +1,9 @@
 // The print panel's designer part, written anew: the panel had no designer file. It creates the head panels,
 // the jog pad, the machine I/O buttons, the Z calibration boxes, the pick-and-place grids and the logs, and wires
-// the handlers of PrintPanel.cs and PrintPanelFrontStates.cs to them.
+// the handlers of PrintPanel.cs and PrintPanelFrontStates.cs to them. The grids' Enabled and WillShow columns are text
+// columns: the grids show the files' text "True" and "False", and Mono's check box cells show and set bool values only.
+// The grids take no rows at their foot (Insert blank row adds them): Mono adds blank rows to the file's table whenever
+// the current cell leaves that new row.
 namespace Pelvolia.view
 {
     partial class PrintPanel
@@ -190,6 +193,7 @@ namespace Pelvolia.view
             this.labelProbeReadings = new System.Windows.Forms.Label();
             this.lb_read = new System.Windows.Forms.ListBox();
             this.contextMenuStripDGV = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.loadCsvFileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.saveDataGridViewToFileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.autoCreatePartFeedLocationRowsInDGVToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.makePicturesOfAllPCBPartsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -201,15 +205,15 @@ namespace Pelvolia.view
             this.moveRowDownToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.contextMenuStripHeads = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.hotBed1ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.PCBColumnEnabled = new System.Windows.Forms.DataGridViewCheckBoxColumn();
-            this.PCBColumnWillShow = new System.Windows.Forms.DataGridViewCheckBoxColumn();
+            this.PCBColumnEnabled = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.PCBColumnWillShow = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.PCBColumnX = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.PCBColumnY = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.PCBColumnDesignator = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.PCBColumnRotation = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.PCBColumnFootprint = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.PCBColumnPartNumber = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.FeederColumnEnabled = new System.Windows.Forms.DataGridViewCheckBoxColumn();
+            this.FeederColumnEnabled = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.FeederColumnFeederName = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.FeederColumnX = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.FeederColumnY = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -223,9 +227,9 @@ namespace Pelvolia.view
             this.FeederColumnNotes = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.FeederColumnQuantity = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.FeederColumnFeederType = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.FeederColumnWillShow = new System.Windows.Forms.DataGridViewCheckBoxColumn();
-            this.DrillColumnEnabled = new System.Windows.Forms.DataGridViewCheckBoxColumn();
-            this.DrillColumnWillShow = new System.Windows.Forms.DataGridViewCheckBoxColumn();
+            this.FeederColumnWillShow = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.DrillColumnEnabled = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.DrillColumnWillShow = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.DrillColumnX = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.DrillColumnY = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.DrillColumnDiameter = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -1286,6 +1290,7 @@ namespace Pelvolia.view
             // 
             // DGVPickNPlacePCB
             // 
+            this.DGVPickNPlacePCB.AllowUserToAddRows = false;
             this.DGVPickNPlacePCB.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.DGVPickNPlacePCB.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.PCBColumnEnabled,
@@ -1315,6 +1320,7 @@ namespace Pelvolia.view
             // 
             // DGVPickNPlaceFeeder
             // 
+            this.DGVPickNPlaceFeeder.AllowUserToAddRows = false;
             this.DGVPickNPlaceFeeder.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.DGVPickNPlaceFeeder.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.FeederColumnEnabled,
@@ -1352,6 +1358,7 @@ namespace Pelvolia.view
             // 
             // DGVDrillData
             // 
+            this.DGVDrillData.AllowUserToAddRows = false;
             this.DGVDrillData.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.DGVDrillData.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.DrillColumnEnabled,
@@ -2151,6 +2158,7 @@ namespace Pelvolia.view
             // contextMenuStripDGV
             // 
             this.contextMenuStripDGV.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.loadCsvFileToolStripMenuItem,
             this.saveDataGridViewToFileToolStripMenuItem,
             this.autoCreatePartFeedLocationRowsInDGVToolStripMenuItem,
             this.makePicturesOfAllPCBPartsToolStripMenuItem,
@@ -2161,7 +2169,14 @@ namespace Pelvolia.view
             this.moveRowUPToolStripMenuItem,
             this.moveRowDownToolStripMenuItem});
             this.contextMenuStripDGV.Name = "contextMenuStripDGV";
-            this.contextMenuStripDGV.Size = new System.Drawing.Size(260, 202);
+            this.contextMenuStripDGV.Size = new System.Drawing.Size(260, 224);
+            // 
+            // loadCsvFileToolStripMenuItem
+            // 
+            this.loadCsvFileToolStripMenuItem.Name = "loadCsvFileToolStripMenuItem";
+            this.loadCsvFileToolStripMenuItem.Size = new System.Drawing.Size(259, 22);
+            this.loadCsvFileToolStripMenuItem.Text = "Load CSV file into PCB grid";
+            this.loadCsvFileToolStripMenuItem.Click += new System.EventHandler(this.loadCsvFileToolStripMenuItem_Click);
             // 
             // saveDataGridViewToFileToolStripMenuItem
             // 
@@ -2456,6 +2471,7 @@ namespace Pelvolia.view
         public System.Windows.Forms.Label labelProbeReadings;
         public System.Windows.Forms.ListBox lb_read;
         public System.Windows.Forms.ContextMenuStrip contextMenuStripDGV;
+        public System.Windows.Forms.ToolStripMenuItem loadCsvFileToolStripMenuItem;
         public System.Windows.Forms.ToolStripMenuItem saveDataGridViewToFileToolStripMenuItem;
         public System.Windows.Forms.ToolStripMenuItem autoCreatePartFeedLocationRowsInDGVToolStripMenuItem;
         public System.Windows.Forms.ToolStripMenuItem makePicturesOfAllPCBPartsToolStripMenuItem;
@@ -2467,15 +2483,15 @@ namespace Pelvolia.view
         public System.Windows.Forms.ToolStripMenuItem moveRowDownToolStripMenuItem;
         public System.Windows.Forms.ContextMenuStrip contextMenuStripHeads;
         public System.Windows.Forms.ToolStripMenuItem hotBed1ToolStripMenuItem;
-        public System.Windows.Forms.DataGridViewCheckBoxColumn PCBColumnEnabled;
-        public System.Windows.Forms.DataGridViewCheckBoxColumn PCBColumnWillShow;
+        public System.Windows.Forms.DataGridViewTextBoxColumn PCBColumnEnabled;
+        public System.Windows.Forms.DataGridViewTextBoxColumn PCBColumnWillShow;
         public System.Windows.Forms.DataGridViewTextBoxColumn PCBColumnX;
         public System.Windows.Forms.DataGridViewTextBoxColumn PCBColumnY;
         public System.Windows.Forms.DataGridViewTextBoxColumn PCBColumnDesignator;
         public System.Windows.Forms.DataGridViewTextBoxColumn PCBColumnRotation;
         public System.Windows.Forms.DataGridViewTextBoxColumn PCBColumnFootprint;
         public System.Windows.Forms.DataGridViewTextBoxColumn PCBColumnPartNumber;
-        public System.Windows.Forms.DataGridViewCheckBoxColumn FeederColumnEnabled;
+        public System.Windows.Forms.DataGridViewTextBoxColumn FeederColumnEnabled;
         public System.Windows.Forms.DataGridViewTextBoxColumn FeederColumnFeederName;
         public System.Windows.Forms.DataGridViewTextBoxColumn FeederColumnX;
         public System.Windows.Forms.DataGridViewTextBoxColumn FeederColumnY;
@@ -2489,9 +2505,9 @@ namespace Pelvolia.view
         public System.Windows.Forms.DataGridViewTextBoxColumn FeederColumnNotes;
         public System.Windows.Forms.DataGridViewTextBoxColumn FeederColumnQuantity;
         public System.Windows.Forms.DataGridViewTextBoxColumn FeederColumnFeederType;
-        public System.Windows.Forms.DataGridViewCheckBoxColumn FeederColumnWillShow;
-        public System.Windows.Forms.DataGridViewCheckBoxColumn DrillColumnEnabled;
-        public System.Windows.Forms.DataGridViewCheckBoxColumn DrillColumnWillShow;
+        public System.Windows.Forms.DataGridViewTextBoxColumn FeederColumnWillShow;
+        public System.Windows.Forms.DataGridViewTextBoxColumn DrillColumnEnabled;
+        public System.Windows.Forms.DataGridViewTextBoxColumn DrillColumnWillShow;
         public System.Windows.Forms.DataGridViewTextBoxColumn DrillColumnX;
         public System.Windows.Forms.DataGridViewTextBoxColumn DrillColumnY;
         public System.Windows.Forms.DataGridViewTextBoxColumn DrillColumnDiameter;

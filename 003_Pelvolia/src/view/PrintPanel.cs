@@ -555,7 +555,7 @@ namespace Pelvolia.view
                 // 
                 //  GET THE PART NUMBER TO FIND FIRST
                 //
-                string partNumberString = GetSelectedPartNumber();
+                string partNumberString = DGVPickNPlacePCB.Rows[rowindex].Cells[7].FormattedValue.ToString();
                 //
                 //   GO to PICK up height
                 //
@@ -589,7 +589,7 @@ namespace Pelvolia.view
                 //
 
                 float rotation = 0.0f;
-                string partRotationString = GetSelectedPartRotation();
+                string partRotationString = DGVPickNPlacePCB.Rows[rowindex].Cells[5].FormattedValue.ToString();
                 if (!string.IsNullOrEmpty(partRotationString))
                 {
                     rotation = System.Convert.ToSingle(partRotationString);
@@ -937,7 +937,7 @@ namespace Pelvolia.view
         /// <summary>
         /// Queues the inspection run on WarmInjectCommands: first the homing commands, then for each
         /// visible PCB row a move, a dwell, M791 and another dwell, and finally the closing
-        /// commands. Rows whose cell 1 is null or FALSE are skipped.
+        /// commands. Rows whose cell 1 is empty (a blank row) or FALSE are skipped.
         /// </summary>
         private void MakePicturesOfAllPCBParts(object sender, System.EventArgs e)
         {
@@ -954,7 +954,7 @@ namespace Pelvolia.view
             string pcbPartWillShow = "";
             foreach (System.Windows.Forms.DataGridViewRow row in DGVPickNPlacePCB.Rows)
             {
-                if (row.Cells[1].Value == null) continue;
+                if (System.Convert.ToString(row.Cells[1].Value) == "") continue;
                 pcbPartWillShow = row.Cells[1].Value.ToString().ToUpper();
                 if (pcbPartWillShow == "FALSE")
                 {
@@ -1046,10 +1046,12 @@ namespace Pelvolia.view
             int rowindex = rg.CurrentCell.RowIndex;
             if (rowindex < 0) return;
             // Rows are removed by their own index, so only fully selected rows are deleted. Merely
-            // having a current cell deletes nothing.
+            // having a current cell deletes nothing. A row shown from a file's DataTable is deleted there
+            // (Mono's grid does not pass RemoveAt on to the table).
             foreach (System.Windows.Forms.DataGridViewRow row in rg.SelectedRows)
             {
-                rg.Rows.RemoveAt(row.Index);
+                if (row.DataBoundItem is System.Data.DataRowView) ((System.Data.DataRowView)row.DataBoundItem).Delete();
+                else rg.Rows.RemoveAt(row.Index);
             } 
         }
 
@@ -1088,7 +1090,10 @@ namespace Pelvolia.view
             int rowindex = rg.CurrentCell.RowIndex;
             if (rowindex < 0) return;
             // The inserted row is a clone of the current one, so it has the same layout but empty
-            // values. It goes above the current row.
+            // values. It goes above the current row. A grid shown from a file's DataTable cannot take
+            // rows of its own, so the blank row goes into the table.
+            System.Data.DataTable table = rg.DataSource as System.Data.DataTable;
+            if (table != null) { table.Rows.InsertAt(table.NewRow(), rowindex); return; }
             System.Windows.Forms.DataGridViewRow newRow = (System.Windows.Forms.DataGridViewRow)rg.Rows[rowindex].Clone();
             rg.Rows.Insert (rowindex,newRow);
 
