@@ -327,7 +327,7 @@ namespace Pelvolia
 
         /// <summary>
         /// Fills the print panel's feeder grid with one row per part number of its PCB grid, with
-        /// the columns of the PCB grid: enabled and shown (0, 1, 14 "True"), feeder X/Y 0 (2, 3),
+        /// the columns of the feeder grid: enabled and shown (0, 14 "True"), no feeder name yet (1), feeder X/Y 0 (2, 3),
         /// pitch "X0:Y0" (4), rotation 0 (5), the part number (7), how many the PCB needs (12)
         /// and "Static:" with that number (13). Other columns are copied from the part's first
         /// PCB row. PCB rows whose column 1 is False are not counted.
@@ -338,7 +338,7 @@ namespace Pelvolia
             DataTable feeders = new DataTable("Feeders");
             for (int c = 0; c < Math.Max(pcb.Columns.Count, 15); c++)
             {
-                feeders.Columns.Add(c < pcb.Columns.Count ? pcb.Columns[c].Name : "Column" + (c + 1), typeof(string));
+                feeders.Columns.Add(c < Main.main.printPanel.DGVPickNPlaceFeeder.Columns.Count ? Main.main.printPanel.DGVPickNPlaceFeeder.Columns[c].Name : "Column" + (c + 1), typeof(string));
             }
             Dictionary<string, DataRow> rowOfPart = new Dictionary<string, DataRow>();
             foreach (DataGridViewRow pcbRow in pcb.Rows)
@@ -352,7 +352,7 @@ namespace Pelvolia
                     feeder = feeders.NewRow();
                     for (int c = 0; c < pcbRow.Cells.Count; c++) feeder[c] = Convert.ToString(pcbRow.Cells[c].Value);
                     feeder[0] = "True";
-                    feeder[1] = "True";
+                    feeder[1] = "";
                     feeder[2] = "0";
                     feeder[3] = "0";
                     feeder[4] = "X0:Y0";

@@ -159,7 +159,7 @@ namespace Pelvolia.Tests
             Assert.Equal(File.ReadAllText(placement), File.ReadAllText(Path.Combine(backups, "Backup1")));
         }
 
-        [Fact(Skip = "needs the feeder grid's column names in ProjectComposer.CreateFeederDataTableFromPCBGridViewData (h7's report)")]
+        [Fact]
         public void FeederRowsAreMadeFromThePartsThePcbShows()
         {
             panel.autoCreatePartFeedLocationRowsInDGVToolStripMenuItem.PerformClick();
