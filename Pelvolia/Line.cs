@@ -13,6 +13,16 @@ namespace Pelvolia
         public Point endPoint;
         public Color contourColor;
         public int lineWidth;
+        public Color fillColor;
+        public int shapeIdentifier;
+        public int rotation;
+        public bool highlighted;
+
+        public Point GetStartPoint { get { return startPoint; } }
+        public Point GetEndPoint { get { return endPoint; } }
+        public int AccessRotation { get { return rotation; } }
+
+        public Line() { }
 
         public Line(Point start, Point end, Color color, int width)
         {
@@ -20,6 +30,16 @@ namespace Pelvolia
             endPoint = end;
             contourColor = color;
             lineWidth = width;
+        }
+
+        public virtual void Draw(Pen pen, Graphics g)
+        {
+            g.DrawLine(pen, startPoint, endPoint);
+        }
+
+        public virtual bool Highlight(Pen pen, Graphics g, Point point)
+        {
+            return false;
         }
     }
 }

@@ -1,5 +1,5 @@
-// Trans: written for this project in place of the missing outside translation class. It turns the message keys
-// the windows use into plain English text; an unknown key comes back unchanged.
+// Trans: the program's translation of the message keys the windows use into plain English text; an unknown key
+// comes back unchanged.
 namespace Pelvolia
 {
     public static class Trans

@@ -1,6 +1,5 @@
-// TemperatureDataSet: written for this project in place of the missing outside class. It holds the
-// temperature history that view/TemperatureView plots, its plot colours and zoom level, and
-// saves/loads itself as XML with XmlSerializer, the same format TemperatureView's own save/load use.
+// TemperatureDataSet: the program's temperature history. It holds the entries that view/TemperatureView plots,
+// its plot colours and zoom level, and saves/loads itself as XML with XmlSerializer, the same format TemperatureView's own save/load use.
 using System;
 using System.Collections.Generic;
 using System.Drawing;

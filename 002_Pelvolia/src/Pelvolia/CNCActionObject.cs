@@ -8,7 +8,6 @@ using System.Collections.Generic;
 using System.Text.RegularExpressions;
 using System.Xml.Serialization;
 using System.Threading;
-using CustomTools;
 using System.Text;
 
 namespace Pelvolia
