@@ -1,4 +1,5 @@
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using Pelvolia.view;
 using Xunit;
@@ -68,6 +69,63 @@ namespace Pelvolia.Tests
             panel.CBEnableZOverRide.Checked = false;
             Assert.EndsWith("G928 Z-1", fixture.Sent());
             Assert.Equal(0, panel.ZDeltaOffset);
+        }
+
+        [Fact]
+        public void XYAndAArrowsJogAndTheXYOffsetsGoToTheLabelsAndGrab()
+        {
+            panel.CBEnableXYZeroCalibrate.Checked = true;
+            panel.arrowButtonXMinus.PerformClick();
+            panel.arrowButtonYMinus.PerformClick();
+            panel.CBEnableXYZeroCalibrate.Checked = false;
+            Assert.Equal("G928 X-1\nG928 Y-1", fixture.Sent());
+
+            panel.arrowButtonXPlus.PerformClick();
+            panel.arrowButtonYPlus.PerformClick();
+            panel.arrowButtonAMinus.PerformClick();
+            panel.CBFineMove.Checked = true;
+            panel.arrowButtonAPlus.PerformClick();
+            panel.CBFineMove.Checked = false;
+            Assert.Equal("G91\nG0 X1\nG90\nG91\nG0 Y1\nG90\nG91\nG0 A-1\nG90\nG91\nG0 A0.05\nG90", fixture.Sent());
+            Assert.Equal("X=1", panel.labelRelativeX.Text);
+            panel.tabControlMain.SelectedTab = panel.tabPagePickAndPlace;
+            panel.buttonGrabLeftOffsets.PerformClick();
+            Assert.Equal(1m, panel.NUDLeftHeadOffsetY.Value);
+        }
+
+        [Fact]
+        public void HomeZSendsG28ForZ()
+        {
+            panel.ButtonHomeZG28.PerformClick();
+            Assert.Equal("G28 Z0", fixture.Sent());
+        }
+
+        [Fact]
+        public void HeadPanelsHoldTheirPageAndPlusMinusButtonsAndThePageButtonTurnsThePages()
+        {
+            FDMExtruder head = panel.Extruders[2];
+            panel.ProcessZalnotraMessage(">RG:13\n");
+            head.HEADTYPE = HeadType.MK2;
+            Button[] shown = head.Controls.OfType<Button>().Where(b => new[] { ">>", "+", "-" }.Contains(b.Text) && head.ClientRectangle.Contains(b.Bounds)).ToArray();
+            Assert.Equal(3, shown.Length);
+            shown.First(b => b.Text == ">>").PerformClick();
+            Assert.Equal(1, head.SelectedGroupBox);
+        }
+
+        [Fact]
+        public void HotBedRegistersLikeAHeadAndShowsItsTypeAndTemperatureAndHeatsWithM140()
+        {
+            FDMExtruder bed = panel.HotBed1;
+            panel.ProcessZalnotraMessage(">RG:91\n");
+            Assert.Contains("M743 T91 S2", fixture.Sent());
+            panel.HotBed2.HEADTYPE = HeadType.HotBed_100;
+            panel.ProcessZalnotraMessage(">RI:91:SOP:" + panel.HotBed2.serializeTool() + "\n");
+            panel.ProcessZalnotraMessage(">RT:T91 42.5 40 25 50\n");
+            Assert.Equal(HeadType.HotBed_100, bed.HEADTYPE);
+            Assert.Equal("42.5°C", bed.labelActualTemperature.Text);
+            bed.NUDDesiredHotBedTemp.Value = 60;
+            bed.TBHotBedHeaterEnable.PerformClick();
+            Assert.Contains("M140 S60 T91", fixture.Sent());
         }
 
         [Fact]

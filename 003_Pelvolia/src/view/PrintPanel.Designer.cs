@@ -301,105 +301,105 @@ namespace Pelvolia.view
             // 
             this.fdmExtruder1.Enabled = false;
             this.fdmExtruder1.Name = "fdmExtruder1";
-            this.fdmExtruder1.Size = new System.Drawing.Size(130, 282);
+            this.fdmExtruder1.Size = new System.Drawing.Size(180, 282);
             this.fdmExtruder1.TabIndex = 0;
             // 
             // fdmExtruder2
             // 
             this.fdmExtruder2.Enabled = false;
             this.fdmExtruder2.Name = "fdmExtruder2";
-            this.fdmExtruder2.Size = new System.Drawing.Size(130, 282);
+            this.fdmExtruder2.Size = new System.Drawing.Size(180, 282);
             this.fdmExtruder2.TabIndex = 1;
             // 
             // fdmExtruder3
             // 
             this.fdmExtruder3.Enabled = false;
             this.fdmExtruder3.Name = "fdmExtruder3";
-            this.fdmExtruder3.Size = new System.Drawing.Size(130, 282);
+            this.fdmExtruder3.Size = new System.Drawing.Size(180, 282);
             this.fdmExtruder3.TabIndex = 2;
             // 
             // fdmExtruder4
             // 
             this.fdmExtruder4.Enabled = false;
             this.fdmExtruder4.Name = "fdmExtruder4";
-            this.fdmExtruder4.Size = new System.Drawing.Size(130, 282);
+            this.fdmExtruder4.Size = new System.Drawing.Size(180, 282);
             this.fdmExtruder4.TabIndex = 3;
             // 
             // fdmExtruder5
             // 
             this.fdmExtruder5.Enabled = false;
             this.fdmExtruder5.Name = "fdmExtruder5";
-            this.fdmExtruder5.Size = new System.Drawing.Size(130, 282);
+            this.fdmExtruder5.Size = new System.Drawing.Size(180, 282);
             this.fdmExtruder5.TabIndex = 4;
             // 
             // fdmExtruder11
             // 
             this.fdmExtruder11.Enabled = false;
             this.fdmExtruder11.Name = "fdmExtruder11";
-            this.fdmExtruder11.Size = new System.Drawing.Size(130, 282);
+            this.fdmExtruder11.Size = new System.Drawing.Size(180, 282);
             this.fdmExtruder11.TabIndex = 5;
             // 
             // fdmExtruder6
             // 
             this.fdmExtruder6.Enabled = false;
             this.fdmExtruder6.Name = "fdmExtruder6";
-            this.fdmExtruder6.Size = new System.Drawing.Size(130, 282);
+            this.fdmExtruder6.Size = new System.Drawing.Size(180, 282);
             this.fdmExtruder6.TabIndex = 6;
             // 
             // fdmExtruder7
             // 
             this.fdmExtruder7.Enabled = false;
             this.fdmExtruder7.Name = "fdmExtruder7";
-            this.fdmExtruder7.Size = new System.Drawing.Size(130, 282);
+            this.fdmExtruder7.Size = new System.Drawing.Size(180, 282);
             this.fdmExtruder7.TabIndex = 7;
             // 
             // fdmExtruder8
             // 
             this.fdmExtruder8.Enabled = false;
             this.fdmExtruder8.Name = "fdmExtruder8";
-            this.fdmExtruder8.Size = new System.Drawing.Size(130, 282);
+            this.fdmExtruder8.Size = new System.Drawing.Size(180, 282);
             this.fdmExtruder8.TabIndex = 8;
             // 
             // fdmExtruder9
             // 
             this.fdmExtruder9.Enabled = false;
             this.fdmExtruder9.Name = "fdmExtruder9";
-            this.fdmExtruder9.Size = new System.Drawing.Size(130, 282);
+            this.fdmExtruder9.Size = new System.Drawing.Size(180, 282);
             this.fdmExtruder9.TabIndex = 9;
             // 
             // fdmExtruder10
             // 
             this.fdmExtruder10.Enabled = false;
             this.fdmExtruder10.Name = "fdmExtruder10";
-            this.fdmExtruder10.Size = new System.Drawing.Size(130, 282);
+            this.fdmExtruder10.Size = new System.Drawing.Size(180, 282);
             this.fdmExtruder10.TabIndex = 10;
             // 
             // fdmExtruder12
             // 
             this.fdmExtruder12.Enabled = false;
             this.fdmExtruder12.Name = "fdmExtruder12";
-            this.fdmExtruder12.Size = new System.Drawing.Size(130, 282);
+            this.fdmExtruder12.Size = new System.Drawing.Size(180, 282);
             this.fdmExtruder12.TabIndex = 11;
             // 
             // fdmExtruder13
             // 
             this.fdmExtruder13.Enabled = false;
             this.fdmExtruder13.Name = "fdmExtruder13";
-            this.fdmExtruder13.Size = new System.Drawing.Size(130, 282);
+            this.fdmExtruder13.Size = new System.Drawing.Size(180, 282);
             this.fdmExtruder13.TabIndex = 12;
             // 
             // HotBed1
             // 
             this.HotBed1.Enabled = false;
             this.HotBed1.Name = "HotBed1";
-            this.HotBed1.Size = new System.Drawing.Size(130, 282);
+            this.HotBed1.Size = new System.Drawing.Size(180, 282);
             this.HotBed1.TabIndex = 13;
             // 
             // HotBed2
             // 
             this.HotBed2.Enabled = false;
             this.HotBed2.Name = "HotBed2";
-            this.HotBed2.Size = new System.Drawing.Size(130, 282);
+            this.HotBed2.Size = new System.Drawing.Size(180, 282);
             this.HotBed2.TabIndex = 14;
             // 
             // groupBoxJog
@@ -464,6 +464,7 @@ namespace Pelvolia.view
             this.arrowButtonYPlus.Size = new System.Drawing.Size(34, 90);
             this.arrowButtonYPlus.UseVisualStyleBackColor = true;
             this.arrowButtonYPlus.TabIndex = 15;
+            this.arrowButtonYPlus.Click += new System.EventHandler(this.arrowButtonYPlus_Click);
             // 
             // arrowButtonXMinus
             // 
@@ -473,6 +474,7 @@ namespace Pelvolia.view
             this.arrowButtonXMinus.Size = new System.Drawing.Size(90, 34);
             this.arrowButtonXMinus.UseVisualStyleBackColor = true;
             this.arrowButtonXMinus.TabIndex = 16;
+            this.arrowButtonXMinus.Click += new System.EventHandler(this.arrowButtonXMinus_Click);
             // 
             // arrowButtonXPlus
             // 
@@ -482,6 +484,7 @@ namespace Pelvolia.view
             this.arrowButtonXPlus.Size = new System.Drawing.Size(90, 34);
             this.arrowButtonXPlus.UseVisualStyleBackColor = true;
             this.arrowButtonXPlus.TabIndex = 17;
+            this.arrowButtonXPlus.Click += new System.EventHandler(this.arrowButtonXPlus_Click);
             // 
             // arrowButtonYMinus
             // 
@@ -491,6 +494,7 @@ namespace Pelvolia.view
             this.arrowButtonYMinus.Size = new System.Drawing.Size(34, 90);
             this.arrowButtonYMinus.UseVisualStyleBackColor = true;
             this.arrowButtonYMinus.TabIndex = 18;
+            this.arrowButtonYMinus.Click += new System.EventHandler(this.arrowButtonYMinus_Click);
             // 
             // labelJogXY
             // 
@@ -569,6 +573,7 @@ namespace Pelvolia.view
             this.arrowButtonAMinus.Size = new System.Drawing.Size(90, 34);
             this.arrowButtonAMinus.UseVisualStyleBackColor = true;
             this.arrowButtonAMinus.TabIndex = 24;
+            this.arrowButtonAMinus.Click += new System.EventHandler(this.arrowButtonAMinus_Click);
             // 
             // arrowButtonAPlus
             // 
@@ -578,6 +583,7 @@ namespace Pelvolia.view
             this.arrowButtonAPlus.Size = new System.Drawing.Size(90, 34);
             this.arrowButtonAPlus.UseVisualStyleBackColor = true;
             this.arrowButtonAPlus.TabIndex = 25;
+            this.arrowButtonAPlus.Click += new System.EventHandler(this.arrowButtonAPlus_Click);
             // 
             // labelJogB
             // 
@@ -673,6 +679,7 @@ namespace Pelvolia.view
             this.ButtonHomeZG28.Text = "Home Z (G28)";
             this.ButtonHomeZG28.UseVisualStyleBackColor = true;
             this.ButtonHomeZG28.TabIndex = 33;
+            this.ButtonHomeZG28.Click += new System.EventHandler(this.ButtonHomeZG28_Click);
             // 
             // ButtonSetZandMoveUP50mm
             // 

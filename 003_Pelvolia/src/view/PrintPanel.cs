@@ -70,6 +70,11 @@ namespace Pelvolia.view
             injectManualCommand("G0 X0 Y0");
         }
 
+        private void ButtonHomeZG28_Click(object sender, System.EventArgs e)
+        {
+            injectManualCommand("G28 Z0");
+        }
+
         private void ButtonSetZandMoveUP50mm_Click(object sender, System.EventArgs e)
         {
             // The relative Z is reset to 0 before the move, so the label shows 0 after this

@@ -16,6 +16,59 @@ namespace Pelvolia.view
 
 
         
+        /// <summary>
+        /// The X, Y and A arrows jog as B, C and Z do: the button's value with its sign, fine move 5%, inch /25.4,
+        /// a relative move summed into the axis offset and its label. With zero calibrate the X and Y minus arrows
+        /// send G928 and zero the offset instead. A keeps no offset or label. Returns the new offset.
+        /// </summary>
+        private float JogAxis(string axis, float DistanceToMove, float DeltaOffset, Label labelRelative, bool calibrate)
+        {
+            if (CBFineMove.Checked) DistanceToMove *= 0.05F;
+            if (TBMMInch.STATE) DistanceToMove /= 25.4F;
+            if (calibrate && CBEnableXYZeroCalibrate.Checked)
+            {
+                DeltaOffset = 0;
+                injectManualCommand("G928 " + axis + DistanceToMove.ToString());
+            }
+            else
+            {
+                moveRelative(axis, DistanceToMove);
+                DeltaOffset += (DistanceToMove);
+            }
+            if (labelRelative != null) labelRelative.Text = string.Format(axis + "={0:0.##}", DeltaOffset);
+            return DeltaOffset;
+        }
+
+        private void arrowButtonXMinus_Click(object sender, EventArgs e)
+        {
+            XDeltaOffset = JogAxis("X", -((ArrowButton)sender).CurrentValueF, XDeltaOffset, labelRelativeX, true);
+        }
+
+        private void arrowButtonXPlus_Click(object sender, EventArgs e)
+        {
+            XDeltaOffset = JogAxis("X", ((ArrowButton)sender).CurrentValueF, XDeltaOffset, labelRelativeX, false);
+        }
+
+        private void arrowButtonYMinus_Click(object sender, EventArgs e)
+        {
+            YDeltaOffset = JogAxis("Y", -((ArrowButton)sender).CurrentValueF, YDeltaOffset, labelRelativeY, true);
+        }
+
+        private void arrowButtonYPlus_Click(object sender, EventArgs e)
+        {
+            YDeltaOffset = JogAxis("Y", ((ArrowButton)sender).CurrentValueF, YDeltaOffset, labelRelativeY, false);
+        }
+
+        private void arrowButtonAMinus_Click(object sender, EventArgs e)
+        {
+            JogAxis("A", -((ArrowButton)sender).CurrentValueF, 0, null, false);
+        }
+
+        private void arrowButtonAPlus_Click(object sender, EventArgs e)
+        {
+            JogAxis("A", ((ArrowButton)sender).CurrentValueF, 0, null, false);
+        }
+
         private void arrowButtonBMinus_Click(object sender, EventArgs e)
         {
             float DistanceToMove = -((ArrowButton)sender).CurrentValueF;
@@ -1031,9 +1084,9 @@ namespace Pelvolia.view
                     case 26: EnableExtruder(12); break;
                     case 41: EnableExtruder(11); break;
 
-                    case 91: { HotBed1.Enabled = true; hotBed1ToolStripMenuItem.Enabled = true; } break;
+                    case 91: { EnableExtruder(13); hotBed1ToolStripMenuItem.Enabled = true; } break;
 
-                    case 92: { HotBed2.Enabled = true; } break;
+                    case 92: { EnableExtruder(14); } break;
 
                     default: break;
                 }
