@@ -343,7 +343,7 @@ namespace Pelvolia
             Dictionary<string, DataRow> rowOfPart = new Dictionary<string, DataRow>();
             foreach (DataGridViewRow pcbRow in pcb.Rows)
             {
-                if (pcbRow.IsNewRow || pcbRow.Cells[7].Value == null) continue;
+                if (pcbRow.IsNewRow || Convert.ToString(pcbRow.Cells[7].Value) == "") continue;
                 if (pcbRow.Cells[1].Value != null && pcbRow.Cells[1].Value.ToString().ToUpper() == "FALSE") continue;
                 string partNumber = pcbRow.Cells[7].Value.ToString();
                 DataRow feeder;

@@ -86,7 +86,7 @@ namespace Pelvolia.Tests
             panel.buttonPlaceComponent.PerformClick();
             // R2 (R-10K, 90 degrees) from the first pocket of Reel 1; 90 degrees are 800 pulses of the left motor.
             InOrder(Warm(), "G0 Z5", "G0 X100 Y50", "M106 S3 T11", "M721 S1600 E400", "M632 S4 F1600 H1 T11 D800",
-                "G0 X15.5 Y20", "M721 S1600 E400 P250", "M722 S1600 E400", "M632 S4 F1600 H1 T11 D-800");
+                "G0 X15.5 Y20", "M721 S1600 E400 P250", "M106 S2 T11", "M722 S1600 E400", "M632 S4 F1600 H1 T11 D-800");
             Assert.Equal(2, pcb.CurrentCell.RowIndex);
             Assert.Equal("9", panel.DGVPickNPlaceFeeder.Rows[1].Cells["Quantity"].Value);
 
@@ -162,6 +162,7 @@ namespace Pelvolia.Tests
         [Fact]
         public void FeederRowsAreMadeFromThePartsThePcbShows()
         {
+            panel.insertBlankRowToolStripMenuItem.PerformClick(); // a blank row gives no feeder
             panel.autoCreatePartFeedLocationRowsInDGVToolStripMenuItem.PerformClick();
             DataGridViewRow[] feeders = panel.DGVPickNPlaceFeeder.Rows.Cast<DataGridViewRow>().ToArray();
             Assert.Equal(new[] { "R-10K", "IC-555" }, feeders.Select(r => r.Cells["PartNumber"].Value));

@@ -629,9 +629,7 @@ namespace Pelvolia
 
             }
             TryInjectManualCommand("G4 P" + suckTimeMS.ToString());
-            // This M106 is injected first, while the commands around it are queued, so it can run
-            // before the earlier dwells finish.
-            TryInjectManualCommandFirst("M106 S2 T" + NudExtruderAddress.Value.ToString());
+            TryInjectManualCommand("M106 S2 T" + NudExtruderAddress.Value.ToString());
             TBSuckLeft.STATE = false;
             TryInjectManualCommand("G4 P" + NudRetractPreamble.Value.ToString());
             TryInjectManualCommand("M722 S" + NudRetractRate.Value.ToString()
