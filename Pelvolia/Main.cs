@@ -49,6 +49,7 @@ namespace Pelvolia
             serialCommTool1.JobString = RTBGCodeEditor.Text.Split('\n');
             serialCommTool1.JobStringLength = serialCommTool1.JobString.Length;
             serialCommTool1.NextStringToSendIndex = 0;
+            temperatureView1.temperatureDataSetJobView = new Pelvolia.model.TemperatureDataSet();
             printPanel.PrintInProgress = true;
         }
 
@@ -56,6 +57,7 @@ namespace Pelvolia
         {
             serialCommTool1.BigJobStreamReader = new StreamReader(fileName);
             serialCommTool1.PrintingFromFile = true;
+            temperatureView1.temperatureDataSetJobView = new Pelvolia.model.TemperatureDataSet();
             printPanel.PrintInProgress = true;
             ProgressBarPrintJob.Value = 0;
         }

@@ -77,6 +77,7 @@ namespace Pelvolia.Tests
             fixture.Window.RTBGCodeEditor.Text = "G1 X1 Y1 F1000\nG1 X2 Y2\nG1 X3 Y3 ;last editor line";
             fixture.Window.PrintGCodeEditor();
             Assert.True(WaitFor(() => Received().Contains("G1 X3 Y3")));
+            Assert.False(fixture.Window.printPanel.PrintInProgress);
             Assert.Equal(100f, fixture.Window.ProgressBarPrintJob.Value);
 
             string file = Path.GetTempFileName();

@@ -97,6 +97,20 @@ namespace Pelvolia.Tests
         }
 
         [Fact]
+        public void JobViewShowsOnlyTheReportsWhileTheJobRuns()
+        {
+            string file = Path.GetTempFileName();
+            fixture.Window.printPanel.ProcessZalnotraMessage(">RT:T11 30.0 0 27 55\n");
+            fixture.Window.PrintGCodeFile(file);
+            fixture.Window.printPanel.ProcessZalnotraMessage(">RT:T11 31.0 0 27 55\n");
+            fixture.Window.KillPrintJob();
+            fixture.Window.printPanel.ProcessZalnotraMessage(">RT:T11 32.0 0 27 55\n");
+            File.Delete(file);
+            Click("viewJobDataToolStripMenuItem");
+            Assert.Equal(new[] { 31.0 }, view.workingTemperatureDataSet.currentHistory.entries.Select(e => e.ExtrdrDataArray[0].ActualTemperature));
+        }
+
+        [Fact]
         public void SavedHistoryIsReadBackAndViewedFromTheFile()
         {
             string path = Path.GetTempFileName();

@@ -184,7 +184,7 @@ namespace Pelvolia
                 PrintingLineNumber++;
 
                 StripCommentsIfCheckedandSend(gcodeStringToSend);
-
+                if (JobString.Length == NextStringToSendIndex) Main.main.printPanel.PrintInProgress = false;
             }
 
             if (PrintingFromFile)

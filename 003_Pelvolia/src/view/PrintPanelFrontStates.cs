@@ -734,7 +734,8 @@ namespace Pelvolia.view
         /// Adds one entry to the temperature history per temperature report: per Extruders slot the actual
         /// temperature, the target the heater is set to (DesriedTemperature, 0 while off) and the heater and fan
         /// duty; chamber temperature and humidity as the first installed head reports them, whose actual
-        /// temperature becomes lastReportedTemperature. The temperature view repaints while it shows this history.
+        /// temperature becomes lastReportedTemperature. While a print job runs the entry goes to the temperature view's
+        /// job view too. The temperature view repaints unless it shows a file's data.
         /// </summary>
         public void ProcessTemperatures_storeTemperatureHistoryData()
         {
@@ -752,7 +753,8 @@ namespace Pelvolia.view
             FDMExtruder reporting = Array.Find(Extruders, head => head.INSTALLED) ?? Extruders[0];
             lastReportedTemperature = reporting.ActualTemperature;
             Main.main.TemperatureHistory.AddEntry(actual, target, heaterDuty, fanDuty, reporting.ChamberTemp, reporting.Humidity);
-            if (Main.main.temperatureView1.workingTemperatureDataSet == Main.main.TemperatureHistory) Main.main.temperatureView1.Invalidate();
+            if (PrintInProgress) Main.main.temperatureView1.temperatureDataSetJobView.AddEntry(actual, target, heaterDuty, fanDuty, reporting.ChamberTemp, reporting.Humidity);
+            if (Main.main.temperatureView1.workingTemperatureDataSet != Main.main.temperatureView1.temperatureDataSetFromFile) Main.main.temperatureView1.Invalidate();
         }
         /// <summary>
         /// The connection flag is set and the motion fault is cleared before the fields are

@@ -59,8 +59,8 @@ namespace Pelvolia.view
             InitializeComponent();
 
             workingTemperatureDataSet = currentTemperatureHistory;
-            // The job view shows the live history, which holds the running job's temperatures.
-            temperatureDataSetJobView = currentTemperatureHistory;
+            // The job view holds the temperatures recorded while a print job runs; each job starts a new one.
+            temperatureDataSetJobView = new TemperatureDataSet();
             workingTemperatureDataSet.CurrentZoomLevel = 1;
             // The zoom level counts seconds per pixel, so the visible span is zoom × width
             // seconds. At zoom 1 and the designer width of 976, that is 976 s, or 9,760,000,000
