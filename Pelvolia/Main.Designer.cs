@@ -154,7 +154,7 @@ namespace Pelvolia
             this.splitContainer1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.splitContainer1.Name = "splitContainer1";
             this.splitContainer1.Size = new System.Drawing.Size(1280, 800);
-            this.splitContainer1.SplitterDistance = 860;
+            this.splitContainer1.SplitterDistance = 580;
             this.splitContainer1.Panel1.Controls.Add(this.tabControlMain);
             this.splitContainer1.Panel2.Controls.Add(this.tabControlComm);
             // 

@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -14,6 +15,7 @@ namespace Pelvolia.Tests
     {
         private readonly MainWindowFixture fixture;
         private readonly Process printer;
+        private Process other;
         private readonly string link = Path.Combine(Path.GetTempPath(), "pelvolia-test-printer-" + Guid.NewGuid().ToString("N"));
         private readonly string log;
 
@@ -21,9 +23,7 @@ namespace Pelvolia.Tests
         {
             this.fixture = fixture;
             log = link + ".log";
-            string script = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/printer/printer.py"));
-            printer = Process.Start(new ProcessStartInfo("python3", "\"" + script + "\" \"" + link + "\" --log \"" + log + "\" --move-time 0.01") { UseShellExecute = false });
-            WaitFor(() => File.Exists(link));
+            printer = StandIn(link, "--move-time 0.01");
             SerialCommTool tool = fixture.Window.serialCommTool1;
             tool.selectedCOMPort = link;
             tool.selectedBaudRate = 38400;
@@ -37,6 +37,33 @@ namespace Pelvolia.Tests
             fixture.Window.serialCommTool1.connected = false;
             printer.Kill();
             printer.WaitForExit();
+            fixture.Window.serialCommToolExternalControl.closeSerialPort();
+            if (other == null) return;
+            other.Kill();
+            other.WaitForExit();
+        }
+
+        private static Process StandIn(string path, string options)
+        {
+            string script = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/printer/printer.py"));
+            Process process = Process.Start(new ProcessStartInfo("python3", "\"" + script + "\" \"" + path + "\" --log \"" + path + ".log\" " + options) { UseShellExecute = false });
+            WaitFor(() => File.Exists(path));
+            return process;
+        }
+
+        // The bridge set to a second pseudo-terminal, where a silent stand-in plays the other program and logs what it receives.
+        private SerialCommTool Bridge()
+        {
+            other = StandIn(link + "-bridge", "--hello-delay 1000");
+            SerialCommTool bridge = fixture.Window.serialCommToolExternalControl;
+            bridge.selectedCOMPort = link + "-bridge";
+            bridge.selectedBaudRate = 38400;
+            return bridge;
+        }
+
+        private static void Apply(SerialCommTool tool)
+        {
+            ((ToolStripMenuItem)typeof(SerialCommTool).GetField("applyToolStripMenuItem", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(tool)).PerformClick();
         }
 
         private static bool WaitFor(Func<bool> condition, int seconds = 15)
@@ -110,6 +137,30 @@ namespace Pelvolia.Tests
             fixture.Window.RTBGCodeEditor.Clear();
             fixture.Window.HotInjectCommand("M761 P1 S1");
             Assert.True(WaitFor(() => fixture.Window.RTBGCodeEditor.Text.Contains("NUDXMaxTravelInMM=275")));
+        }
+
+        [Fact]
+        public void OnlyThePrintersLinkSendsTheQueuedCommands()
+        {
+            Assert.True(Bridge().initializePort());
+            for (int i = 1; i <= 4; i++)
+            {
+                fixture.Window.HotInjectCommand("G0 X" + i);
+                fixture.Window.WarmInjectCommands.AddLast("G0 Y" + i);
+            }
+            Assert.True(WaitFor(() => Enumerable.Range(1, 4).All(i => Received().Contains("G0 X" + i) && Received().Contains("G0 Y" + i))));
+            Assert.DoesNotContain("G0 ", File.ReadAllText(link + "-bridge.log"));
+        }
+
+        [Fact]
+        public void TheBridgesApplyLeavesThePrintersSavedPort()
+        {
+            Apply(fixture.Window.serialCommTool1);
+            Apply(Bridge());
+            Assert.True(fixture.Window.serialCommToolExternalControl.serialPort1.IsOpen);
+            fixture.Window.serialCommTool1.closeSerialPort();
+            fixture.Window.serialCommTool1.LoadCommSetting();
+            Assert.Equal(link, fixture.Window.serialCommTool1.serialPort1.PortName);
         }
     }
 }

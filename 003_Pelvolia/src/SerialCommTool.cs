@@ -533,6 +533,7 @@ namespace Pelvolia
          /// </summary>
          public void SaveCommSetting()
         {
+            if (ExternalCommandInjectionPort) return; // the settings hold the printer's port, not the bridge's
             Settings.Default.PrinterBaudRate = selectedBaudRate.ToString();
             Settings.Default.ComportName = selectedCOMPort;
             Settings.Default.Save();

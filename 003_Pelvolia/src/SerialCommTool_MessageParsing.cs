@@ -133,6 +133,7 @@ namespace Pelvolia
         {
 
             string gcodeStringToSend;
+            if (ExternalCommandInjectionPort) return; // the bridge only passes on what it receives; the printer's link sends the queues
 
             // Hot commands go first, one per call, even when more than 10 acknowledgements are
             // outstanding. Each is framed with a leading tab and a trailing newline.
