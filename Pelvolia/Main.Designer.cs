@@ -147,14 +147,14 @@ namespace Pelvolia
             // 
             this.ProgressBarPrintJob.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.ProgressBarPrintJob.Name = "ProgressBarPrintJob";
-            this.ProgressBarPrintJob.Size = new System.Drawing.Size(1280, 14);
+            this.ProgressBarPrintJob.Size = new System.Drawing.Size(1560, 14);
             // 
             // splitContainer1
             // 
             this.splitContainer1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.splitContainer1.Name = "splitContainer1";
-            this.splitContainer1.Size = new System.Drawing.Size(1280, 800);
-            this.splitContainer1.SplitterDistance = 580;
+            this.splitContainer1.Size = new System.Drawing.Size(1560, 800);
+            this.splitContainer1.SplitterDistance = 860;
             this.splitContainer1.Panel1.Controls.Add(this.tabControlMain);
             this.splitContainer1.Panel2.Controls.Add(this.tabControlComm);
             // 
@@ -315,7 +315,7 @@ namespace Pelvolia
             // 
             // Main
             // 
-            this.ClientSize = new System.Drawing.Size(1280, 900);
+            this.ClientSize = new System.Drawing.Size(1560, 900);
             this.Controls.Add(this.splitContainer1);
             this.Controls.Add(this.ProgressBarPrintJob);
             this.Controls.Add(this.statusStrip1);

@@ -151,11 +151,11 @@ namespace Pelvolia.Tests
             float last = PlottedHeight();
             Assert.True(start > center && center > last, start + " " + center + " " + last);
 
-            // Zooming out to 35 s a pixel shows all three times.
+            // Zooming out to 25 s a pixel shows all three times.
             MethodInfo wheel = typeof(TemperatureView).GetMethod("TemperatureView_Wheel", BindingFlags.NonPublic | BindingFlags.Instance);
-            for (int i = 0; i < 14; i++) wheel.Invoke(view, new object[] { view, new MouseEventArgs(MouseButtons.None, 0, 10, 10, -120) });
+            for (int i = 0; i < 12; i++) wheel.Invoke(view, new object[] { view, new MouseEventArgs(MouseButtons.None, 0, 10, 10, -120) });
             Application.DoEvents();
-            Assert.Equal(35, view.workingTemperatureDataSet.CurrentZoomLevel);
+            Assert.Equal(25, view.workingTemperatureDataSet.CurrentZoomLevel);
             Assert.Equal(3, head.ActualTemperatureList.Select(point => point.Y).Distinct().Count());
         }
 
