@@ -75,13 +75,16 @@ namespace Pelvolia
         private void DrawPrintBed(float width, float depth)
         {
             float grid = (float)Main.printerSettings.NUDPrintBedGridSpace.Value;
-            GL.Material(MaterialFace.FrontAndBack, MaterialParameter.Emission, new Color4(Main.printerSettings.BedGridColor.R, Main.printerSettings.BedGridColor.G, Main.printerSettings.BedGridColor.B, (byte)255));
+            // The grid is drawn unlit in its own colour, so the material the last item left adds nothing to it.
+            GL.Disable(EnableCap.Lighting);
+            GL.Color3(Main.printerSettings.BedGridColor);
             GL.Begin(PrimitiveType.Lines);
             for (float x = 0; grid > 0 && x <= width; x += grid) { GL.Vertex3(x, 0, 0); GL.Vertex3(x, depth, 0); }
             for (float y = 0; grid > 0 && y <= depth; y += grid) { GL.Vertex3(0, y, 0); GL.Vertex3(width, y, 0); }
             GL.Vertex3(width, 0, 0); GL.Vertex3(width, depth, 0);
             GL.Vertex3(0, depth, 0); GL.Vertex3(width, depth, 0);
             GL.End();
+            GL.Enable(EnableCap.Lighting);
         }
 
         private void DrawItems(TreeNodeCollection nodes)

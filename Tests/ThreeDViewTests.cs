@@ -41,7 +41,7 @@ namespace Pelvolia.Tests
             return count;
         }
 
-        private static bool Grey(Color c) { return c.R > 100 && c.G > 100 && c.B > 100; }
+        private static bool Picked(Color c) { return c.R == 0 && c.G == 128 && c.B == 255; }
 
         private static bool Fuchsia(Color c) { return c.R > 120 && c.B > 120 && c.G < 80; }
 
@@ -55,14 +55,16 @@ namespace Pelvolia.Tests
             settings.NUDXMaxTravelInMM.Value = 300;
             settings.NUDYMaxTravelInMM.Value = 200;
             ((CheckBox)typeof(FormPrinterSettings).GetField("CBShowDefaultPrintBed", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(settings)).Checked = true;
+            settings.GridColor.BackColor = Color.FromArgb(0, 128, 255);
+            settings.SetFilamentColors();
             settings.ApplySettings();
             ShowTab(4);
-            int bigBed = Pixels(Grey);
+            int bigBed = Pixels(Picked);
             Assert.True(bigBed > 0, "the bed grid shows");
 
             settings.NUDYMaxTravelInMM.Value = 40;
             settings.ApplySettings();
-            int smallBed = Pixels(Grey);
+            int smallBed = Pixels(Picked);
             Assert.True(smallBed < bigBed, "a shallower printer has a smaller bed");
 
             ShowTab(2);
@@ -74,6 +76,11 @@ namespace Pelvolia.Tests
             composer.ProjectTreeView.SelectedNode = composer.ProjectTreeView.Nodes[composer.ProjectTreeView.Nodes.Count - 1];
             ShowTab(4);
             Assert.True(Pixels(Fuchsia) > 0, "the selected DXF item is drawn in the selected colour");
+            ShowTab(2);
+            composer.AddFile(Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "../../../data/part.gcode"));
+            composer.ProjectTreeView.SelectedNode = composer.ProjectTreeView.Nodes[1];
+            ShowTab(4);
+            Assert.True(Pixels(Fuchsia) > 0 && Pixels(Picked) > 0, "the selected G-code item drawn last leaves the bed in its picked colour");
         }
     }
 }
