@@ -202,7 +202,7 @@ namespace Pelvolia
         public System.Windows.Forms.ToolStripButton toolStripButtonSave;
         public System.Windows.Forms.ToolStripButton toolStripButtonOpen;
         /// <summary>
-        /// Panel1 holds the tree, Panel2 the G-code editor of the selected item.
+        /// Panel1 holds the tree, Panel2 the G-code editor and the settings grid of the selected item.
         /// </summary>
         public System.Windows.Forms.SplitContainer splitContainerComposer;
     }

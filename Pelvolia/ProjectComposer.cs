@@ -236,7 +236,7 @@ namespace Pelvolia
         }
 
         /// <summary>
-        /// The selected item is drawn highlighted and its G-code editor is shown beside the tree.
+        /// The selected item is drawn highlighted and its G-code editor and its settings grid are shown beside the tree.
         /// </summary>
         private void ProjectTreeView_AfterSelect(object sender, TreeViewEventArgs e)
         {
@@ -245,6 +245,9 @@ namespace Pelvolia
             selectedItem.ISSELECTED = true;
             splitContainerComposer.Panel2.Controls.Clear();
             splitContainerComposer.Panel2.Controls.Add(selectedItem.GcodeEditor);
+            selectedItem.pgrid.SelectedObject = selectedItem;
+            selectedItem.pgrid.Dock = DockStyle.Right;
+            splitContainerComposer.Panel2.Controls.Add(selectedItem.pgrid);
             Main.main.redraw3DRequest();
         }
 

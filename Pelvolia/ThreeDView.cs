@@ -95,10 +95,10 @@ namespace Pelvolia
                 ActionObject item = (node as ActionObjectTreeNode)?.ACTIONOBJECT;
                 GL.Begin(PrimitiveType.Lines);
                 if (item is GcodeActionObject) ((GcodeActionObject)item).Add3DVectorsToGL(0, int.MaxValue, headColors);
-                else if (item is DXFActionObject) ((DXFActionObject)item).Add3DVectorsToGL(0, 0);
-                else if (item is DrillActionObject) ((DrillActionObject)item).Add3DVectorsToGL(0, 0);
-                else if (item is PickPlaceActionObject) ((PickPlaceActionObject)item).Add3DVectorsToGL(0, 0);
-                else if (item != null) item.Add3DVectorsToGL(0, 0);
+                else if (item is DXFActionObject) ((DXFActionObject)item).Add3DVectorsToGL(item.xOffset, item.yOffset);
+                else if (item is DrillActionObject) ((DrillActionObject)item).Add3DVectorsToGL(item.xOffset, item.yOffset);
+                else if (item is PickPlaceActionObject) ((PickPlaceActionObject)item).Add3DVectorsToGL(item.xOffset, item.yOffset);
+                else if (item != null) item.Add3DVectorsToGL(item.xOffset, item.yOffset);
                 GL.End();
                 DrawItems(node.Nodes);
             }

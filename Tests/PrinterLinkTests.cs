@@ -87,6 +87,28 @@ namespace Pelvolia.Tests
         }
 
         [Fact]
+        public void ATextsSerialNumberTickedInItsGridMovesOnAtTheEndOfThePrintedOutput()
+        {
+            ProjectComposer composer = fixture.Window.ProjectComposerControl1;
+            composer.ProjectTreeView.Nodes.Clear();
+            TabControl tabs = (TabControl)composer.Parent.Parent;
+            tabs.SelectedTab = (TabPage)composer.Parent;
+            composer.toolStripComboBoxText.Text = "SN";
+            composer.toolStripButtonAddText.PerformClick();
+            composer.ProjectTreeView.SelectedNode = composer.ProjectTreeView.Nodes[0];
+            FontActionObject text = (FontActionObject)((PropertyGrid)composer.splitContainerComposer.Panel2.Controls[1]).SelectedObject;
+            text.ISSERIALNUMBER = true;
+            composer.toolStripButtonGenerate.PerformClick();
+            string file = Path.GetTempFileName();
+            composer.WriteOutput(file);
+
+            fixture.Window.PrintGCodeFile(file);
+            Assert.True(WaitFor(() => !fixture.Window.printPanel.PrintInProgress, 30));
+            Assert.Equal(2, text.SERIALNUMBER);
+            tabs.SelectedIndex = 0;
+        }
+
+        [Fact]
         public void KillStopsAFileJobMidway()
         {
             string file = Path.GetTempFileName();

@@ -115,6 +115,30 @@ namespace Pelvolia.Tests
         }
 
         [Fact]
+        public void OffsetsSetInTheSelectedItemsGridMoveIts3DViewAndItsGcode()
+        {
+            DXFActionObject dxf = (DXFActionObject)composer.AddFile(Path.Combine(data, "outline.dxf")).ACTIONOBJECT;
+            composer.ProjectTreeView.SelectedNode = composer.ProjectTreeView.Nodes[0];
+            PropertyGrid grid = (PropertyGrid)composer.splitContainerComposer.Panel2.Controls[1];
+            Assert.Same(dxf, grid.SelectedObject);
+            grid.SelectedGridItem.Parent.GridItems["XOFFSET"].PropertyDescriptor.SetValue(dxf, 100f);
+            grid.SelectedGridItem.Parent.GridItems["YOFFSET"].PropertyDescriptor.SetValue(dxf, 50f);
+
+            ((TabControl)composer.Parent.Parent).SelectedTab = (TabPage)fixture.Window.threedview.Parent;
+            fixture.Window.threedview.Refresh();
+            Assert.Equal(new System.Drawing.PointF(160, 60), dxf.moves[0]);
+            composer.toolStripButtonGenerate.PerformClick();
+            Assert.Contains("G1 X190  Y60 E.1", dxf.GcodeEditor.Text);
+        }
+
+        [Fact]
+        public void EachHoleOfADrillFileIsAMoveOfItsOwn()
+        {
+            ActionObject drill = composer.AddFile(Path.Combine(data, "board.drl")).ACTIONOBJECT;
+            Assert.Equal(5, drill.Moves3D.Select(m => m.start.X + " " + m.start.Y).Distinct().Count());
+        }
+
+        [Fact]
         public void SelectedItemsEditorShowsHelpForAHoveredCode()
         {
             ActionObject item = composer.AddFile(Path.Combine(data, "part.gcode")).ACTIONOBJECT;

@@ -1544,7 +1544,7 @@ namespace Pelvolia
 
             if (!GenerateOffsetsOnly)
             {
-                CreateMoves(0, 0);
+                CreateMoves(xOffset, yOffset);
                 GcodeEditor.AppendText(CreateGCodeFromPathPoints(Generate4thAxisVectorTracking, moves));
             }
             GcodeEditor.AppendText(createOffsetGcodeFromClipperPathPoints());

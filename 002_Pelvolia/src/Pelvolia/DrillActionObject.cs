@@ -288,8 +288,6 @@ namespace Pelvolia
             float ttravelZ = 3;
             float jobZDepth = 0;
 
-            BeginEndMove3D BE = new BeginEndMove3D();
-
             if (toolList.Count < 1)
                 return;
             foreach (DrillActionGroup DAG in toolList)
@@ -297,6 +295,7 @@ namespace Pelvolia
                 jobZDepth = DAG.zDepth;
                 foreach (PointF p in DAG.drillCenters)
                 {
+                    BeginEndMove3D BE = new BeginEndMove3D();
                     BE.end.X = p.X;
                     BE.start.X = p.X;
                     BE.end.Y = p.Y;
