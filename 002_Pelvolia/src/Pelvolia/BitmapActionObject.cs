@@ -7,6 +7,7 @@ using System.Drawing.Imaging;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using System.Diagnostics;
+using System.Globalization;
 using System.Runtime.Serialization.Formatters.Soap;
 
 using AForge.Imaging.Filters;
@@ -78,6 +79,7 @@ namespace Pelvolia
             workingBitMap = (Bitmap)Image.FromStream(dxfstream);
             // The texture is made from the unfiltered image, so the 3D view never shows the grey
             // or edge result.
+            if (textureID != 0) GL.DeleteTexture(textureID);
             textureID = LoadTexture();
             if (ApplyGreyScale)
             {
@@ -283,10 +285,13 @@ namespace Pelvolia
 
             Image Outputimg = (Image)(new Bitmap(OutputPictureBox.Width, OutputPictureBox.Height));
             // The crop target is a fixed 640 by 120, whatever the picture box size.
+            if (CapturedRoiImage != null) CapturedRoiImage.Dispose();
             CapturedRoiImage = new Bitmap(640, 120);
 
             float flipxy = -1;
+            Image previousImage = OutputPictureBox.Image;
             OutputPictureBox.Image = Outputimg;
+            if (previousImage != null) previousImage.Dispose();
 
             Graphics g = Graphics.FromImage(OutputPictureBox.Image);
             Graphics gcrop = Graphics.FromImage(CapturedRoiImage);
@@ -324,6 +329,7 @@ namespace Pelvolia
 
             gp.Dispose();
             g.Dispose();
+            m.Dispose();
 
 
             OutputPictureBox.Refresh();
@@ -370,7 +376,7 @@ namespace Pelvolia
             // also scales the center's position.
             m.RotateAt(angle, Pcenter, MatrixOrder.Append);
             m.Scale(scaleX, scaleY, MatrixOrder.Append);
-            m.Translate(xOffset, yOffset, MatrixOrder.Append);
+            m.Translate(_xOffset, _yOffset, MatrixOrder.Append);
             m.TransformPoints(moves);
 
             // Vertices are sent in pairs; this relies on a GL.Begin already opened by the caller,
@@ -480,11 +486,11 @@ namespace Pelvolia
             if (!ISLASERENABLED)
             {
                 if (zUpClear != ZDOWN)
-                    SofB.Append(string.Format("G0 Z{0:0.###} \n", ZUPCLEAR));
+                    SofB.Append(string.Format(CultureInfo.InvariantCulture, "G0 Z{0:0.###} \n", ZUPCLEAR));
             }
-            SofB.Append(string.Format("G0 X{0:0.###} ", DesiredG0Destination.X) + string.Format(" Y{0:0.###}  \n", DesiredG0Destination.Y));
+            SofB.Append(string.Format(CultureInfo.InvariantCulture, "G0 X{0:0.###} ", DesiredG0Destination.X) + string.Format(CultureInfo.InvariantCulture, " Y{0:0.###}  \n", DesiredG0Destination.Y));
             if (!ISLASERENABLED)
-                SofB.Append(string.Format("G1 Z{0:0.###} \n", ZDOWN));
+                SofB.Append(string.Format(CultureInfo.InvariantCulture, "G1 Z{0:0.###} \n", ZDOWN));
         }
 
         public void CreateGcode()
@@ -548,7 +554,7 @@ namespace Pelvolia
             GS.Append("M620 T" + GetHeadAddress().ToString() + " E1 F" + PWMFrequency + " D0; enable laser" + "\n");
             GS.Append("M622 F" + FEEDRATE.ToString() + " S1.00 D63; setup raster controls" + "\n");
             // The image origin uses xOffset/yOffset, while the border moves use XOFFSET/YOFFSET.
-            GS.Append("M624 X" + xOffset+ " Y" + yOffset + " I" + PixelPitchXinMM + " J" + PixelPitchYinMM + " ; setup image" + "\n");
+            GS.Append("M624 X" + xOffset.ToString(CultureInfo.InvariantCulture) + " Y" + yOffset.ToString(CultureInfo.InvariantCulture) + " I" + PixelPitchXinMM.ToString(CultureInfo.InvariantCulture) + " J" + PixelPitchYinMM.ToString(CultureInfo.InvariantCulture) + " ; setup image" + "\n");
             GS.Append("\n");
             // Inserts through the clipboard, so any text the user had copied is overwritten.
             Clipboard.SetText(GS.ToString());
@@ -714,6 +720,7 @@ namespace Pelvolia
                 OpenTK.Graphics.OpenGL.PixelFormat.Bgra, PixelType.UnsignedByte, data.Scan0);
 
             bitmap.UnlockBits(data);
+            bitmap.Dispose();
 
             GL.TexParameter(TextureTarget.Texture2D, TextureParameterName.TextureMinFilter, (int)(All.Linear));
             GL.TexParameter(TextureTarget.Texture2D, TextureParameterName.TextureMagFilter, (int)(All.Linear));

@@ -9,6 +9,7 @@ using ClipperLib;
 using PolygonCuttingEarInterface;
 using System.Diagnostics;
 using System.IO;
+using System.Globalization;
 using Point3D = Pelvolia.Point3D;
 
 using ZalnotraPrinterControls;
@@ -115,12 +116,11 @@ namespace Pelvolia
                         if (syntaxLineParts.Length == 2)
                         {
                             // PRN coordinates are in plotter units divided by 40, so a PU value of
-                            // 4000 becomes 100. The last two characters of the Y field are cut off
-                            // because the line ends with a terminator and a carriage return, for
-                            // example "PU4000,2000;\r" gives an X field of "4000" and a Y field of
-                            // "2000;\r".
-                            endx = (float)Convert.ToSingle(syntaxLineParts[0]) / 40f;
-                            endy = (float)Convert.ToSingle(syntaxLineParts[1].Substring(0, syntaxLineParts[1].Length - 2)) / 40f;
+                            // 4000 becomes 100. The terminator and carriage return are trimmed off
+                            // the Y field, for example "PU4000,2000;\r" gives an X field of "4000"
+                            // and a Y field of "2000".
+                            endx = (float)Convert.ToSingle(syntaxLineParts[0], CultureInfo.InvariantCulture) / 40f;
+                            endy = (float)Convert.ToSingle(syntaxLineParts[1].TrimEnd('\r', ';'), CultureInfo.InvariantCulture) / 40f;
                         }
                         // A pen-up line only advances the start point and is never added to
                         // Moves3D, so travel moves are not drawn or cut.
@@ -141,7 +141,7 @@ namespace Pelvolia
                             // a decimal coordinate on a pen-down line throws a FormatException
                             // instead of parsing.
                             endx = (float)Convert.ToInt32(syntaxLineParts[0]) / 40f;
-                            endy = (float)Convert.ToInt32(syntaxLineParts[1].Substring(0, syntaxLineParts[1].Length - 2)) / 40f;
+                            endy = (float)Convert.ToInt32(syntaxLineParts[1].TrimEnd('\r', ';')) / 40f;
                         }
                         newMove.start.X = startx;
                         newMove.start.Y = starty;
@@ -174,21 +174,19 @@ namespace Pelvolia
                     float lastx = 0;
                     float lasty = 0;
                     float currheight = 0;
-                    // The array is sized by counting "<g id=" occurrences, but it is filled on
-                    // every "</g>" line. A closing tag without a matching counted opening tag
-                    // therefore overruns the array, and a group left unclosed leaves a null entry
-                    // that makes the later Split throw.
+                    // One entry is added on every "</g>" line, so the list holds as many
+                    // groups as there are closing tags, with or without an id.
                     int GCount = CountStringOccurrences(RTBRawTextDisplay.Text, "<g id=");
                     int GCurVal = 0;
 
 
-                    string[] sortedGroupArray = new string[GCount];
+                    List<string> sortedGroupArray = new List<string>();
 
                     foreach (string s in RTBRawTextDisplay.Text.Split('\n'))
                     {
                         syntaxLine = s.Trim(' ');
-                        // Paths are only kept between a "<g" line and the next "</g>". Paths
-                        // outside any group stay in the builder and are never added.
+                        // Paths are kept between a "<g" line and the next "</g>". Paths left
+                        // after the last "</g>" (or in a file without groups) form a last group.
                         if (syntaxLine.StartsWith("<g"))
                         {
                             sb.Append(s + "\n");
@@ -196,7 +194,7 @@ namespace Pelvolia
                         }
                         else if (syntaxLine.StartsWith("</g>"))
                         {
-                            sortedGroupArray[GCurVal] = sb.ToString();
+                            sortedGroupArray.Add(sb.ToString());
                             sb.Clear();
                             GCurVal += 1;
                         }
@@ -206,6 +204,8 @@ namespace Pelvolia
                         }
 
                     }
+                    if (sb.Length > 0)
+                        sortedGroupArray.Add(sb.ToString());
 
                     // Each group becomes its own layer, stacked 0.5 above the previous one. The
                     // first group sits at Z 0, the third at Z 1.0.
@@ -294,7 +294,7 @@ namespace Pelvolia
         }
 
         //adds the coordinate pairs of an SVG path line as connected moves at the current layer height.
-        //a 'z' closes the shape back to its first point.
+        //a 'z' or 'Z' closes the shape back to its first point.
 
         public void AddSVGMoves(string pathstring)
         {
@@ -321,7 +321,7 @@ namespace Pelvolia
                 // After closing the shape the method returns, so any later subpath in the same
                 // path string is ignored. A 'z' seen before any point produces a move from the
                 // origin to the origin.
-                if (cutVal.StartsWith("z"))//close the shape back to its first point
+                if (cutVal.StartsWith("z") || cutVal.StartsWith("Z"))//close the shape back to its first point
                 {
                     newbhd = new BeginEndMove3D();
                     newbhd.start = last;
@@ -329,16 +329,16 @@ namespace Pelvolia
                     Moves3D.Add(newbhd);
                     return;
                 }
-                // Only tokens starting with a digit count as coordinates. Negative and leading-dot
-                // values are skipped, and because the Y value is taken from the next token, an odd
-                // number of numeric tokens throws IndexOutOfRange.
-                if (cutVal.Length > 0 && cutVal[0] >= '0' && cutVal[0] <= '9' && cutVal[0] != '-')
+                // Only tokens starting with a digit, a minus sign or a dot count as coordinates, and
+                // because the Y value is taken from the next token, an odd number of numeric tokens
+                // throws IndexOutOfRange.
+                if (cutVal.Length > 0 && ((cutVal[0] >= '0' && cutVal[0] <= '9') || cutVal[0] == '-' || cutVal[0] == '.'))
                 {
-                    startx = Convert.ToSingle(cutList[index].Trim(splitChar));
+                    startx = Convert.ToSingle(cutList[index].Trim(splitChar), CultureInfo.InvariantCulture);
                     index++;
                     // The raw token is used for the Y value, so a token such as "20z" fails in
                     // Convert.ToSingle.
-                    starty = Convert.ToSingle(cutList[index].Trim(splitChar));
+                    starty = Convert.ToSingle(cutList[index].Trim(splitChar), CultureInfo.InvariantCulture);
 
                     t = new Point3D();
                     t.X = startx;
@@ -424,7 +424,7 @@ namespace Pelvolia
             matrix.Scale(scaleX, scaleY, MatrixOrder.Append);
 
             //important! translate(x and y offset) must come after both scaling and rotation to avoid skewing the whole thing.
-            matrix.Translate(xOffset, yOffset, MatrixOrder.Append);
+            matrix.Translate(_xOffset, _yOffset, MatrixOrder.Append);
             matrix.TransformPoints(moves);
             
             

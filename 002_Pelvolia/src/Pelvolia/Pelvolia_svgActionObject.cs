@@ -6,6 +6,7 @@ using System.Collections;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.IO;
+using System.Globalization;
 using ClipperLib;
 using SVGLib;
 using OpenTK.Graphics.OpenGL;
@@ -164,13 +165,17 @@ namespace Pelvolia {
         }
 
         /// <summary>
-        /// The points string is a space-separated list of "x,y" pairs. Each pair after the first is
+        /// The points string is a list of numbers separated by commas and/or whitespace, read two
+        /// at a time as "x,y" pairs; an odd last number is dropped. Each pair after the first is
         /// joined to the previous one, and the last point is joined back to the first, all at the
         /// current layer height.
         /// </summary>
         public void AddSVGPolygonMoves(String pathstring, bool selected, Color elementColor)
         {
-            String[] pathElements = pathstring.Split(' ');
+            String[] numbers = pathstring.Split(new char[] { ' ', ',', '\t', '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
+            String[] pathElements = new String[numbers.Length / 2];
+            for (int n = 0; n < pathElements.Length; n++)
+                pathElements[n] = numbers[2 * n] + "," + numbers[2 * n + 1];
             float _xOffset = this.XOFFSET;
             float _yOffset = this.YOFFSET;
 
@@ -243,10 +248,10 @@ namespace Pelvolia {
             for (int i = 0; i < pathElements.Length; i++)
             {
                 command = pathElements[i].Trim(padChars);
-                // A token starting with "z" draws the closing segment back to the first point and
-                // leaves the method, so tokens after it are never drawn and the closing segment
-                // after the loop is not emitted twice.
-                if ((command.StartsWith("z")))
+                // A token starting with "z" or "Z" draws the closing segment back to the first
+                // point and leaves the method, so tokens after it are never drawn and the closing
+                // segment after the loop is not emitted twice.
+                if ((command.StartsWith("z") || command.StartsWith("Z")))
                 {
                     newMove = new BeginEndMove3D();
                     newMove.start = lastPoint;
@@ -257,11 +262,11 @@ namespace Pelvolia {
 
                     return;
                 } 
-                else if ((command[0] >= '0' && command[0] <= '9') && command[0] != '-')
+                else if (command.Length > 0 && ((command[0] >= '0' && command[0] <= '9') || command[0] == '-' || command[0] == '.'))
                 {
-                    newX = Convert.ToSingle(pathElements[i].Trim(padChars));
+                    newX = Convert.ToSingle(pathElements[i].Trim(padChars), CultureInfo.InvariantCulture);
                     i++;
-                    newY = Convert.ToSingle(pathElements[i].Trim(padChars));
+                    newY = Convert.ToSingle(pathElements[i].Trim(padChars), CultureInfo.InvariantCulture);
                     newPoint = new Point3D();
                     newPoint.X = newX;
                     newPoint.Y = newY;
@@ -840,14 +845,14 @@ namespace Pelvolia {
 
         /// <summary>
         /// Expects "x,y". Parts after the second are ignored, and Convert.ToSingle parses with the
-        /// current culture, so "12.5,3" gives (12.5, 3) only where '.' is the decimal separator.
+        /// invariant culture, so "12.5,3" gives (12.5, 3) whatever the decimal separator.
         /// </summary>
         public PointF getPointFromStringPair(String pointXYString) 
         {
             PointF point = new PointF(0,0);
             String[] xy = pointXYString.Split(',');
-            point.X = Convert.ToSingle(xy[0]);
-            point.Y = Convert.ToSingle(xy[1]);
+            point.X = Convert.ToSingle(xy[0], CultureInfo.InvariantCulture);
+            point.Y = Convert.ToSingle(xy[1], CultureInfo.InvariantCulture);
             return point;
         }
 
