@@ -115,6 +115,20 @@ namespace Pelvolia.Tests
         }
 
         [Fact]
+        public void AGcodeFileThatGrewPastTheStreamingSizeReloadsWithOnlyItsOwnMoves()
+        {
+            GcodeActionObject gcode = (GcodeActionObject)composer.AddFile(Path.Combine(data, "part.gcode")).ACTIONOBJECT;
+            using (StreamWriter writer = new StreamWriter(gcode.FULLFILENAME))
+            {
+                for (int i = 0; i < 1000; i++) writer.WriteLine("G1 X" + i + " Y5 E1");
+                for (int i = 0; i < 31; i++) writer.WriteLine(";" + new string('-', 1000 * 1000));
+            }
+            gcode.ReloadFile(gcode.FULLFILENAME);
+
+            Assert.Equal(1031, gcode.MyGcodeList.Count);
+        }
+
+        [Fact]
         public void OffsetsSetInTheSelectedItemsGridMoveIts3DViewAndItsGcode()
         {
             DXFActionObject dxf = (DXFActionObject)composer.AddFile(Path.Combine(data, "outline.dxf")).ACTIONOBJECT;

@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Globalization;
 using System.Text;
 using Utils;
 
@@ -108,8 +109,10 @@ namespace Pelvolia
             float insetX = (aperatureX - ToolDiameter) / 2;
             float rightInsetX = (aperatureX - ToolDiameter) / 2;
             float insetY = (aperatureY - ToolDiameter) / 2;
-            // A pad narrower than the tool collapses to its center line. insetX is not clamped, so
-            // it goes negative and the circle fill loop does not run.
+            // A pad narrower than the tool collapses to its center line, and a round one to its
+            // center.
+            if( insetX < .001 )
+                insetX = 0;
             if( rightInsetX < .001 )
                 rightInsetX = 0;
             if( insetY < .001 )
@@ -124,8 +127,8 @@ namespace Pelvolia
 
                     // Rapid move to the ring's leftmost point. G2 with I=inset and J0 then cuts a
                     // full clockwise circle back to it.
-                    GCode.Append ("G0 X" + (currentX - inset) + " Y" + currentY + "\n");
-                    GCode.Append ("G2 E.1 F" + zFeedRate + " X" + (currentX - inset) + " Y" + currentY + " J0 I" + (inset) + "\n");
+                    GCode.Append ("G0 X" + (currentX - inset).ToString(CultureInfo.InvariantCulture) + " Y" + currentY.ToString(CultureInfo.InvariantCulture) + "\n");
+                    GCode.Append ("G2 E.1 F" + zFeedRate.ToString(CultureInfo.InvariantCulture) + " X" + (currentX - inset).ToString(CultureInfo.InvariantCulture) + " Y" + currentY.ToString(CultureInfo.InvariantCulture) + " J0 I" + (inset).ToString(CultureInfo.InvariantCulture) + "\n");
                     // With a zero LINEWIDTH only the outer ring is cut.
                     if (LINEWIDTH == 0) {
                         continue;
@@ -134,8 +137,8 @@ namespace Pelvolia
                     // width. An inset of 0.6 cuts rings at about 0.6, 0.6 and 0.3. OutlineOnly
                     // stops after that repeat.
                     while (inset>0) {
-                        GCode.Append ("G1 E.1 X" + (currentX - inset) + " Y" + currentY + "\n");
-                        GCode.Append ("G2 E.1 X" + (currentX - inset) + " Y" + currentY + " J0 I" + (inset) + "\n");
+                        GCode.Append ("G1 E.1 X" + (currentX - inset).ToString(CultureInfo.InvariantCulture) + " Y" + currentY.ToString(CultureInfo.InvariantCulture) + "\n");
+                        GCode.Append ("G2 E.1 X" + (currentX - inset).ToString(CultureInfo.InvariantCulture) + " Y" + currentY.ToString(CultureInfo.InvariantCulture) + " J0 I" + (inset).ToString(CultureInfo.InvariantCulture) + "\n");
                         inset -= spacing;
                         if (OutlineOnly) break;
                     }
@@ -152,8 +155,8 @@ namespace Pelvolia
                     }
                     // Rapid move to the center, then feed out to pa so the tool sits where
                     // GenerateGcodeRectangle expects to start.
-                    GCode.Append ("G0 X" + currentX + " Y" + currentY + "\n");
-                    GCode.Append ("G1 E.1 F" + zFeedRate + " X" + pa.X + " Y" + pa.Y + "\n");
+                    GCode.Append ("G0 X" + currentX.ToString(CultureInfo.InvariantCulture) + " Y" + currentY.ToString(CultureInfo.InvariantCulture) + "\n");
+                    GCode.Append ("G1 E.1 F" + zFeedRate.ToString(CultureInfo.InvariantCulture) + " X" + pa.X.ToString(CultureInfo.InvariantCulture) + " Y" + pa.Y.ToString(CultureInfo.InvariantCulture) + "\n");
                     GenerateGcodeRectangle (GCode, pa, pb);
                     if (OutlineOnly) continue;
                     if (LINEWIDTH == 0) {
@@ -176,7 +179,7 @@ namespace Pelvolia
                                 pb.Y = pa.Y = currentY;
                             }
                         }
-                        GCode.Append ("G1 E.1 X" + pa.X + " Y" + pa.Y + "\n");
+                        GCode.Append ("G1 E.1 X" + pa.X.ToString(CultureInfo.InvariantCulture) + " Y" + pa.Y.ToString(CultureInfo.InvariantCulture) + "\n");
                         GenerateGcodeRectangle (GCode, pa, pb);
                     }
                 }
@@ -188,10 +191,10 @@ namespace Pelvolia
         /// P1.
         /// </summary>
         public void GenerateGcodeRectangle (StringBuilder Sb, PointF P1, PointF P2) {
-            Sb.Append ("G1 E.1  X" + P2.X + " Y" + P1.Y + "\n");
-            Sb.Append ("G1 E.1  X" + P2.X + " Y" + P2.Y + "\n");
-            Sb.Append ("G1 E.1  X" + P1.X + " Y" + P2.Y + "\n");
-            Sb.Append ("G1 E.1  X" + P1.X + " Y" + P1.Y + "\n");
+            Sb.Append ("G1 E.1  X" + P2.X.ToString(CultureInfo.InvariantCulture) + " Y" + P1.Y.ToString(CultureInfo.InvariantCulture) + "\n");
+            Sb.Append ("G1 E.1  X" + P2.X.ToString(CultureInfo.InvariantCulture) + " Y" + P2.Y.ToString(CultureInfo.InvariantCulture) + "\n");
+            Sb.Append ("G1 E.1  X" + P1.X.ToString(CultureInfo.InvariantCulture) + " Y" + P2.Y.ToString(CultureInfo.InvariantCulture) + "\n");
+            Sb.Append ("G1 E.1  X" + P1.X.ToString(CultureInfo.InvariantCulture) + " Y" + P1.Y.ToString(CultureInfo.InvariantCulture) + "\n");
         }
         public float calculateDistanceBetweenPoints (PointF P1, PointF P2) {
             float deltaX = (float)Math.Abs( P1.X - P2.X );

@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Imaging;
+using System.Globalization;
 using System.IO;
 using System.Media;
 using System.Security.Policy;
@@ -230,7 +231,7 @@ namespace Pelvolia
                // Integer division by 500,000,000 gives 0 for any size under that, so the sampling
                // step becomes 1 after the increment. For a 1,200,000,000 byte file it is 2 + 1 =
                // 3, which keeps every third layer block.
-               int FileMultiplyer1E6 = (int)fileSize/500000000;
+               int FileMultiplyer1E6 = (int)(fileSize/500000000);
                FileMultiplyer1E6++; // allow a little wiggle room
 
                GcodeEditor.Clear();
@@ -249,10 +250,8 @@ namespace Pelvolia
                int headNumber=0;
                workingStringBuilder = new StringBuilder();
 
-               // In the streamed path MyGcodeList is reused when it already exists, so new lines
-               // are appended after any entries already in it.
-               if (MyGcodeList == null)
-                   MyGcodeList = new List<GCodeShort>();
+               // Each load starts a new list, so lines of a file loaded before are not kept.
+               MyGcodeList = new List<GCodeShort>();
                using (Stream source = File.Open(fileName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
                {
                    using (var bs = new BufferedStream(source, 1024 * 4))
@@ -539,15 +538,15 @@ namespace Pelvolia
                       case 7: // endsubroutine 
                           break;
 
-                      // G92 uses LastGcodeX/Y, which are scaled, against the unscaled g.x/y. X and
-                      // Y are negated but Z is not.
+                      // G92 uses LastGcodeX/Y, which are scaled, against the unscaled g.x/y. X, Y
+                      // and Z are negated alike.
                       case 8: // set position offsets by value
                           if (g.hasX)
                               G92Offsetx = xOffset + -1*(g.x - LastGcodeX);
                           if (g.hasY)
                               G92Offsety = yOffset + -1*(g.y - LastGcodeY);
                           if (g.hasZ)
-                              G92Offsetz = zOffset + g.z - LastGcodeZ;
+                              G92Offsetz = zOffset + -1*(g.z - LastGcodeZ);
                           break;
                       case 9: // Unused
                           break;
@@ -695,8 +694,8 @@ namespace Pelvolia
 
         /// <summary>
         /// Emits 36 line segments of 10 degrees each as vertex pairs. Diameter is halved and then
-        /// scaled by scaleX only. The center is scaled by scaleX/scaleY, but the center argument
-        /// already comes from scaled LastGcode values, so it is scaled twice unless the scale is 1.
+        /// scaled by scaleX only. The center argument comes from scaled LastGcode values, so it is
+        /// used as it is.
         /// </summary>
         public void DrawCirle(GCodeShort GS, float ArcCenterX, float ArcCenterY, float Diameter, Color LineColor)
         {
@@ -709,8 +708,6 @@ namespace Pelvolia
             float Ypoint = 0.0f;
             float angle = 0.0f;
             int fullCircleNumberOfSteps = 36; // full circle in 360/angle steps
-            ArcCenterX *= scaleX;
-            ArcCenterY *= scaleY;
             angle = 10;
             float ArcAngle = 0;
 
@@ -1077,28 +1074,28 @@ namespace Pelvolia
             string Damlist = "M790 ;announce new layer\n";
             Damlist += ";insert AutoDam for laser sinter\n";
             Damlist += "T0 ;select abs head position 0\n";
-            Damlist += "G0 X" + (BorderclearanceX - 20).ToString() + " Y" + YCenter
+            Damlist += "G0 X" + (BorderclearanceX - 20).ToString(CultureInfo.InvariantCulture) + " Y" + YCenter.ToString(CultureInfo.InvariantCulture)
                                 + " ;go to start position\n";
 
 
-            Damlist += "G1 E.1 X" + (BorderclearanceX - 15).ToString() + " Y" + YCenter
+            Damlist += "G1 E.1 X" + (BorderclearanceX - 15).ToString(CultureInfo.InvariantCulture) + " Y" + YCenter.ToString(CultureInfo.InvariantCulture)
                                 + " ;go to start positionof first circle\n";
 
             //Create Half outer Contour
-            Damlist += "G2 E.1 X" + (BorderclearanceX - 15).ToString() + " Y" + YCenter
-                                + " I" + (Xdelta / 2.0f + 25.0f).ToString()
+            Damlist += "G2 E.1 X" + (BorderclearanceX - 15).ToString(CultureInfo.InvariantCulture) + " Y" + YCenter.ToString(CultureInfo.InvariantCulture)
+                                + " I" + (Xdelta / 2.0f + 25.0f).ToString(CultureInfo.InvariantCulture)
                                 + " J0 ;make outer circle\n";
 
-            Damlist += "G1 E.1 X" + (BorderclearanceX).ToString() + " Y" + YCenter
+            Damlist += "G1 E.1 X" + (BorderclearanceX).ToString(CultureInfo.InvariantCulture) + " Y" + YCenter.ToString(CultureInfo.InvariantCulture)
                                 + " ;go to start positionof first circle\n";
             //Create Half inner Contour
-            Damlist += "G2 E.1 X" + (BorderclearanceX).ToString() + " Y" + YCenter
-                                + " I" + (Xdelta / 2.0f + 10).ToString()
+            Damlist += "G2 E.1 X" + (BorderclearanceX).ToString(CultureInfo.InvariantCulture) + " Y" + YCenter.ToString(CultureInfo.InvariantCulture)
+                                + " I" + (Xdelta / 2.0f + 10).ToString(CultureInfo.InvariantCulture)
                                 + " J0 ;make inner circle\n";
 
             Damlist += "G0 X0 Y0 ;get out of the way so we can add more material\n";
             Damlist += "M0 T200000 ;Add material Now \n";
-            Damlist += "G0 X" + XCenter + " Y" + YCenter + " ;go to start position\n";
+            Damlist += "G0 X" + XCenter.ToString(CultureInfo.InvariantCulture) + " Y" + YCenter.ToString(CultureInfo.InvariantCulture) + " ;go to start position\n";
             Damlist += "T1 ;select Laser in head position 1\n";
 
             StringBuilder ab = new StringBuilder();
@@ -1157,24 +1154,24 @@ namespace Pelvolia
             ab.Append(GCODEText);
             ab.Append(string.Format("M109 T{0} S{1:0.###} ;set Head Temp\n", NamingHeadNumberForScaffold, power));
             ab.Append("M790 ;announce new layer\n");
-            ab.Append("M756 S" + ScaffoldLayerHeight + "; Set Layer height for Calculations\n");
+            ab.Append("M756 S" + ScaffoldLayerHeight.ToString(CultureInfo.InvariantCulture) + "; Set Layer height for Calculations\n");
             ab.Append(";insert skirt\n");
             ab.Append(";specify head here if more than 1 head, use M104 Txx Sxxx \n");
             // Two rectangular skirts are printed 11 and 10 units outside the scaffold before it
             // starts.
-            ab.Append("G0" + " X" + (tempX1 - 11) + " Y" + (tempY1 - 11)
+            ab.Append("G0" + " X" + (tempX1 - 11).ToString(CultureInfo.InvariantCulture) + " Y" + (tempY1 - 11).ToString(CultureInfo.InvariantCulture)
                                           + " ;go to start position\n");
-            ab.Append("G1 Z" + Zheight + " ;Move to first layer Z height\n");
-            ab.Append("G1 E1.0 F" + FEEDRATE + " X" + (tempX2 + 11) + " Y" + (tempY1 - 11) + " ;start printing skirt.\n");
-            ab.Append("G1 E1.0 X" + (tempX2 + 11) + " Y" + (tempY2 + 11) + " ;skirt\n");
-            ab.Append("G1 E1.0 X" + (tempX1 - 11) + " Y" + (tempY2 + 11) + " ;skirt.\n");
-            ab.Append("G1 E1.0 X" + (tempX1 - 11) + " Y" + (tempY1 - 11) + " ;skirt.\n");
-            ab.Append("G1 E1.0 X" + (tempX1 - 10) + " Y" + (tempY1 - 10) + " ;Next internal skirt.\n");
-            ab.Append("G1 E1.0 X" + (tempX2 + 10) + " Y" + (tempY1 - 10) + " ;start printing skirt.\n");
-            ab.Append("G1 E1.0 X" + (tempX2 + 10) + " Y" + (tempY2 + 10) + " ;skirt\n");
-            ab.Append("G1 E1.0 X" + (tempX1 - 10) + " Y" + (tempY2 + 10) + " ;skirt.\n");
-            ab.Append("G1 E1.0 X" + (tempX1 - 10) + " Y" + (tempY1 - 10) + " ;skirt.\n");
-            ab.Append("G1 E1.0 X" + (tempX1) + " Y" + (tempY1) + " ;start of Scaffold\n");
+            ab.Append("G1 Z" + Zheight.ToString(CultureInfo.InvariantCulture) + " ;Move to first layer Z height\n");
+            ab.Append("G1 E1.0 F" + FEEDRATE + " X" + (tempX2 + 11).ToString(CultureInfo.InvariantCulture) + " Y" + (tempY1 - 11).ToString(CultureInfo.InvariantCulture) + " ;start printing skirt.\n");
+            ab.Append("G1 E1.0 X" + (tempX2 + 11).ToString(CultureInfo.InvariantCulture) + " Y" + (tempY2 + 11).ToString(CultureInfo.InvariantCulture) + " ;skirt\n");
+            ab.Append("G1 E1.0 X" + (tempX1 - 11).ToString(CultureInfo.InvariantCulture) + " Y" + (tempY2 + 11).ToString(CultureInfo.InvariantCulture) + " ;skirt.\n");
+            ab.Append("G1 E1.0 X" + (tempX1 - 11).ToString(CultureInfo.InvariantCulture) + " Y" + (tempY1 - 11).ToString(CultureInfo.InvariantCulture) + " ;skirt.\n");
+            ab.Append("G1 E1.0 X" + (tempX1 - 10).ToString(CultureInfo.InvariantCulture) + " Y" + (tempY1 - 10).ToString(CultureInfo.InvariantCulture) + " ;Next internal skirt.\n");
+            ab.Append("G1 E1.0 X" + (tempX2 + 10).ToString(CultureInfo.InvariantCulture) + " Y" + (tempY1 - 10).ToString(CultureInfo.InvariantCulture) + " ;start printing skirt.\n");
+            ab.Append("G1 E1.0 X" + (tempX2 + 10).ToString(CultureInfo.InvariantCulture) + " Y" + (tempY2 + 10).ToString(CultureInfo.InvariantCulture) + " ;skirt\n");
+            ab.Append("G1 E1.0 X" + (tempX1 - 10).ToString(CultureInfo.InvariantCulture) + " Y" + (tempY2 + 10).ToString(CultureInfo.InvariantCulture) + " ;skirt.\n");
+            ab.Append("G1 E1.0 X" + (tempX1 - 10).ToString(CultureInfo.InvariantCulture) + " Y" + (tempY1 - 10).ToString(CultureInfo.InvariantCulture) + " ;skirt.\n");
+            ab.Append("G1 E1.0 X" + (tempX1).ToString(CultureInfo.InvariantCulture) + " Y" + (tempY1).ToString(CultureInfo.InvariantCulture) + " ;start of Scaffold\n");
 
             float singleLineY = tempY1;
             float singleLineX = tempX1;
@@ -1182,49 +1179,49 @@ namespace Pelvolia
             int CurrentYsteps = 0;
             for (int i = 0; i < numberofLayersZ; i++)
             {
-                ab.Append("M790 ;announce new layer Z=" + Zheight + " \n");
-                ab.Append("G1 Z" + Zheight + ";Go to layer Z position\n");
+                ab.Append("M790 ;announce new layer Z=" + Zheight.ToString(CultureInfo.InvariantCulture) + " \n");
+                ab.Append("G1 Z" + Zheight.ToString(CultureInfo.InvariantCulture) + ";Go to layer Z position\n");
                 // Each pass covers two line spacings. An odd line count drops the last line, and
                 // that integer division covers this.
                 for (CurrentYsteps = 0; CurrentYsteps < number1mmLinesY/2; CurrentYsteps++)
                 {
-                    ab.Append("G1 E1.0 F" + FEEDRATE + " X" + (tempX2) + " Y" + (singleLineY) +
+                    ab.Append("G1 E1.0 F" + FEEDRATE + " X" + (tempX2).ToString(CultureInfo.InvariantCulture) + " Y" + (singleLineY).ToString(CultureInfo.InvariantCulture) +
                                         "; Go to layer Z position\n");
                     singleLineY += ScaffoldLineSpace;
-                    ab.Append("G1 E1.0 X" + (tempX2) + " Y" + (singleLineY) +
+                    ab.Append("G1 E1.0 X" + (tempX2).ToString(CultureInfo.InvariantCulture) + " Y" + (singleLineY).ToString(CultureInfo.InvariantCulture) +
                                      "; Go to layer Z position\n");
-                    ab.Append("G1 E1.0 X" + (tempX1) + " Y" + (singleLineY) +
+                    ab.Append("G1 E1.0 X" + (tempX1).ToString(CultureInfo.InvariantCulture) + " Y" + (singleLineY).ToString(CultureInfo.InvariantCulture) +
                                         "; Go to layer Z position\n");
                     singleLineY += ScaffoldLineSpace;
 
-                    ab.Append("G1 E1.0 X" + (tempX1) + " Y" + (singleLineY) +
+                    ab.Append("G1 E1.0 X" + (tempX1).ToString(CultureInfo.InvariantCulture) + " Y" + (singleLineY).ToString(CultureInfo.InvariantCulture) +
                                         "; Go to layer Z position\n");
                 }//for i , end of line scaffold side A
-                ab.Append("G1 E1.0 X" + (tempX2) + " Y" + (singleLineY) +
+                ab.Append("G1 E1.0 X" + (tempX2).ToString(CultureInfo.InvariantCulture) + " Y" + (singleLineY).ToString(CultureInfo.InvariantCulture) +
                                         "; Go to layer Z position\n");
                 // Each loop pass makes two layers, first along X and then along Y, and raises Z
                 // once for each.
                 Zheight += ScaffoldLayerHeight;
-                ab.Append("M790 ;announce new layer Z=" + Zheight + " \n");
-                ab.Append("G1 Z" + Zheight + ";Go to layer Z position\n");
+                ab.Append("M790 ;announce new layer Z=" + Zheight.ToString(CultureInfo.InvariantCulture) + " \n");
+                ab.Append("G1 Z" + Zheight.ToString(CultureInfo.InvariantCulture) + ";Go to layer Z position\n");
                 singleLineX = tempX2;
                 for (CurrentXsteps = 0; CurrentXsteps < number1mmLinesX/2; CurrentXsteps++)
                 {
-                    ab.Append("G1 E1.0 F" + FEEDRATE + " Y" + (tempY1) + " X" + (singleLineX) +
+                    ab.Append("G1 E1.0 F" + FEEDRATE + " Y" + (tempY1).ToString(CultureInfo.InvariantCulture) + " X" + (singleLineX).ToString(CultureInfo.InvariantCulture) +
                                         "; Go to layer Z position\n");
                     singleLineX -= ScaffoldLineSpace;
-                    ab.Append("G1 E1.0 Y" + (tempY1) + " X" + (singleLineX) +
+                    ab.Append("G1 E1.0 Y" + (tempY1).ToString(CultureInfo.InvariantCulture) + " X" + (singleLineX).ToString(CultureInfo.InvariantCulture) +
                                      "; Go to layer Z position\n");
-                    ab.Append("G1 E1.0 Y" + (tempY2) + " X" + (singleLineX) +
+                    ab.Append("G1 E1.0 Y" + (tempY2).ToString(CultureInfo.InvariantCulture) + " X" + (singleLineX).ToString(CultureInfo.InvariantCulture) +
                                         "; Go to layer Z position\n");
                     singleLineX -= ScaffoldLineSpace;
-                    ab.Append("G1 E1.0 Y" + (tempY2) + " X" + (singleLineX) +
+                    ab.Append("G1 E1.0 Y" + (tempY2).ToString(CultureInfo.InvariantCulture) + " X" + (singleLineX).ToString(CultureInfo.InvariantCulture) +
                                         "; Go to layer Z position\n");
                 }//for i , end of line scaffold side B
 
                 singleLineY = tempY1;
                 singleLineX = tempX1;
-                ab.Append("G1 E1.0 X" + (tempX1) + " Y" + (singleLineY) +
+                ab.Append("G1 E1.0 X" + (tempX1).ToString(CultureInfo.InvariantCulture) + " Y" + (singleLineY).ToString(CultureInfo.InvariantCulture) +
                                         "; Go to layer Z position\n");
                 Zheight += ScaffoldLayerHeight;
 

@@ -6,6 +6,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.Drawing.Drawing2D;
+using System.Globalization;
 using System.Text;
 using System.Windows.Forms;
 using System.IO;
@@ -89,6 +90,7 @@ namespace Pelvolia
                 StreamReader sr = fi.OpenText();
 
                 string everyThing = sr.ReadToEnd();
+                sr.Close();
                 // Both unit tags are tested independently. If neither "%MOIN*%" nor "%MOMM*%" is
                 // present, scalerCoeffecient keeps whatever value it already had, 0.0254 on a
                 // fresh object.
@@ -214,28 +216,26 @@ namespace Pelvolia
                         {
                                                 
                                      // StripOffGerberEndOfLine removes the trailing "*%" so
-                                     // Convert.ToSingle sees only the number. Parsing uses the
-                                     // current culture's decimal separator.
-                                     ParseArgument1 = Convert.ToSingle(StripOffGerberEndOfLine(PadparseStrings[0]));
+                                     // Convert.ToSingle sees only the number. Gerber sizes use a
+                                     // dot, whatever the current culture.
+                                     ParseArgument1 = Convert.ToSingle(StripOffGerberEndOfLine(PadparseStrings[0]), CultureInfo.InvariantCulture);
 
                                        myDrillObject.aperatureX = ParseArgument1;
                         }
                         if (PadparseStrings.Length >1) 
                         {
-                                    ParseArgument2 = Convert.ToSingle(StripOffGerberEndOfLine(PadparseStrings[1]));
+                                    ParseArgument2 = Convert.ToSingle(StripOffGerberEndOfLine(PadparseStrings[1]), CultureInfo.InvariantCulture);
                                     myDrillObject.aperatureY = ParseArgument2;
 
                         }
                         if (PadparseStrings.Length > 2)
                         {
-                                    // The third field is not parsed. Its presence alone sets
-                                    // aperatureHoleX to 1.
-                                    ParseArgument3 = 1;
+                                    ParseArgument3 = Convert.ToSingle(StripOffGerberEndOfLine(PadparseStrings[2]), CultureInfo.InvariantCulture);
                                     myDrillObject.aperatureHoleX = ParseArgument3;
                         }
                         if (PadparseStrings.Length > 3)
                         {
-                                    ParseArgument4 = Convert.ToSingle(StripOffGerberEndOfLine(PadparseStrings[3]));
+                                    ParseArgument4 = Convert.ToSingle(StripOffGerberEndOfLine(PadparseStrings[3]), CultureInfo.InvariantCulture);
 
                                       myDrillObject.aperatureHoleY = ParseArgument4;
                         }
@@ -305,13 +305,13 @@ namespace Pelvolia
                                     // A line missing X or Y reuses the previous value of that
                                     // axis, because myPointX and myPointY persist across lines and
                                     // blocks.
-                                    myPointY = Convert.ToSingle(yString) * scalerCoeffecient;
+                                    myPointY = Convert.ToSingle(yString, CultureInfo.InvariantCulture) * scalerCoeffecient;
                                 }
                                 if (objectString.Contains("X"))
                                 {
                                     chrPos = objectString.IndexOf("X");
                                     xString = objectString.Substring(chrPos + 1);
-                                    myPointX = Convert.ToSingle(xString) * scalerCoeffecient;
+                                    myPointX = Convert.ToSingle(xString, CultureInfo.InvariantCulture) * scalerCoeffecient;
                                 }
                                 myTrackOBJ.PadCenters.Add(new PointF( (float)myPointX, (float)myPointY));
                             }
