@@ -1,7 +1,10 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Text;
+using System.Threading;
 using System.Windows.Forms;
 using FastColoredTextBoxNS;
 using Xunit;
@@ -129,6 +132,83 @@ namespace Pelvolia.Tests
             Assert.Equal(new System.Drawing.PointF(160, 60), dxf.moves[0]);
             composer.toolStripButtonGenerate.PerformClick();
             Assert.Contains("G1 X190  Y60 E.1", dxf.GcodeEditor.Text);
+        }
+
+        [Fact]
+        public void SplinesOfAnyControlPointCountLoadToTheirLastPoint()
+        {
+            DXFActionObject dxf = (DXFActionObject)composer.AddFile(Path.Combine(data, "splines.dxf")).ACTIONOBJECT;
+            Func<float, float, bool> reached = (x, y) => dxf.SortedDxfObjectsList.Any(e =>
+                Math.Abs(e.startPoint.X - x) + Math.Abs(e.startPoint.Y - y) < 0.01 || Math.Abs(e.endPoint.X - x) + Math.Abs(e.endPoint.Y - y) < 0.01);
+            Assert.True(reached(20, 0));
+            Assert.True(reached(70, 60));
+            Assert.True(reached(110, 10));
+        }
+
+        [Fact]
+        public void ReloadedDxfKeepsItsHolesInItsOwnDrillGroup()
+        {
+            DXFActionObject dxf = (DXFActionObject)composer.AddFile(Path.Combine(data, "shapes.dxf")).ACTIONOBJECT;
+            dxf.ReloadFile(dxf.FULLFILENAME);
+            Assert.Single(dxf.toolList);
+            Assert.Single(dxf.toolList[0].drillCenters);
+            Assert.Equal(1, dxf.toolList[0].toolNumber);
+        }
+
+        [Fact]
+        public void ArcGcodeCutsAShortArcAndLeavesTheLoadedDrawingAlone()
+        {
+            DXFActionObject dxf = (DXFActionObject)composer.AddFile(Path.Combine(data, "shortarc.dxf")).ACTIONOBJECT;
+            string[] drawing = dxf.SortedDxfObjectsList.Select(e => e.startPoint + " " + e.endPoint).ToArray();
+            RichTextBox box = new RichTextBox();
+            dxf.generateGCodeFromDxfObjectList(dxf.SortedDxfObjectsList, box);
+            Assert.Contains("G1 X30  Y20 E1.0", box.Text);
+            Assert.Equal(drawing, dxf.SortedDxfObjectsList.Select(e => e.startPoint + " " + e.endPoint));
+        }
+
+        [Fact]
+        public void DxfGcodeNumbersKeepTheirPointUnderACommaCulture()
+        {
+            DXFActionObject dxf = (DXFActionObject)composer.AddFile(Path.Combine(data, "shapes.dxf")).ACTIONOBJECT;
+            dxf.LINEWIDTH = 2;
+            dxf.Create3DVectors();
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                RichTextBox box = new RichTextBox();
+                dxf.generateGCodeFromDxfObjectList(dxf.SortedDxfObjectsList, box);
+                string gcode = box.Text + dxf.createOffsetGcodeFromClipperPathPoints();
+                Assert.Contains(".", gcode);
+                Assert.DoesNotContain(",", gcode);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
+        [Fact]
+        public void TextOffsetRingsAreClosedAndLieOverTheOutlineInGcode()
+        {
+            composer.toolStripComboBoxText.Text = "I";
+            composer.toolStripButtonAddText.PerformClick();
+            FontActionObject text = (FontActionObject)((ActionObjectTreeNode)composer.ProjectTreeView.Nodes[0]).ACTIONOBJECT;
+            text.LINEWIDTH = 2;
+            text.CreatePathPoints(2, 20);
+            StringBuilder rings = new StringBuilder();
+            text.createOffsetGcodeFromClipperPathPoints(rings);
+            // "X.. Y.." of a G0 or G1 line.
+            Func<string, string> xy = line => line.Substring(3, (line.IndexOf(" F") < 0 ? line.Length : line.IndexOf(" F")) - 3);
+            Func<string, float> y = line => float.Parse(xy(line).Split(' ')[1].Substring(1), CultureInfo.InvariantCulture);
+            string[] ringLines = rings.ToString().Split('\n');
+            Assert.Contains(ringLines, l => l.StartsWith("G0 X"));
+            foreach (string ring in rings.ToString().Split(new[] { "G0 X" }, StringSplitOptions.None).Skip(1))
+                Assert.Equal(xy("G0 X" + ring.Split('\n')[0]), xy(ring.Split('\n').Last(l => l.StartsWith("G1 X"))));
+            float[] outlineY = text.CreateGCodeFromPathPoints().Split('\n').Where(l => l.StartsWith("G1 X")).Select(y).ToArray();
+            float[] ringY = ringLines.Where(l => l.StartsWith("G1 X")).Select(y).ToArray();
+            Assert.InRange(outlineY.Min(), ringY.Min(), ringY.Max());
+            Assert.InRange(outlineY.Max(), ringY.Min(), ringY.Max());
         }
 
         [Fact]

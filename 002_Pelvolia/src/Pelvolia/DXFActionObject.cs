@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Drawing;
 using System.Drawing.Drawing2D;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -108,7 +109,7 @@ namespace Pelvolia
             float workingAngle = (float) startAngle;
 
             angle = (float) (workingAngle/DegreeToRadianConversionFactor);
-            float arcLength = (float) (arcAngleInRadians/DegreeToRadianConversionFactor)*(float) Math.PI;
+            float arcLength = (float) (arcAngleInRadians/DegreeToRadianConversionFactor)*(float) WorkArc.Radius;
             x = WorkArc.Radius*Math.Cos(angle);
             y = WorkArc.Radius*Math.Sin(angle);
             currentArcValue.Y = (float) (centerPoint.Y + y);
@@ -268,9 +269,9 @@ namespace Pelvolia
             }
 
             GraphicsPath SplineToLines = new GraphicsPath();
-            // This draws five curve segments starting at point 0, so it needs at least six control
-            // points, with tension 0.8. Flatten replaces the curve with line points.
-            SplineToLines.AddCurve(pInts, 0, 5, .8f);
+            // This draws one curve segment between each pair of neighbouring control points, with
+            // tension 0.8. Flatten replaces the curve with line points.
+            SplineToLines.AddCurve(pInts, .8f);
             SplineToLines.Flatten();
             int PointsCount = 0;
             try
@@ -377,6 +378,8 @@ namespace Pelvolia
             long lineNumber = 0;
 
             toolList = new List<DrillActionGroup>();
+            CurrentDrillActionGroup = null;
+            NextToolNumber = 1;
             DxfObjectsList = new List<DxfElement>();
             SortedDxfObjectsList = new List<DxfElement>();
 
@@ -609,7 +612,7 @@ namespace Pelvolia
             float workingAngle = (float) startAngle;
 
             angle = (float) (workingAngle/DegreeToRadianConversionFactor);
-            float arcLength = (float) (ArcAngleInRadians/DegreeToRadianConversionFactor)*(float) Math.PI;
+            float arcLength = (float) (ArcAngleInRadians/DegreeToRadianConversionFactor)*(float) radius;
             x = radius*Math.Cos(angle);
             y = radius*Math.Sin(angle);
             currentArcValue.Y = (float) (centerPoint.Y + y);
@@ -908,7 +911,7 @@ namespace Pelvolia
             gcodesb.Append(";Rough Percent=" + OverLap + " \n" + ";\n");
 
             gcodesb.Append("M5 T" + GetHeadAddress() + ";stop motor spinning\n");
-            gcodesb.Append("G0 X" + ToolChangeLocationX + " Y" + ToolChangeLocationY + " Z" + ToolChangeLocationZ + "H0 \n");
+            gcodesb.Append("G0 X" + ToolChangeLocationX.ToString(CultureInfo.InvariantCulture) + " Y" + ToolChangeLocationY.ToString(CultureInfo.InvariantCulture) + " Z" + ToolChangeLocationZ.ToString(CultureInfo.InvariantCulture) + "H0 \n");
             gcodesb.Append("M0 ;load" + toolDiameter + "mm and press START\n");
             gcodesb.Append("M3 T" + GetHeadAddress() + " S" + power + ";start motor spinning\n" + ";\n");
             if (CBCoolant)
@@ -1053,31 +1056,30 @@ namespace Pelvolia
                 String outputString;
                 if (ZUPCLEAR != ZDOWN)
                 {
-                    outputString = "G0 " + String.Format("Z{0:0.###} ", ZUPCLEAR + zOffset) +
+                    outputString = "G0 " + String.Format(CultureInfo.InvariantCulture, "Z{0:0.###} ", ZUPCLEAR + zOffset) +
                         ";Move up so you do not bang into the part while moving \n";
                     gcodeSb.Append(outputString);
                 }
                 // Drawing units are multiplied by scaleX/scaleY and then shifted by the offsets,
                 // and printed with at most three decimals.
-                outputString = "G0 " + String.Format("X{0:0.###} ", (workObject.startPoint.X * scaleX + xOffset)) +
-    String.Format(" Y{0:0.###} \n", (workObject.startPoint.Y * scaleY + yOffset));
+                outputString = "G0 " + String.Format(CultureInfo.InvariantCulture, "X{0:0.###} ", (workObject.startPoint.X * scaleX + xOffset)) +
+    String.Format(CultureInfo.InvariantCulture, " Y{0:0.###} \n", (workObject.startPoint.Y * scaleY + yOffset));
                 gcodeSb.Append(outputString);
                 if (ZUPCLEAR != ZDOWN)
                 {
-                    outputString = "G0 " + String.Format("Z{0:0.###} ", ZDOWN + zOffset) +
+                    outputString = "G0 " + String.Format(CultureInfo.InvariantCulture, "Z{0:0.###} ", ZDOWN + zOffset) +
                         ";Move Down to prepare for cutting \n";
                     gcodeSb.Append(outputString);
                 }
             }
-            gcodeSb.Append("G1 " + String.Format("X{0:0.###} ", (workObject.endPoint.X * scaleX + xOffset)) +
-            String.Format(" Y{0:0.###} E1.0\n", (workObject.endPoint.Y * scaleY + yOffset)));
+            gcodeSb.Append("G1 " + String.Format(CultureInfo.InvariantCulture, "X{0:0.###} ", (workObject.endPoint.X * scaleX + xOffset)) +
+            String.Format(CultureInfo.InvariantCulture, " Y{0:0.###} E1.0\n", (workObject.endPoint.Y * scaleY + yOffset)));
             oldlineEnd = workObject.endPoint;
         }
 
         /// <summary>
         /// Writes an arc as straight G1 chords, one for each whole 10° of sweep. For example, a 95°
-        /// sweep gives 9 chords of about 10.56°. Sweeps under 10° give no chords because the loop
-        /// does not run.
+        /// sweep gives 9 chords of about 10.56°. Sweeps under 10° give one chord.
         /// </summary>
         public void createGCodeForArc(DxfElement workObject, StringBuilder gcodeSb)
         {
@@ -1087,7 +1089,7 @@ namespace Pelvolia
             float angle = 0;
             float DegreeToRadianConversionFactor = 360/(2*(float) Math.PI);
             float ArcAngleInRadians = (float) (workObject.sweepAngle);
-            int nbPoints = (int) Math.Abs(workObject.sweepAngle/10);
+            int nbPoints = Math.Max(1, (int) Math.Abs(workObject.sweepAngle/10));
 
             PointF offsetvalue = new PointF(0, 0); //used to test if the current move end point is the start of the arc
             float angleIncrement = (float) (workObject.sweepAngle/nbPoints);
@@ -1104,22 +1106,22 @@ namespace Pelvolia
             {
                 if (ZUPCLEAR != ZDOWN)
                 {
-                    outputString = "G0 " + String.Format("Z{0:0.###} ", ZUPCLEAR + zOffset) +
+                    outputString = "G0 " + String.Format(CultureInfo.InvariantCulture, "Z{0:0.###} ", ZUPCLEAR + zOffset) +
                                           ";Move up so you do not bang into the part while moving \n";
                     gcodeSb.Append(outputString);
                 }
-                outputString = "G0 " + String.Format("X{0:0.###} ", (offsetvalue.X * scaleX + xOffset)) +
-                String.Format(" Y{0:0.###} ;ArcStartpoint\n",  (offsetvalue.Y * scaleY + yOffset));
+                outputString = "G0 " + String.Format(CultureInfo.InvariantCulture, "X{0:0.###} ", (offsetvalue.X * scaleX + xOffset)) +
+                String.Format(CultureInfo.InvariantCulture, " Y{0:0.###} ;ArcStartpoint\n",  (offsetvalue.Y * scaleY + yOffset));
                 gcodeSb.Append(outputString);
                 if (ZUPCLEAR != ZDOWN)
                 {
-                    outputString = "G0 " + String.Format("Z{0:0.###} ", ZDOWN + zOffset) +
+                    outputString = "G0 " + String.Format(CultureInfo.InvariantCulture, "Z{0:0.###} ", ZDOWN + zOffset) +
                                           ";Move Down to prepare for cutting \n";
                     gcodeSb.Append(outputString);
                 }
             }
-            // This writes to the shared workingDXFElement, not to workObject.
-            workingDXFElement.startPoint = offsetvalue;  //set the start point for the gcode
+            // The arc being written starts where its code starts.
+            workObject.startPoint = offsetvalue;  //set the start point for the gcode
 
             // The start point is reached by the travel move, so chords begin one increment further
             // on. The last chord lands on the end angle.
@@ -1129,9 +1131,9 @@ namespace Pelvolia
                 angle = (float) (currentAngle/DegreeToRadianConversionFactor);
                 offsetvalue.Y = (float) (workObject.CenterPoint.Y + workObject.Radius*Math.Sin(angle));
                 offsetvalue.X = (float) (workObject.CenterPoint.X + workObject.Radius*Math.Cos(angle));
-                outputString = "G1 " + String.Format("X{0:0.###} ", (offsetvalue.X * scaleX + xOffset)) +
-                                      String.Format(" Y{0:0.###} E1.0", (offsetvalue.Y * scaleY + yOffset)) +
-                                      String.Format("; Angle{0:0.###} \n", (currentAngle));
+                outputString = "G1 " + String.Format(CultureInfo.InvariantCulture, "X{0:0.###} ", (offsetvalue.X * scaleX + xOffset)) +
+                                      String.Format(CultureInfo.InvariantCulture, " Y{0:0.###} E1.0", (offsetvalue.Y * scaleY + yOffset)) +
+                                      String.Format(CultureInfo.InvariantCulture, "; Angle{0:0.###} \n", (currentAngle));
                 gcodeSb.Append(outputString);
                 currentAngle = currentAngle + angleIncrement;
             }
@@ -1150,16 +1152,16 @@ namespace Pelvolia
             {
                 if (ZUPCLEAR != ZDOWN)
                 {
-                    outputString = "G0 " + String.Format("Z{0:0.###} ", ZUPCLEAR + zOffset) +
+                    outputString = "G0 " + String.Format(CultureInfo.InvariantCulture, "Z{0:0.###} ", ZUPCLEAR + zOffset) +
                         ";Move up so you do not bang into the part while moving \n";
                     gcodeSb.Append(outputString);
                 }
-                outputString = "G0 " + String.Format("X{0:0.###} ", (offsetvalue.X * scaleX + xOffset)) +
-                String.Format(" Y{0:0.###} ;ArcStartpoint\n", (offsetvalue.Y * scaleY + yOffset));
+                outputString = "G0 " + String.Format(CultureInfo.InvariantCulture, "X{0:0.###} ", (offsetvalue.X * scaleX + xOffset)) +
+                String.Format(CultureInfo.InvariantCulture, " Y{0:0.###} ;ArcStartpoint\n", (offsetvalue.Y * scaleY + yOffset));
                 gcodeSb.Append(outputString);
                 if (ZUPCLEAR != ZDOWN)
                 {
-                    outputString = "G0 " + String.Format("Z{0:0.###} ", ZDOWN + zOffset) +
+                    outputString = "G0 " + String.Format(CultureInfo.InvariantCulture, "Z{0:0.###} ", ZDOWN + zOffset) +
                         ";Move Down to prepare for cutting \n";
                     gcodeSb.Append(outputString);
                 }
@@ -1171,8 +1173,8 @@ namespace Pelvolia
                 theta = (float) (j*2*3.1415926535897931/90);
                 offsetvalue.Y = (float) (workObject.CenterPoint.Y + workObject.Radius*Math.Sin(theta));
                 offsetvalue.X = (float) (workObject.CenterPoint.X + workObject.Radius*Math.Cos(theta));
-                outputString = "G1 " + String.Format("X{0:0.###} ", (offsetvalue.X * scaleX + xOffset)) +
-                                      String.Format(" Y{0:0.###} E1.0\n", (offsetvalue.Y * scaleY + yOffset));
+                outputString = "G1 " + String.Format(CultureInfo.InvariantCulture, "X{0:0.###} ", (offsetvalue.X * scaleX + xOffset)) +
+                                      String.Format(CultureInfo.InvariantCulture, " Y{0:0.###} E1.0\n", (offsetvalue.Y * scaleY + yOffset));
                 gcodeSb.Append(outputString);
             }
             oldlineEnd = offsetvalue;
@@ -1593,24 +1595,24 @@ namespace Pelvolia
                         firstPoint = currentPoint;
                         if (ZUPCLEAR != ZDOWN && ISLASERENABLED==false)
                         {
-                            gcodesb.Append("G0 Z" + (ZUPCLEAR + zOffset) + "\n");
+                            gcodesb.Append("G0 Z" + (ZUPCLEAR + zOffset).ToString(CultureInfo.InvariantCulture) + "\n");
                         }
-                        gcodesb.Append("G0 X" + (firstPoint.X + XX) + " Y" + (firstPoint.Y + YY) + "\n");
+                        gcodesb.Append("G0 X" + (firstPoint.X + XX).ToString(CultureInfo.InvariantCulture) + " Y" + (firstPoint.Y + YY).ToString(CultureInfo.InvariantCulture) + "\n");
                         if (ZUPCLEAR != ZDOWN&& ISLASERENABLED==false)
                         {
-                            gcodesb.Append("G1 Z" + (ZDOWN + zOffset) + " F" + FEEDRATE + "\n");
+                            gcodesb.Append("G1 Z" + (ZDOWN + zOffset).ToString(CultureInfo.InvariantCulture) + " F" + FEEDRATE + "\n");
                         }
                         foreach (IntPoint targetPoint in MovePath)
                         {
                    
-                            gcodesb.Append("G1 X" + (targetPoint.X / (100f) + XX) + " Y" +
-                                           (targetPoint.Y / (100f) + YY) +" F"+FEEDRATE+" E.1\n");
+                            gcodesb.Append("G1 X" + (targetPoint.X / (100f) + XX).ToString(CultureInfo.InvariantCulture) + " Y" +
+                                           (targetPoint.Y / (100f) + YY).ToString(CultureInfo.InvariantCulture) +" F"+FEEDRATE+" E.1\n");
                         }
-                        gcodesb.Append("G1 X" + (firstPoint.X + XX) + " Y" + (firstPoint.Y + YY)+" F"+FEEDRATE+" E.1\n");
+                        gcodesb.Append("G1 X" + (firstPoint.X + XX).ToString(CultureInfo.InvariantCulture) + " Y" + (firstPoint.Y + YY).ToString(CultureInfo.InvariantCulture)+" F"+FEEDRATE+" E.1\n");
 
                         if (ZUPCLEAR != ZDOWN&& ISLASERENABLED==false)
                         {
-                            gcodesb.Append("G0 Z" + (ZUPCLEAR + zOffset) + "\n");
+                            gcodesb.Append("G0 Z" + (ZUPCLEAR + zOffset).ToString(CultureInfo.InvariantCulture) + "\n");
                         }
                     }
                 }

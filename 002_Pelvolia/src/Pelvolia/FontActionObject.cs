@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Xml.Serialization;
 using System.Drawing.Drawing2D;
+using System.Globalization;
 
 
 using System.Diagnostics;
@@ -456,15 +457,15 @@ namespace Pelvolia
 
             if (!ISLASERENABLED)
             {
-            SofB.Append(string.Format("Z{0:0.###} \n", (ZUPCLEAR + zOffset)));
+            SofB.Append(string.Format(CultureInfo.InvariantCulture, "Z{0:0.###} \n", (ZUPCLEAR + zOffset)));
             }
             // The E.1 is included on G0 travel moves too.
-            SofB.Append(String.Format("G0 X{0:0.###} ", DesiredG0Destination.X) +
-                 String.Format(" Y{0:0.###} E.1 \n", DesiredG0Destination.Y));
+            SofB.Append(String.Format(CultureInfo.InvariantCulture, "G0 X{0:0.###} ", DesiredG0Destination.X) +
+                 String.Format(CultureInfo.InvariantCulture, " Y{0:0.###} E.1 \n", DesiredG0Destination.Y));
 
             if (!ISLASERENABLED)
             {
-            SofB.Append(string.Format("Z{0:0.###} \n", (ZDOWN + zOffset)));
+            SofB.Append(string.Format(CultureInfo.InvariantCulture, "Z{0:0.###} \n", (ZDOWN + zOffset)));
             }
         }
 
@@ -507,7 +508,8 @@ namespace Pelvolia
                     moveStartY = this.MyGraphicsPath.PathPoints[iPoint].Y;
                     //divid by 10 for screen movements/zoom
                     moveStartX /= 10;
-                    moveStartY /= 10;
+                    // Negative, as in the path builder and the offset rings: GDI+ Y grows downward.
+                    moveStartY /= -10;
 
                 }
                 catch (Exception err)
@@ -526,31 +528,31 @@ namespace Pelvolia
 
                         if (ZUPCLEAR != ZDOWN && !ISLASERENABLED)
                         {
-                            Gcode.Append("G0 Z" + (ZUPCLEAR + zOffset) + "\n");
+                            Gcode.Append("G0 Z" + (ZUPCLEAR + zOffset).ToString(CultureInfo.InvariantCulture) + "\n");
                         }
-                        Gcode.Append("G0 X" + (moveStartX + xOffset) + " Y" + (moveStartY + yOffset) + "\n");     //move to piercemark only using G0
+                        Gcode.Append("G0 X" + (moveStartX + xOffset).ToString(CultureInfo.InvariantCulture) + " Y" + (moveStartY + yOffset).ToString(CultureInfo.InvariantCulture) + "\n");     //move to piercemark only using G0
                         if (ZUPCLEAR != ZDOWN && !ISLASERENABLED)
                         {
-                            Gcode.Append("G1 Z" + (ZDOWN + zOffset) + " F" + FEEDRATE + "\n");                  //move to material, controlled deep
+                            Gcode.Append("G1 Z" + (ZDOWN + zOffset).ToString(CultureInfo.InvariantCulture) + " F" + FEEDRATE + "\n");                  //move to material, controlled deep
                         }
 
                         continue;                                                                               //next point!
                     }
                     else if (type > 127)
                     {
-                        Gcode.Append("G1 X" + (moveStartX + xOffset) + " Y" + (moveStartY + yOffset) + " F" + FEEDRATE + " E.1;\n");
+                        Gcode.Append("G1 X" + (moveStartX + xOffset).ToString(CultureInfo.InvariantCulture) + " Y" + (moveStartY + yOffset).ToString(CultureInfo.InvariantCulture) + " F" + FEEDRATE + " E.1;\n");
                         // Returning to the figure start closes the glyph contour. Unlike the path
                         // builder, this uses move1, which is updated only at figure starts.
-                        Gcode.Append("G1 X" + (move1X + xOffset) + " Y" + (move1Y + yOffset) + " F" + FEEDRATE + " E.1;pen up\n");   //also .1 hack, .01 is too small, it does nothing
+                        Gcode.Append("G1 X" + (move1X + xOffset).ToString(CultureInfo.InvariantCulture) + " Y" + (move1Y + yOffset).ToString(CultureInfo.InvariantCulture) + " F" + FEEDRATE + " E.1;pen up\n");   //also .1 hack, .01 is too small, it does nothing
                         if (ZUPCLEAR != ZDOWN && !ISLASERENABLED)
                         {
-                            Gcode.Append("G0 Z" + (ZUPCLEAR + zOffset) + "\n");                      //move up so others can move
+                            Gcode.Append("G0 Z" + (ZUPCLEAR + zOffset).ToString(CultureInfo.InvariantCulture) + "\n");                      //move up so others can move
                         }
                         move1X = moveStartX;
                         move1Y = moveStartY;
                         continue;
                     }
-                    Gcode.Append("G1 X" + (moveStartX + xOffset) + " Y" + (moveStartY + yOffset) + " F" + FEEDRATE + " E.1\n");
+                    Gcode.Append("G1 X" + (moveStartX + xOffset).ToString(CultureInfo.InvariantCulture) + " Y" + (moveStartY + yOffset).ToString(CultureInfo.InvariantCulture) + " F" + FEEDRATE + " E.1\n");
 
                 }
                 catch (Exception err)
@@ -587,23 +589,24 @@ namespace Pelvolia
                             //convert path to gcode
                             if (ZUPCLEAR != ZDOWN && !ISLASERENABLED)
                             {
-                                sb.Append("G0 Z" + (ZUPCLEAR + zOffset) + "\n");
+                                sb.Append("G0 Z" + (ZUPCLEAR + zOffset).ToString(CultureInfo.InvariantCulture) + "\n");
                             }
-                            sb.Append("G0 X" + (tempPF.X + xOffset) + " Y" + (tempPF.Y + yOffset) + "\n");
+                            sb.Append("G0 X" + (tempPF.X + xOffset).ToString(CultureInfo.InvariantCulture) + " Y" + (tempPF.Y + yOffset).ToString(CultureInfo.InvariantCulture) + "\n");
                             if (ZUPCLEAR != ZDOWN && !ISLASERENABLED)
                             {
-                                sb.Append("G1 Z" + (ZDOWN + zOffset) + " F" + FEEDRATE + "\n");
+                                sb.Append("G1 Z" + (ZDOWN + zOffset).ToString(CultureInfo.InvariantCulture) + " F" + FEEDRATE + "\n");
                             }
 
                             foreach (IntPoint iip in liip)
                             {
-                                // The ring is not explicitly closed. It ends at its last vertex.
-                                sb.Append("G1 X" + (iip.X / 100f + xOffset) + " Y" + (iip.Y / 100f + yOffset)
+                                sb.Append("G1 X" + (iip.X / 100f + xOffset).ToString(CultureInfo.InvariantCulture) + " Y" + (iip.Y / 100f + yOffset).ToString(CultureInfo.InvariantCulture)
                                     + " F" + FEEDRATE + " E.1\n");
                             }
+                            // Clipper does not repeat the first vertex, so the ring is closed back to it.
+                            sb.Append("G1 X" + (tempPF.X + xOffset).ToString(CultureInfo.InvariantCulture) + " Y" + (tempPF.Y + yOffset).ToString(CultureInfo.InvariantCulture) + " F" + FEEDRATE + " E.1\n");
                             if (ZUPCLEAR != ZDOWN && !ISLASERENABLED)
                             {
-                                sb.Append("G0 Z" + (ZUPCLEAR + zOffset) + "\n");
+                                sb.Append("G0 Z" + (ZUPCLEAR + zOffset).ToString(CultureInfo.InvariantCulture) + "\n");
                             }
 
                         }
@@ -633,7 +636,7 @@ namespace Pelvolia
                             // so the tool cuts straight from one ring to the next.
                             foreach (IntPoint iip in liip)
                             {
-                                    sb.Append("G1 X" + (iip.X / 100f + xOffset) + " Y" + (iip.Y / 100f + yOffset) + " F" + FEEDRATE + " E.1\n");
+                                    sb.Append("G1 X" + (iip.X / 100f + xOffset).ToString(CultureInfo.InvariantCulture) + " Y" + (iip.Y / 100f + yOffset).ToString(CultureInfo.InvariantCulture) + " F" + FEEDRATE + " E.1\n");
                             }
 
                         }

@@ -116,12 +116,14 @@ namespace Pelvolia
             Point np = new Point(P.X - center.X, P.Y - center.Y);
 
             double h = Math.Sqrt((np.X * np.X) + (np.Y * np.Y));
+            // A corner on the centre stays there at any angle.
+            if (h == 0) return P;
 
             // Acos only returns 0 to π, so the angle is negated for points with negative Y
             // relative to the centre, which covers the full circle.
             double a1 = Math.Acos(np.X / h);
             if (np.X < 0 && np.Y < 0) a1 = -a1;
-            if (np.X > 0 && np.Y < 0) a1 = -a1;
+            if (np.X >= 0 && np.Y < 0) a1 = -a1;
 
             double a2 = Math.Asin(np.Y / h);
 
