@@ -98,6 +98,15 @@ namespace Pelvolia.Tests
         }
 
         [Fact]
+        public void ProjectWithAnItemFollowedByAProjectNodeSaves()
+        {
+            composer.AddFile(Path.Combine(data, "outline.dxf"));
+            composer.ProjectTreeView.Nodes.Add(new ActionObjectTreeNode("Main") { TREENODETYPE = TreeNodeType.Project, ACTIONOBJECT = null });
+            composer.SaveProject(Path.Combine(data, "Board2.prj"));
+            Assert.True(File.Exists(Path.Combine(ProjectComposer.ProjectsDirectory, "Board2", "outline.dxf")));
+        }
+
+        [Fact]
         public void ChangedFilesReloadWithTheirNewMoves()
         {
             ActionObject dxf = composer.AddFile(Path.Combine(data, "outline.dxf")).ACTIONOBJECT;
@@ -129,6 +138,55 @@ namespace Pelvolia.Tests
             Assert.Equal(new System.Drawing.PointF(160, 60), dxf.moves[0]);
             composer.toolStripButtonGenerate.PerformClick();
             Assert.Contains("G1 X190  Y60 E.1", dxf.GcodeEditor.Text);
+        }
+
+        [Fact]
+        public void NonLaserHeadItemCutsAtItsZOffsetAndEndsItsCoolant()
+        {
+            ActionObject dxf = composer.AddFile(Path.Combine(data, "outline.dxf")).ACTIONOBJECT;
+            dxf.HeadTypeIndex = 5;
+            dxf.CBCoolant = true;
+            dxf.ZOFFSET = 10;
+            composer.toolStripButtonGenerate.PerformClick();
+
+            string[] lines = dxf.GcodeEditor.Text.Split('\n');
+            Assert.All(lines.Where(l => l.StartsWith("G0 Z") || l.StartsWith("G1 Z")), l => Assert.True(float.Parse(l.Substring(4).Split(' ')[0]) >= 10, l));
+            Assert.True(Array.FindLastIndex(lines, l => l.StartsWith("M9")) > Array.FindLastIndex(lines, l => l.StartsWith("G1 X")));
+        }
+
+        [Fact]
+        public void DrillFileWithFeedAndSpeedInItsToolLinesLoads()
+        {
+            string file = Path.Combine(data, "feed.drl");
+            File.WriteAllText(file, "M48\nMETRIC,TZ\nTCST,OFF\nT01C0.8F200S65\nT02C1.2\n%\nT01\nX1000Y1000\nX2000Y1000\nT02\nX3000Y2000\nM30\n");
+            composer.AddFile(file);
+            Assert.Equal(new[] { "feed.drl (3 moves)/T1 0.8 mm (2 moves)/T2 1.2 mm (1 moves)" }, Labels());
+        }
+
+        [Fact]
+        public void BoreCodeKeepsTheEWordApartFromTheDiameter()
+        {
+            DrillActionObject drill = (DrillActionObject)composer.AddFile(Path.Combine(data, "board.drl")).ACTIONOBJECT;
+            Assert.Contains(" J0.8 E1.0;", drill.toolList[0].generateG13GCode(12, 0, 0, 0, false));
+        }
+
+        [Fact]
+        public void OpenAndClosedFiguresOffsetToParallelOutlines()
+        {
+            System.Drawing.Drawing2D.GraphicsPath path = new System.Drawing.Drawing2D.GraphicsPath();
+            path.AddLine(0, 20, 10, 20);
+            path.AddPolygon(new[] { new System.Drawing.PointF(0, 0), new System.Drawing.PointF(10, 0), new System.Drawing.PointF(10, 10), new System.Drawing.PointF(0, 10) });
+            System.Drawing.PointF[] points = LineRoutines.Offset(path, 1).PathPoints;
+            // The line's ends move 1 across it, the square's corners 1 along each side.
+            Assert.Equal(new double[] { 1, 1, 2, 2, 2, 2 }, points.Select((p, i) => Math.Round(Math.Abs(p.X - path.PathPoints[i].X) + Math.Abs(p.Y - path.PathPoints[i].Y), 3)));
+        }
+
+        [Fact]
+        public void OpenLineOffsetsThroughEachInnerPoint()
+        {
+            System.Drawing.PointF[] line = Enumerable.Range(0, 5).Select(i => new System.Drawing.PointF(i * 10, 0)).ToArray();
+            System.Drawing.PointF[] points = ActionObject.Offset(line, 1).PathPoints;
+            Assert.Equal(new[] { "10 1", "20 1", "30 1" }, points.Select(p => Math.Round(p.X) + " " + Math.Abs(Math.Round(p.Y))).Distinct());
         }
 
         [Fact]

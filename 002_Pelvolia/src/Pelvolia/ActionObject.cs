@@ -1595,10 +1595,10 @@ namespace Pelvolia
                 cleanerPts[i] = cleaned;
             }
             GraphicsPath cleanedGP = new GraphicsPath();
-            // Pairs the computed points (1, 2), (3, 4) and so on into separate line segments. For
-            // example, with 4 input points only indices 1 and 2 are computed, giving one line from
-            // 1 to 2.
-            for (int i = 1; i < cleanerPts.Length - 1; i += 2)
+            // Joins each computed point to the next, (1, 2), (2, 3) and so on up to the last
+            // computed one. For example, with 4 input points only indices 1 and 2 are computed,
+            // giving one line from 1 to 2.
+            for (int i = 1; i < cleanerPts.Length - 2; i++)
             {
                 cleanedGP.AddLine(cleanerPts[i].X, cleanerPts[i].Y, cleanerPts[i + 1].X, cleanerPts[i + 1].Y);
             }
@@ -2013,7 +2013,7 @@ namespace Pelvolia
 
         /// <summary>
         /// Counterpart of CreateGcodeHeader. It lifts Z first, then switches off the laser or
-        /// spindle chosen by the same HeadTypeIndex &lt; 3 test.
+        /// spindle (and coolant, if chosen) by the same HeadTypeIndex &lt; 3 test.
         /// </summary>
         public string CreateEndingGcode()
         {
@@ -2031,6 +2031,7 @@ namespace Pelvolia
             else
             {
                 SofB.Append("M5 T" + GetHeadAddress() + " S0 " + ";set turn off motor\n");
+                if (CBCoolant) SofB.Append("M9;turn off coolant\n");
             }
 
             return SofB.ToString();
@@ -2038,8 +2039,8 @@ namespace Pelvolia
 
         /// <summary>
         /// Writes a rapid XY move. Only for HeadTypeIndex above 3 is it wrapped in a lift to
-        /// ZUPCLEAR and a drop to ZDOWN. These Z values do not include zOffset, unlike the lifts in
-        /// the generators.
+        /// ZUPCLEAR and a drop to ZDOWN. Both include the item's zOffset, as the lifts in the
+        /// generators do.
         /// </summary>
         public void InsertG0(StringBuilder SofB, PointF DesiredG0Destination)
         {
@@ -2052,14 +2053,14 @@ namespace Pelvolia
                 // laser-style flat job run on a non-laser head.
                 if (zUpClear != ZDOWN)        //This is an override so if you use the laser control make sure it gets turned on BEFORE this command
                 {
-                    SofB.Append(("G0 Z" + string.Format("{0:0.###} \n", (ZUPCLEAR))));
+                    SofB.Append(("G0 Z" + string.Format("{0:0.###} \n", (ZUPCLEAR + zOffset))));
                 }
             }
             SofB.Append(("G0 X" + string.Format("{0:0.###} ", DesiredG0Destination.X)) + string.Format(" Y{0:0.###}  \n", DesiredG0Destination.Y));
 
             if (HeadTypeIndex > 3) // don't do this for laser
             {
-                if (zUpClear != ZDOWN) SofB.Append(("G1 Z" + string.Format("{0:0.###} \n", (ZDOWN))));//z needs to be down to cut
+                if (zUpClear != ZDOWN) SofB.Append(("G1 Z" + string.Format("{0:0.###} \n", (ZDOWN + zOffset))));//z needs to be down to cut
             }
 
         }

@@ -135,6 +135,10 @@ namespace Pelvolia
         {
             for (int i = index + 1; i < path.PointCount; i++)
             {
+                // The next figure's start ends the search, so an open figure finds no closing point.
+                if (IsStartingPoint(path, i))
+                    break;
+
                 if (IsClosingPoint(path, i))
                 {
                     index = i;
@@ -174,10 +178,10 @@ namespace Pelvolia
 
                 if (point != null)
                 {
-                    if (point.Value != path.PathPoints[index])
+                    if (point.Value != path.PathPoints[startIndex])
                         return point.Value;
 
-                    return GetPreviousPoint(path, startIndex);
+                    return GetPreviousPoint(path, index);
                 }
             }
             else

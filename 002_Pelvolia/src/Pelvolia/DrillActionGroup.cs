@@ -233,8 +233,7 @@ namespace Pelvolia
                     sb.Append("G0 Z" + Zclear + "\t\t\t\t;lift head to be sure we are clear\n");
                     sb.Append("G0 X" + (scaledPoint.X + offsetX).ToString() + " Y" + (scaledPoint.Y + offsetY).ToString() + "\t\t;go to center of hole to be bored\n");
                     sb.Append("G1 Z" + zDepth + " F" + feedrate + "\t\t\t;Drop down into clearance hole\n");
-                    // There is no space before E, so the word runs straight on after the J value.
-                    sb.Append("G13 D" + ToolDiameter + " F" + feedrate + " I" + roughCutDiamter  + " J" + diameter + "E1.0;\n");
+                    sb.Append("G13 D" + ToolDiameter + " F" + feedrate + " I" + roughCutDiamter  + " J" + diameter + " E1.0;\n");
             }
             sb.Append(";\n");
             return sb.ToString();

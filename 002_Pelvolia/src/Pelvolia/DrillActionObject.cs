@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Windows.Forms;
 
@@ -58,6 +59,7 @@ namespace Pelvolia
                 FileInfo fInfo = new FileInfo(fileName);
                 StreamReader reader = fInfo.OpenText();
                 string fileText = reader.ReadToEnd();
+                reader.Close();
 
                 string[] blocks = fileText.Split('%');
 
@@ -67,8 +69,10 @@ namespace Pelvolia
                 }
                 else
                 {
-                    // Header tool lines look like T01C0.035. The part before 'C' gives the tool
-                    // number and the part after gives the diameter.
+                    // Header tool lines look like T01C0.035, maybe with feed, speed and other
+                    // tool fields such as F200S65. The digits after 'T' give the tool number and
+                    // the number after 'C' gives the diameter; a header command such as TCST,OFF
+                    // has no tool number.
                     string[] headerBlock = blocks[0].Split('\n', '\r');
                     string[] codeblocks = blocks[1].Split('T');
                     toolList = new List<DrillActionGroup>();
@@ -85,12 +89,12 @@ namespace Pelvolia
                         if (header.StartsWith("T"))
                         {
                             string[] parts = header.Split('C');
-                            if (parts.Length == 2)
+                            if (parts.Length == 2 && char.IsDigit(header[1]))
                             {
                                 DrillActionGroup newTool = new DrillActionGroup();
-                                orderNumber = parts[0].Substring(1);
+                                orderNumber = parts[0].Substring(1).Split('F', 'S', 'B', 'H', 'Z')[0];
                                 newTool.toolNumber = Convert.ToInt32(orderNumber);
-                                newTool.diameter = Convert.ToSingle(parts[1]);
+                                newTool.diameter = Convert.ToSingle(parts[1].Split('F', 'S', 'B', 'H', 'Z')[0], CultureInfo.InvariantCulture);
                                 if (isMetric)
                                 {
                                 }

@@ -258,7 +258,8 @@ namespace Pelvolia
 				_mainNode.nextNode = new SerializableTreeNode((ActionObjectTreeNode)actionObjectTreeNode.NextNode);
 				//save the full filename for later copying to project folder
 				_mainNode.nextNode.originalFullFileName = _mainNode.nextNode.fileName;
-				_mainNode.nextNode.fileName = Path.Combine(ProjectComposer.ProjectsDirectory, Path.GetFileNameWithoutExtension(_projectName), Path.GetFileName(((ActionObjectTreeNode)actionObjectTreeNode.NextNode).ACTIONOBJECT.fullFileName));
+				if (((ActionObjectTreeNode)actionObjectTreeNode.NextNode).ACTIONOBJECT != null)
+					_mainNode.nextNode.fileName = Path.Combine(ProjectComposer.ProjectsDirectory, Path.GetFileNameWithoutExtension(_projectName), Path.GetFileName(((ActionObjectTreeNode)actionObjectTreeNode.NextNode).ACTIONOBJECT.fullFileName));
 
 			}
 
@@ -274,9 +275,9 @@ namespace Pelvolia
                     SerializableTreeNode newNode = new SerializableTreeNode(newActionObjectTreeNode);
 					//save the full filename for later copying to project folder
 					newNode.originalFullFileName = newNode.fileName;
-					// Every child must have an ACTIONOBJECT, because its fullFileName is read
-					// here.
-					newNode.fileName = Path.Combine(ProjectComposer.ProjectsDirectory, Path.GetFileNameWithoutExtension(_projectName), Path.GetFileName(newActionObjectTreeNode.ACTIONOBJECT.fullFileName));
+					// A child without an ACTIONOBJECT, such as a project node, keeps no file name.
+					if (newActionObjectTreeNode.ACTIONOBJECT != null)
+						newNode.fileName = Path.Combine(ProjectComposer.ProjectsDirectory, Path.GetFileNameWithoutExtension(_projectName), Path.GetFileName(newActionObjectTreeNode.ACTIONOBJECT.fullFileName));
                     _mainNode.children.Add(newNode);
                     SerializeTreeNodes(newNode, newActionObjectTreeNode, _projectName);
                 }
