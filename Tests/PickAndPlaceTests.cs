@@ -225,6 +225,19 @@ namespace Pelvolia.Tests
         }
 
         [Fact]
+        public void FeederPickTakesEachRowsOwnPitchAndBearsAFileWithoutTheWillShowColumn()
+        {
+            string feeders = Path.Combine(work, "feeders.csv");
+            File.WriteAllLines(feeders, new[] {
+                "Enabled,FeederName,X,Y,Pitch,Rotation,Footprint,PartNumber,Value,Height,TapeWidth,Notes,Quantity,FeederType",
+                "True,Tray A,120,60,X4,0,SOIC8,IC-555,,,12,empty,0,Static:3",
+                "True,Tray B,130,60,Y8,0,SOIC8,IC-555,,,12,,2,Static:3" });
+            new PickPlaceActionObject { WorkingPickPlaceDGV = panel.DGVPickNPlaceFeeder }.LoadFile(feeders);
+            Assert.True(panel.getNextAvailablePart("IC-555"));
+            Assert.Equal("G0 X130 Y68", Warm());
+        }
+
+        [Fact]
         public void PlacingAHiddenRowStepsOverItAndCameraModeStopsOverTheBottomCamera()
         {
             pcb.CurrentCell = pcb.Rows[2].Cells[0];

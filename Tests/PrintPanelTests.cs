@@ -142,6 +142,15 @@ namespace Pelvolia.Tests
         }
 
         [Fact]
+        public void SuctionHead2SwitchesItsOwnOutputNotHead1s()
+        {
+            panel.tabControlMain.SelectedTab = panel.tabPageMachineIO;
+            panel.CBToggleSuctionHead2OnOff.Checked = true;
+            panel.CBToggleSuctionHead2OnOff.Checked = false;
+            Assert.Equal("M10\nM11", fixture.Sent());
+        }
+
+        [Fact]
         public void ZCalibrationSendsM682AndTheAnswersFillTheHomeBoxes()
         {
             panel.tabControlMain.SelectedTab = panel.tabPageMachineIO;

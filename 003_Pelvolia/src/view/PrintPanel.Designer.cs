@@ -1099,7 +1099,7 @@ namespace Pelvolia.view
             this.CBToggleSuctionHead2OnOff.Location = new System.Drawing.Point(8, 248);
             this.CBToggleSuctionHead2OnOff.Name = "CBToggleSuctionHead2OnOff";
             this.CBToggleSuctionHead2OnOff.Size = new System.Drawing.Size(230, 20);
-            this.CBToggleSuctionHead2OnOff.Text = "Suction head 2 (M8)";
+            this.CBToggleSuctionHead2OnOff.Text = "Suction head 2 (M10/M11)";
             this.CBToggleSuctionHead2OnOff.UseVisualStyleBackColor = true;
             this.CBToggleSuctionHead2OnOff.TabIndex = 50;
             this.CBToggleSuctionHead2OnOff.CheckedChanged += new System.EventHandler(this.CBToggleSuctionHead2OnOff_CheckedChanged);

@@ -198,11 +198,11 @@ namespace Pelvolia.view
         {
             if (CBToggleSuctionHead2OnOff.Checked)
             {
-                injectManualCommand("M8 S100"); // 100 percent
+                injectManualCommand("M10"); // vacuum on
             }
             else
             {
-                injectManualCommand("M8 S0"); // 0 percent
+                injectManualCommand("M11"); // vacuum off
             }
         }
 
@@ -442,12 +442,13 @@ namespace Pelvolia.view
 
                 if (DesiredPartNumber == row.Cells[7].FormattedValue.ToString())
                 {
+                    x = 0.0f; y = 0.0f; CoordCount = 0; //.. nothing carries over from a row skipped before
                     if (row.Cells[2].Value == null) return false;
                     float xLocation = System.Convert.ToSingle(row.Cells[2].Value);
                     if (row.Cells[3].Value == null) return false;
                     float yLocation = System.Convert.ToSingle(row.Cells[3].Value);
 
-                    partWillShowString = row.Cells[14].Value.ToString().ToUpper();
+                    partWillShowString = System.Convert.ToString(row.Cells[14].Value).ToUpper();
                     // Rows marked FALSE in cell 14 are skipped, but the search still goes on to
                     // later rows.
                     if (partWillShowString == "FALSE" )
@@ -458,11 +459,11 @@ namespace Pelvolia.view
                     //..   allow feeder types
                     //
                   
-                    partPPHeadString = row.Cells[13].Value.ToString();
+                    partPPHeadString = System.Convert.ToString(row.Cells[13].Value);
                     //
                     //  GET COORDINATES IF THEY EXIST
                     //
-                    Coords = (string)(row.Cells[4].Value.ToString());
+                    Coords = (string)(row.Cells[4].Value?.ToString());
                     // Cell 4 holds ':' separated pairs. A pair containing X sets the X pitch and
                     // one containing Y sets the Y pitch. A missing axis keeps its value of 0.
                     if (Coords != null)
