@@ -72,6 +72,28 @@ namespace Pelvolia.Tests
         }
 
         [Fact]
+        public void UnderACommaCultureG928SendsAndProbeReportsReadPointDecimals()
+        {
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+            try
+            {
+                panel.CBEnableXYZeroCalibrate.Checked = true;
+                panel.CBFineMove.Checked = true;
+                panel.arrowButtonXMinus.PerformClick();
+                panel.CBFineMove.Checked = false;
+                panel.CBEnableXYZeroCalibrate.Checked = false;
+                Assert.Equal("G928 X-0.05", fixture.Sent());
+                panel.ProcessZalnotraMessage(">TR:T11:Z0.5\n");
+                Assert.Equal("0,5", panel.Extruders[0].labelProbeZValue.Text);
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
+        [Fact]
         public void XYAndAArrowsJogAndTheXYOffsetsGoToTheLabelsAndGrab()
         {
             panel.CBEnableXYZeroCalibrate.Checked = true;

@@ -29,19 +29,19 @@ namespace Pelvolia.view
         public void ExecuteG1(float targetX, float targetY, float targetZ)
         {
             // The relative offsets are left unchanged. Only the absolute labels follow this move.
-            injectManualCommand("G1 X" + targetX + " Y" + targetY + " Z" + targetZ);
+            injectManualCommand("G1 X" + targetX.ToString(format) + " Y" + targetY.ToString(format) + " Z" + targetZ.ToString(format));
             UpdateAbsValues(targetX, targetY);
         }
 
         public void ExecuteG1(float targetX, float targetY)
         {
-            injectManualCommand("G1 X" + targetX + " Y" + targetY);
+            injectManualCommand("G1 X" + targetX.ToString(format) + " Y" + targetY.ToString(format));
             UpdateAbsValues(targetX, targetY);
         }
 
         public void ExecuteG0(float targetX, float targetY, float targetZ)
         {
-            injectManualCommand("G0 X" + targetX + " Y" + targetY + " Z" + targetZ);
+            injectManualCommand("G0 X" + targetX.ToString(format) + " Y" + targetY.ToString(format) + " Z" + targetZ.ToString(format));
             UpdateAbsValues(targetX, targetY);
         }
 
@@ -216,10 +216,10 @@ namespace Pelvolia.view
             int rowindex = WorkDGV.CurrentCell.RowIndex;
 
             if (WorkDGV.Rows[rowindex].Cells[2].Value == null) return; //PDF BOX
-            float PartCenterX = System.Convert.ToSingle(WorkDGV.Rows[rowindex].Cells[2].Value);
+            float PartCenterX = System.Convert.ToSingle(WorkDGV.Rows[rowindex].Cells[2].Value, format);
 
             if (WorkDGV.Rows[rowindex].Cells[3].Value == null) return; //PDF BOX
-            float PartCenterY = System.Convert.ToSingle(WorkDGV.Rows[rowindex].Cells[3].Value);
+            float PartCenterY = System.Convert.ToSingle(WorkDGV.Rows[rowindex].Cells[3].Value, format);
 
 
             if (UseLeftHeadOffset.Checked)
@@ -244,7 +244,7 @@ namespace Pelvolia.view
         /// </summary>
         public void SendToXYLocation(float DesiredX, float DesiredY, bool updatelabels)
         {
-            WarmInjectCommand("G0 X" + DesiredX + " Y" + DesiredY + "\n");
+            WarmInjectCommand("G0 X" + DesiredX.ToString(format) + " Y" + DesiredY.ToString(format) + "\n");
 
             if (!updatelabels) return;
  
@@ -268,10 +268,10 @@ namespace Pelvolia.view
                 rowindex = WorkDGV.CurrentCell.RowIndex;
 
                 if (WorkDGV.Rows[rowindex].Cells[2].Value == null) return; //PDF BOX
-                float PartCenterX = System.Convert.ToSingle(WorkDGV.Rows[rowindex].Cells[2].Value);
+                float PartCenterX = System.Convert.ToSingle(WorkDGV.Rows[rowindex].Cells[2].Value, format);
 
                 if (WorkDGV.Rows[rowindex].Cells[3].Value == null) return; //PDF BOX
-                float PartCenterY = System.Convert.ToSingle(WorkDGV.Rows[rowindex].Cells[3].Value);
+                float PartCenterY = System.Convert.ToSingle(WorkDGV.Rows[rowindex].Cells[3].Value, format);
 
                 lastXYLocation = new System.Drawing.PointF(PartCenterX, PartCenterY);
 
@@ -354,17 +354,17 @@ namespace Pelvolia.view
 
 
             if (GetCurrentDGV().Rows[rowindex].Cells[2].Value == null) return; //PDF BOX
-            xLocation = System.Convert.ToSingle(GetCurrentDGV().Rows[rowindex].Cells[2].Value);
+            xLocation = System.Convert.ToSingle(GetCurrentDGV().Rows[rowindex].Cells[2].Value, format);
             xLocation += JogX;
             // X is written back before Y is checked. If Y is missing, the row keeps the new X but
             // no move is sent.
-            GetCurrentDGV().Rows[rowindex].Cells[2].Value = xLocation.ToString() ;
+            GetCurrentDGV().Rows[rowindex].Cells[2].Value = xLocation.ToString(format) ;
             
 
             if (GetCurrentDGV().Rows[rowindex].Cells[3].Value == null) return; //PDF BOX
-            yLocation = System.Convert.ToSingle(GetCurrentDGV().Rows[rowindex].Cells[3].Value);
+            yLocation = System.Convert.ToSingle(GetCurrentDGV().Rows[rowindex].Cells[3].Value, format);
             yLocation += JogY;
-            GetCurrentDGV().Rows[rowindex].Cells[3].Value = yLocation.ToString() ;
+            GetCurrentDGV().Rows[rowindex].Cells[3].Value = yLocation.ToString(format) ;
             
             SendToLocationWithPickandPlaceOffsets(xLocation, yLocation);
         }
@@ -444,9 +444,9 @@ namespace Pelvolia.view
                 {
                     x = 0.0f; y = 0.0f; CoordCount = 0; //.. nothing carries over from a row skipped before
                     if (row.Cells[2].Value == null) return false;
-                    float xLocation = System.Convert.ToSingle(row.Cells[2].Value);
+                    float xLocation = System.Convert.ToSingle(row.Cells[2].Value, format);
                     if (row.Cells[3].Value == null) return false;
-                    float yLocation = System.Convert.ToSingle(row.Cells[3].Value);
+                    float yLocation = System.Convert.ToSingle(row.Cells[3].Value, format);
 
                     partWillShowString = System.Convert.ToString(row.Cells[14].Value).ToUpper();
                     // Rows marked FALSE in cell 14 are skipped, but the search still goes on to
@@ -566,7 +566,7 @@ namespace Pelvolia.view
                 //   GO to PICK up height
                 //
 
-                WarmInjectCommand("G0 Z" + NUDZPicknPlaceRun.Value);
+                WarmInjectCommand("G0 Z" + NUDZPicknPlaceRun.Value.ToString(format));
 
 
                 //
@@ -598,7 +598,7 @@ namespace Pelvolia.view
                 string partRotationString = DGVPickNPlacePCB.Rows[rowindex].Cells[5].FormattedValue.ToString();
                 if (!string.IsNullOrEmpty(partRotationString))
                 {
-                    rotation = System.Convert.ToSingle(partRotationString);
+                    rotation = System.Convert.ToSingle(partRotationString, format);
                 }
                 // The same rotation is applied after picking and reversed with the opposite sign
                 // after placing. The head therefore ends back at 0 degrees, and lastPartRotation
@@ -638,10 +638,10 @@ namespace Pelvolia.view
                 int rowindex2 = DGVPickNPlacePCB.CurrentCell.RowIndex;
 
                 if (DGVPickNPlacePCB.Rows[rowindex2].Cells[2].Value == null) return; //PDF BOX
-                float pnpxLocation = System.Convert.ToSingle(DGVPickNPlacePCB.Rows[rowindex2].Cells[2].Value);
+                float pnpxLocation = System.Convert.ToSingle(DGVPickNPlacePCB.Rows[rowindex2].Cells[2].Value, format);
 
                 if (DGVPickNPlacePCB.Rows[rowindex2].Cells[3].Value == null) return; //PDF BOX
-                float pnpyLocation = System.Convert.ToSingle(DGVPickNPlacePCB.Rows[rowindex2].Cells[3].Value);
+                float pnpyLocation = System.Convert.ToSingle(DGVPickNPlacePCB.Rows[rowindex2].Cells[3].Value, format);
 
                 // Records the raw table coordinates, before the PCB camera and head offsets are
                 // added below.
@@ -787,7 +787,7 @@ namespace Pelvolia.view
 
         private void button24_Click(object sender, System.EventArgs e)
         {
-            injectManualCommand("G0 Z" + NUDZSourceSetup.Value);
+            injectManualCommand("G0 Z" + NUDZSourceSetup.Value.ToString(format));
             // The relative Z is set to the commanded height, so the label matches the new Z.
             ZDeltaOffset = (float)NUDZSourceSetup.Value;
             labelRelativeZ.Text = string.Format("Z={0:0.##}", Pelvolia.Main.main.printPanel.ZDeltaOffset);
@@ -802,7 +802,7 @@ namespace Pelvolia.view
         private void buttonGo2Z_PicknPlaceRun_Click(object sender, System.EventArgs e)
         {
 
-            injectManualCommand("G0 Z" + NUDZPicknPlaceRun.Value);
+            injectManualCommand("G0 Z" + NUDZPicknPlaceRun.Value.ToString(format));
             ZDeltaOffset = (float)NUDZPicknPlaceRun.Value;
             this.labelRelativeZ.Text = string.Format("Z={0:0.##}", Pelvolia.Main.main.printPanel.ZDeltaOffset);
 
@@ -968,8 +968,8 @@ namespace Pelvolia.view
                 }
 
 
-                pnpxLocation = System.Convert.ToSingle(row.Cells[2].Value);
-                pnpyLocation = System.Convert.ToSingle(row.Cells[3].Value);
+                pnpxLocation = System.Convert.ToSingle(row.Cells[2].Value, format);
+                pnpyLocation = System.Convert.ToSingle(row.Cells[3].Value, format);
                 // This move goes through WarmInjectCommand, the same list the surrounding steps are
                 // appended to, so the picture is taken after the move.
                 SendToLocationWithPickandPlaceOffsets(pnpxLocation, pnpyLocation);
@@ -1005,7 +1005,7 @@ namespace Pelvolia.view
 
         public void ExecuteG0(float targetX, float targetY)
         {
-            injectManualCommand("G0 X" + targetX + " Y" + targetY);
+            injectManualCommand("G0 X" + targetX.ToString(format) + " Y" + targetY.ToString(format));
             UpdateAbsValues(targetX, targetY);
         }
 

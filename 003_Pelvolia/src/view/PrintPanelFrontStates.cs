@@ -28,7 +28,7 @@ namespace Pelvolia.view
             if (calibrate && CBEnableXYZeroCalibrate.Checked)
             {
                 DeltaOffset = 0;
-                injectManualCommand("G928 " + axis + DistanceToMove.ToString());
+                injectManualCommand("G928 " + axis + DistanceToMove.ToString(format));
             }
             else
             {
@@ -82,7 +82,7 @@ namespace Pelvolia.view
             {
                 BDeltaOffset = 0;
                 labelRelativeB.Text = string.Format("B={0:0.##}", BDeltaOffset);
-                injectManualCommand("G928 B" + DistanceToMove.ToString());
+                injectManualCommand("G928 B" + DistanceToMove.ToString(format));
             }
             else
             {
@@ -107,7 +107,7 @@ namespace Pelvolia.view
             {
                 CDeltaOffset = 0;
                 labelRelativeC.Text = string.Format("C={0:0.##}", CDeltaOffset);
-                injectManualCommand("G928 C" + DistanceToMove.ToString());
+                injectManualCommand("G928 C" + DistanceToMove.ToString(format));
             }
             else
             {
@@ -165,7 +165,7 @@ namespace Pelvolia.view
                 // accumulating it.
                 ZDeltaOffset = 0;
                 labelRelativeZ.Text = string.Format("Z={0:0.##}", ZDeltaOffset);
-                injectManualCommand("G928 Z" + DistanceToMove.ToString());
+                injectManualCommand("G928 Z" + DistanceToMove.ToString(format));
             }
 
 
@@ -196,7 +196,7 @@ namespace Pelvolia.view
             {
                 ZDeltaOffset = 0;
                 labelRelativeZ.Text = string.Format("Z={0:0.##}", ZDeltaOffset);
-                injectManualCommand("G928 Z" + DistanceToMove.ToString());
+                injectManualCommand("G928 Z" + DistanceToMove.ToString(format));
             }
             else
             {
@@ -744,20 +744,20 @@ namespace Pelvolia.view
                         HeadIndex = ConvertToHeadIndex(part.Substring(1));
                         break;
                     case 'X':
-                        X =  Convert .ToSingle(  part.Substring(1));
+                        X =  Convert .ToSingle(  part.Substring(1), format);
                         break;
                     case 'Y':
-                        Y = Convert.ToSingle(part.Substring(1));
+                        Y = Convert.ToSingle(part.Substring(1), format);
                         break;
                   
                     case 'Z':
-                        Z = Convert .ToSingle(  part.Substring(1));
+                        Z = Convert .ToSingle(  part.Substring(1), format);
                         break;
                     case 'U':
-                        U = Convert.ToSingle(part.Substring(1));
+                        U = Convert.ToSingle(part.Substring(1), format);
                         break;
                     case 'Q':
-                        Q = Convert .ToSingle(  part.Substring(1));
+                        Q = Convert .ToSingle(  part.Substring(1), format);
                         break;
 
                 }
