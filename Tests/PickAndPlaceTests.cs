@@ -96,6 +96,24 @@ namespace Pelvolia.Tests
         }
 
         [Fact]
+        public void PlacingUnderACommaCultureReadsAndSendsPointDecimals()
+        {
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+            try
+            {
+                panel.NUDZPicknPlaceRun.Value = 2.5m;
+                pcb.CurrentCell = pcb.Rows[1].Cells[0];
+                panel.buttonPlaceComponent.PerformClick();
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+            InOrder(Warm(), "G0 Z2.5", "G0 X100 Y50", "G0 X15.5 Y20");
+        }
+
+        [Fact]
         public void NudgeButtonsMoveTheRowsLocationAndTheHead()
         {
             pcb.CurrentCell = pcb.Rows[0].Cells[0];
@@ -222,6 +240,19 @@ namespace Pelvolia.Tests
             Assert.Equal("1", panel.DGVPickNPlaceFeeder.Rows[3].Cells["Quantity"].Value);
             Assert.False(panel.getNextAvailablePart("C-100N"));
             Assert.Equal("G0 X100 Y50\nG0 X104 Y50\nG0 X130 Y68", Warm());
+        }
+
+        [Fact]
+        public void FeederPickTakesEachRowsOwnPitchAndBearsAFileWithoutTheWillShowColumn()
+        {
+            string feeders = Path.Combine(work, "feeders.csv");
+            File.WriteAllLines(feeders, new[] {
+                "Enabled,FeederName,X,Y,Pitch,Rotation,Footprint,PartNumber,Value,Height,TapeWidth,Notes,Quantity,FeederType",
+                "True,Tray A,120,60,X4,0,SOIC8,IC-555,,,12,empty,0,Static:3",
+                "True,Tray B,130,60,Y8,0,SOIC8,IC-555,,,12,,2,Static:3" });
+            new PickPlaceActionObject { WorkingPickPlaceDGV = panel.DGVPickNPlaceFeeder }.LoadFile(feeders);
+            Assert.True(panel.getNextAvailablePart("IC-555"));
+            Assert.Equal("G0 X130 Y68", Warm());
         }
 
         [Fact]

@@ -72,6 +72,28 @@ namespace Pelvolia.Tests
         }
 
         [Fact]
+        public void UnderACommaCultureG928SendsAndProbeReportsReadPointDecimals()
+        {
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+            try
+            {
+                panel.CBEnableXYZeroCalibrate.Checked = true;
+                panel.CBFineMove.Checked = true;
+                panel.arrowButtonXMinus.PerformClick();
+                panel.CBFineMove.Checked = false;
+                panel.CBEnableXYZeroCalibrate.Checked = false;
+                Assert.Equal("G928 X-0.05", fixture.Sent());
+                panel.ProcessZalnotraMessage(">TR:T11:Z0.5\n");
+                Assert.Equal("0,5", panel.Extruders[0].labelProbeZValue.Text);
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
+        [Fact]
         public void XYAndAArrowsJogAndTheXYOffsetsGoToTheLabelsAndGrab()
         {
             panel.CBEnableXYZeroCalibrate.Checked = true;
@@ -139,6 +161,15 @@ namespace Pelvolia.Tests
             string sent = fixture.Sent();
             foreach (string code in new[] { "M41", "M42", "M44", "M45", "M868", "M869", "M671 S1", "M671 S0" })
                 Assert.Contains(code, sent);
+        }
+
+        [Fact]
+        public void SuctionHead2SwitchesItsOwnOutputNotHead1s()
+        {
+            panel.tabControlMain.SelectedTab = panel.tabPageMachineIO;
+            panel.CBToggleSuctionHead2OnOff.Checked = true;
+            panel.CBToggleSuctionHead2OnOff.Checked = false;
+            Assert.Equal("M10\nM11", fixture.Sent());
         }
 
         [Fact]
