@@ -159,6 +159,18 @@ namespace Pelvolia.Tests
             Assert.Equal(3, head.ActualTemperatureList.Select(point => point.Y).Distinct().Count());
         }
 
+        [Fact]
+        public void DraggingAViewWithNoDataSetDoesNotThrow()
+        {
+            TemperatureDataSet job = view.temperatureDataSetJobView;
+            view.temperatureDataSetJobView = null;
+            Click("viewJobDataToolStripMenuItem");
+            view.temperatureDataSetJobView = job;
+            typeof(TemperatureView).GetMethod("TemperatureView_MouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(view, new object[] { view, new MouseEventArgs(MouseButtons.Left, 1, 100, 10, 0) });
+            typeof(TemperatureView).GetMethod("TemperatureView_MouseMove", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(view, new object[] { view, new MouseEventArgs(MouseButtons.Left, 0, 60, 10, 0) });
+            Assert.Null(view.workingTemperatureDataSet);
+        }
+
         // The height on screen of head 1's curve, which is flat in each part of TwoHours.
         private float PlottedHeight()
         {

@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Windows.Forms;
 
@@ -11,23 +12,23 @@ namespace Pelvolia.view {
         private System.ComponentModel.IContainer components = null;
 
         private void button5_Click(object sender,System.EventArgs e) {
-            Main.main.HotInjectCommands.AddLast( "G56 X" + NUDG56Xoffset.Value.ToString() +
-                                               " Y" + NUDG56Yoffset.Value.ToString());
+            Main.main.HotInjectCommands.AddLast( "G56 X" + NUDG56Xoffset.Value.ToString(CultureInfo.InvariantCulture) +
+                                               " Y" + NUDG56Yoffset.Value.ToString(CultureInfo.InvariantCulture));
         }
 
         private void button6_Click(object sender,System.EventArgs e) {
-            Main.main.HotInjectCommands.AddLast( "G57 X" + NUDG57Xoffset.Value.ToString() +
-                                                        " Y" + NUDG57Yoffset.Value.ToString());
+            Main.main.HotInjectCommands.AddLast( "G57 X" + NUDG57Xoffset.Value.ToString(CultureInfo.InvariantCulture) +
+                                                        " Y" + NUDG57Yoffset.Value.ToString(CultureInfo.InvariantCulture));
         }
 
         private void button7_Click(object sender,System.EventArgs e) {
-            Main.main.HotInjectCommands.AddLast( "G58 X" + NUDG58Xoffset.Value.ToString() +
-                                                        " Y" + NUDG58Yoffset.Value.ToString());
+            Main.main.HotInjectCommands.AddLast( "G58 X" + NUDG58Xoffset.Value.ToString(CultureInfo.InvariantCulture) +
+                                                        " Y" + NUDG58Yoffset.Value.ToString(CultureInfo.InvariantCulture));
         }
 
         private void button8_Click(object sender,System.EventArgs e) {
-            Main.main.HotInjectCommands.AddLast( "G59 X" + NUDG59Xoffset.Value.ToString() +
-                                                        " Y" + NUDG59Yoffset.Value.ToString());
+            Main.main.HotInjectCommands.AddLast( "G59 X" + NUDG59Xoffset.Value.ToString(CultureInfo.InvariantCulture) +
+                                                        " Y" + NUDG59Yoffset.Value.ToString(CultureInfo.InvariantCulture));
         }
 
         private void button10_Click(object sender,System.EventArgs e) {
@@ -208,6 +209,7 @@ namespace Pelvolia.view {
                 TargetFolder=@"C:\";
 
             System.Windows.Forms.FolderBrowserDialog folderDlg = new FolderBrowserDialog();
+            folderDlg.SelectedPath = TargetFolder;
 
             DialogResult result = folderDlg.ShowDialog();
             if(result==DialogResult.OK) {
@@ -285,6 +287,7 @@ namespace Pelvolia.view {
                 keystr = str+" = " + thisprinterKey.GetValue(str).ToString()+ "\n";
                 Main.main.RTBGCodeEditor.AppendText(keystr);
             }
+            thisprinterKey.Close();
             Main.main.RTBGCodeEditor.AppendText(GetPrinterSettingsStrings());
             Main.main.RTBGCodeEditor.SaveFile(saveFileDialog1.FileName,System.Windows.Forms.RichTextBoxStreamType.PlainText);
         }

@@ -7,6 +7,7 @@ namespace Pelvolia.view
     using System;
     using System.ComponentModel;
     using System.Drawing;
+    using System.Globalization;
     using System.IO;
     using System.Media;
     using System.Text;
@@ -451,6 +452,7 @@ namespace Pelvolia.view
                     Main.main.RTBGCodeEditor.AppendText(str4 + "\n");
                 }
             }
+            key.Close();
         }
 
         private void button9_Click(object sender, EventArgs e)
@@ -462,12 +464,12 @@ namespace Pelvolia.view
         {
             // Sends the offsets in the controls as a G54 line. The values must be entered first,
             // because the command is queued at once.
-            Main.main.HotInjectCommands.AddLast("G54 X" + this.NUDG54Xoffset.Value + " Y" + this.NUDG54Yoffset.Value);
+            Main.main.HotInjectCommands.AddLast("G54 X" + this.NUDG54Xoffset.Value.ToString(CultureInfo.InvariantCulture) + " Y" + this.NUDG54Yoffset.Value.ToString(CultureInfo.InvariantCulture));
         }
 
         private void button4_Click(object sender, EventArgs e)
         {
-            Main.main.HotInjectCommands.AddLast("G55 X" + this.NUDG55Xoffset.Value + " Y" + this.NUDG55Yoffset.Value);
+            Main.main.HotInjectCommands.AddLast("G55 X" + this.NUDG55Xoffset.Value.ToString(CultureInfo.InvariantCulture) + " Y" + this.NUDG55Yoffset.Value.ToString(CultureInfo.InvariantCulture));
         }
 
         /// <summary>
@@ -630,11 +632,11 @@ namespace Pelvolia.view
         }
 
         /// <summary>
-        /// Console.ReadKey blocks until a key arrives on the console input.
+        /// Reads whether Shift is held down now, from the keyboard state.
         /// </summary>
         public bool ShiftKeyPressed()
         {
-            return (Console.ReadKey().Modifiers == ConsoleModifiers.Shift);
+            return ((Control.ModifierKeys & Keys.Shift) == Keys.Shift);
         }
 
         /// <summary>
@@ -692,7 +694,7 @@ namespace Pelvolia.view
             }
             if (this.CBReverseZMotorHomeDirection.Checked)
             {
-                builder.Append("\nM660 H0 Z" + this.NUDZHomeSensorOffset.Value.ToString());
+                builder.Append("\nM660 H0 Z" + this.NUDZHomeSensorOffset.Value.ToString(CultureInfo.InvariantCulture));
             }
             return builder.ToString();
         }
@@ -706,7 +708,7 @@ namespace Pelvolia.view
             string[] values = new string[nuds.Length];
             for (int i = 0; i < nuds.Length; i++)
             {
-                values[i] = nuds[i].Value.ToString();
+                values[i] = nuds[i].Value.ToString(CultureInfo.InvariantCulture);
             }
             return this.AxisLine(code, values);
         }

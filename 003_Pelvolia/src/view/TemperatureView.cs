@@ -376,7 +376,7 @@ namespace Pelvolia.view
 
         private void TemperatureView_MouseMove(object sender, MouseEventArgs e)
             {
-            if (currentTemperatureHistory == null) return;
+            if (workingTemperatureDataSet == null) return;
             if (e.Button == MouseButtons.Left)
                 {
                 {
