@@ -241,7 +241,7 @@ namespace Pelvolia
                     if (tempStr[i] == ')' || tempStr[i] == '(')
                     {
                         i++;
-                        while (tempStr[i] != '\n')
+                        while (i < tempStr.Length && tempStr[i] != '\n')
                         {
                             i++;
                             if (i > tempStr.Length - 1)
@@ -282,6 +282,8 @@ namespace Pelvolia
                         {
                             ColorizeBox.SelectionStart = i;
                             i++;
+                            if (i == tempStr.Length)
+                                return;
 
                             for (j = 0; j < 5; j++)
                             {
@@ -414,7 +416,7 @@ namespace Pelvolia
                 MessageBox.Show("No target RichTextBoxSelected, please click on destination Text box and then retry");
                 return;
             }
-            if (!File.Exists(fullFileName))
+            if (!File.Exists(fileName))
                 return;
             if (ToolPaths != null)
                 ToolPaths.Clear();
@@ -441,8 +443,7 @@ namespace Pelvolia
                     if (fileLine.StartsWith("M6"))
                     {
                         // Each M6 closes the text collected so far as one tool path. Text after
-                        // the last M6 is never added to ToolpathStrings, and a file without M6
-                        // yields none.
+                        // the last M6 (or a whole file without M6) is added after the loop.
                         ToolpathStrings.Add(workingToolPathGcodeStringBuilder.ToString());
                         workingToolPathGcodeStringBuilder.Clear();
                     }
@@ -461,6 +462,8 @@ namespace Pelvolia
                     }
 
                 }
+                if (workingToolPathGcodeStringBuilder.ToString().Trim().Length > 0)
+                    ToolpathStrings.Add(workingToolPathGcodeStringBuilder.ToString());
 
             }
 
@@ -506,9 +509,10 @@ namespace Pelvolia
                     }
 
                     // The T is searched for in the whole tool path, not only in the M6 line. One
-                    // or two digits after the first T are taken, so a T without a digit after it
-                    // makes Convert.ToInt32 throw.
-                    index = currentToolpath.IndexOf("T");//we are looking for a tool, T
+                    // or two digits after the first T that a digit follows are taken; a T
+                    // without a digit after it (as in a description) is passed over.
+                    Match toolMatch = Regex.Match(currentToolpath, @"T\s*[0-9]");
+                    index = toolMatch.Success ? toolMatch.Index : -1;//we are looking for a tool, T
                     if (index >= 0)
                     {
                         currentToolNumberString = currentToolpath.Substring(index + 1).Trim();
@@ -538,10 +542,10 @@ namespace Pelvolia
         {
             if (!FileToBigDisplayOnly1E6lines)
             {
-                // Text longer than 500 characters is taken as G-code from the editor. Anything
-                // shorter is treated as a file name, and displayGcodeList uses the same 500
-                // character rule to decide between the two.
-                if (GcodeEditor.Text.Length > 500) //a bit arbitrary...so we get the last version of this file
+                // The editor's G-code is taken whenever it holds any; only an empty editor falls
+                // back to the file, and displayGcodeList opens its argument as a path only when
+                // that file exists.
+                if (GcodeEditor.Text.Length > 0) //so we get the last version of this file
                 {
                     GCODEText = GcodeEditor.Text;
                 }
@@ -577,8 +581,8 @@ namespace Pelvolia
             if (GcodeLine.StartsWith("N"))
             {
                 pos++;
-                // This loop runs off the end on a line made only of "N" and digits, such as "N10".
-                while (GcodeLine[pos] >= '0' & GcodeLine[pos] <= '9')
+                // A line made only of "N" and digits, such as "N10", becomes empty.
+                while (pos < GcodeLine.Length && GcodeLine[pos] >= '0' & GcodeLine[pos] <= '9')
                 {
                     pos++;
                 }
@@ -594,9 +598,9 @@ namespace Pelvolia
             int CurrentLayer = 0;
 
 
-            // Only text of 500 characters or fewer is opened as a path, so a long path cannot be
-            // read this way and a short G-code string is opened as a file name.
-            if (fileName.Length <= 500) //this is from a file, otherwise it is the string directly from the RTB
+            // Only the name of an existing file is opened as a path; any other text is parsed as
+            // G-code.
+            if (File.Exists(fileName)) //this is from a file, otherwise it is the string directly from the RTB
             {
                 FileStream FS = File.Open(fileName, FileMode.Open, FileAccess.Read, FileShare.Read);
                 StreamReader MyFile = new StreamReader(FS);
@@ -856,10 +860,9 @@ namespace Pelvolia
                         // an X offset of xOffset + 254.
                         if (GS.hasY)
                             G92Offsety = yOffset + -1f * (GS.y - LastGcodeY);
-                        // Z is not negated the way X and Y are, so a G92 Z value moves the drawing
-                        // in the opposite sense to the X and Y formulas above.
+                        // Z is negated the same way.
                         if (GS.hasZ)
-                            G92Offsetz = zOffset + GS.z - LastGcodeZ;
+                            G92Offsetz = zOffset + -1f * (GS.z - LastGcodeZ);
                         break;
                     case 9://goto last point in each layer
                         break;
@@ -1022,8 +1025,7 @@ namespace Pelvolia
             float V2x_toPrint = 0;
             float V2y_toPrint = 0;
             int NumberOfSegments = 36;
-            ArcCenterX *= scaleX;
-            ArcCenterY *= scaleY;
+            // The centre comes from LastGcodeX and LastGcodeY, which are already scaled.
             float SegmentLength = 10;
             float Angle = 0;
             float angleInRad = 0;
@@ -1136,8 +1138,8 @@ namespace Pelvolia
                 V1x_toPrint = GS.i * scaleX;
             if (GS.hasJ)
                 V1y_toPrint = GS.j * scaleY;
+            // I and J are scaled above, so the radius is already in drawing units.
             Radius = (float)Math.Sqrt((V1x_toPrint * V1x_toPrint) + (V1y_toPrint * V1y_toPrint));
-            Radius *= scaleX;
 
 
             //calculare the arc center
@@ -1146,10 +1148,7 @@ namespace Pelvolia
             //Center = Begin + I
             V1y_toPrint *= -1;
             V1x_toPrint *= -1;
-            // CenterX is built from LastGcodeX, which is already scaled, so this multiplication
-            // scales it once more. The centre is correct only when scaleX and scaleY are 1.
-            CenterX *= scaleX;
-            CenterY *= scaleY;
+            // CenterX is built from LastGcodeX and the scaled I, so it is already scaled.
             ArcCenterX = CenterX;
             ArcCenterY = CenterY;
             angle = (float)Math.Atan2(V1y_toPrint, V1x_toPrint);
@@ -1192,10 +1191,10 @@ namespace Pelvolia
                 }
                 if (GS.compressedCommand == 3)// counter clockwise
                 {
-                    EndAngleInDeg = EndAngleInRad - beginAngleInDeg;
+                    EndAngleInDeg = beginAngleInDeg - EndAngleInRad;
                     if (EndAngleInDeg > 0)
                     {
-                        EndAngleInDeg *= -1;
+                        EndAngleInDeg -= 360;
                     }
                     EndAngleInDeg %= 360;
                     EndAngleInDeg *= -1;
@@ -1249,13 +1248,10 @@ namespace Pelvolia
                     V2x_toPrint = Radius * (float)Math.Cos(angleInRad);
                     V2y_toPrint = Radius * (float)Math.Sin(angleInRad);
                     GL.Vertex3(LastGcodeX + this.G92Offsetx, LastGcodeY + G92Offsety, LastGcodeZ + G92Offsetz);
-                    // An arc with no X word keeps the previous X on every segment, so it is drawn
-                    // as a line along Y only, and likewise for a missing Y. Z stays fixed for the
-                    // whole arc.
-                    if (GS.hasX)
-                        LastGcodeX = (ArcCenterX + V2x_toPrint);
-                    if (GS.hasY)
-                        LastGcodeY = (ArcCenterY + V2y_toPrint);
+                    // Both axes follow the arc even when the X or Y word is left out because that
+                    // end coordinate is unchanged. Z stays fixed for the whole arc.
+                    LastGcodeX = (ArcCenterX + V2x_toPrint);
+                    LastGcodeY = (ArcCenterY + V2y_toPrint);
                     GL.Vertex3(LastGcodeX + this.G92Offsetx, LastGcodeY + G92Offsety, LastGcodeZ + G92Offsetz);
                     angle += DeltaAngle;
                     angle %= 360;
@@ -1424,8 +1420,9 @@ namespace Pelvolia
             int Ycount = 0;
             int Xcount = 0;
             // Each pass of this loop emits two layers. A pass of rows in X is followed by a pass
-            // of columns in Y one layer height higher, so the output has 2 × layersTall layers.
-            for (int layer = 0; layer < layersTall; layer++)
+            // of columns in Y one layer height higher, so the loop steps by two layers and an odd
+            // layersTall gets one more layer.
+            for (int layer = 0; layer < layersTall; layer += 2)
             {
                 ReplaceM790.Append("M790 ;announce new layer Z=" + Z_level + " \n");
                 ReplaceM790.Append("G1 Z" + Z_level + ";Go to layer Z position\n");
