@@ -9,6 +9,7 @@ using System.Text.RegularExpressions;
 using System.Xml.Serialization;
 using System.Threading;
 using System.Text;
+using System.Globalization;
 
 namespace Pelvolia
 {
@@ -1330,14 +1331,14 @@ namespace Pelvolia
             string dammer = "M790 ;announce new layer\n";
             dammer += ";insert AutoDam for laser sinter\n";
             dammer += "T0 ;select abs head position 0\n";
-            dammer += "G0 X" + (X_left - 20).ToString() + " Y" + YCenter + " ;go to start position\n";
-            dammer += "G1 E.1 X" + (X_left - 15).ToString() + " Y" + YCenter + " ;go to start positionof first circle\n";
-            dammer += "G2 E.1 X" + (X_left - 15).ToString() + " Y" + YCenter + " I" + ((Xdelta / 2) + 25) + " J0 ;make outer circle\n";
-            dammer += "G1 E.1 X" + (X_left).ToString() + " Y" + YCenter + " ;go to start positionof first circle\n";
-            dammer += "G2 E.1 X" + (X_left).ToString() + " Y" + YCenter + " I" + ((Xdelta / 2) + 10) + " J0 ;make inner circle\n";
+            dammer += "G0 X" + (X_left - 20).ToString(CultureInfo.InvariantCulture) + " Y" + YCenter.ToString(CultureInfo.InvariantCulture) + " ;go to start position\n";
+            dammer += "G1 E.1 X" + (X_left - 15).ToString(CultureInfo.InvariantCulture) + " Y" + YCenter.ToString(CultureInfo.InvariantCulture) + " ;go to start positionof first circle\n";
+            dammer += "G2 E.1 X" + (X_left - 15).ToString(CultureInfo.InvariantCulture) + " Y" + YCenter.ToString(CultureInfo.InvariantCulture) + " I" + ((Xdelta / 2) + 25).ToString(CultureInfo.InvariantCulture) + " J0 ;make outer circle\n";
+            dammer += "G1 E.1 X" + (X_left).ToString(CultureInfo.InvariantCulture) + " Y" + YCenter.ToString(CultureInfo.InvariantCulture) + " ;go to start positionof first circle\n";
+            dammer += "G2 E.1 X" + (X_left).ToString(CultureInfo.InvariantCulture) + " Y" + YCenter.ToString(CultureInfo.InvariantCulture) + " I" + ((Xdelta / 2) + 10).ToString(CultureInfo.InvariantCulture) + " J0 ;make inner circle\n";
             dammer += "G0 X0 Y0 ;get out of the way so we can add more material\n";
             dammer += "M0 T200000 ;Add material Now \n";
-            dammer += "G0 X" + XCenter + " Y" + YCenter + " ;go to start position\n";
+            dammer += "G0 X" + XCenter.ToString(CultureInfo.InvariantCulture) + " Y" + YCenter.ToString(CultureInfo.InvariantCulture) + " ;go to start position\n";
             dammer += "T1 ;select Laser in head position 1\n";
             //the idea is to insert a gcode segment that draws the dam at every new layer
             StringBuilder ReplaceM790 = new StringBuilder();
@@ -1395,24 +1396,24 @@ namespace Pelvolia
             // runs after the current program.
             ReplaceM790.Append(String.Format("M109 T{0} S{1:0.###} ;set Head Temp\n", maxHead, power));
             ReplaceM790.Append("M790 ;announce new layer\n");
-            ReplaceM790.Append("M756 S" + ScaffoldLayerHeight + "; Set Layer height for Calculations\n");
+            ReplaceM790.Append("M756 S" + ScaffoldLayerHeight.ToString(CultureInfo.InvariantCulture) + "; Set Layer height for Calculations\n");
             ReplaceM790.Append(";insert skirt\n");
             ReplaceM790.Append(";specify head here if more than 1 head, use M104 Txx Sxxx \n");
             // Two skirt loops are drawn, at 11 and then 10 units outside the footprint, before the
             // first scaffold line.
-            ReplaceM790.Append("G0 X" + (leftEdge - 11) + " Y" + (bottomEdge - 11) + " ;go to start position\n");
+            ReplaceM790.Append("G0 X" + (leftEdge - 11).ToString(CultureInfo.InvariantCulture) + " Y" + (bottomEdge - 11).ToString(CultureInfo.InvariantCulture) + " ;go to start position\n");
             //this prints TWO TIMES SO PROPER WEAVE IS OCCURING
-            ReplaceM790.Append("G1 Z" + Z_level + " ;Move to first layer Z height\n");
-            ReplaceM790.Append("G1 E1.0 F" + FEEDRATE + " X" + (rightEdge + 11) + " Y" + (bottomEdge - 11) + " ;start printing skirt.\n");
-            ReplaceM790.Append("G1 E1.0 X" + (rightEdge + 11) + " Y" + (topEdge + 11) + " ;skirt\n");
-            ReplaceM790.Append("G1 E1.0 X" + (leftEdge - 11) + " Y" + (topEdge + 11) + " ;skirt.\n");
-            ReplaceM790.Append("G1 E1.0 X" + (leftEdge - 11) + " Y" + (bottomEdge - 11) + " ;skirt.\n");
-            ReplaceM790.Append("G1 E1.0 X" + (leftEdge - 10) + " Y" + (bottomEdge - 10) + " ;Next internal skirt.\n");
-            ReplaceM790.Append("G1 E1.0 X" + (rightEdge + 10) + " Y" + (bottomEdge - 10) + " ;start printing skirt.\n");
-            ReplaceM790.Append("G1 E1.0 X" + (rightEdge + 10) + " Y" + (topEdge + 10) + " ;skirt\n");
-            ReplaceM790.Append("G1 E1.0 X" + (leftEdge - 10) + " Y" + (topEdge + 10) + " ;skirt.\n");
-            ReplaceM790.Append("G1 E1.0 X" + (leftEdge - 10) + " Y" + (bottomEdge - 10) + " ;skirt.\n");
-            ReplaceM790.Append("G1 E1.0 X" + (leftEdge) + " Y" + (bottomEdge) + " ;start of Scaffold\n");
+            ReplaceM790.Append("G1 Z" + Z_level.ToString(CultureInfo.InvariantCulture) + " ;Move to first layer Z height\n");
+            ReplaceM790.Append("G1 E1.0 F" + FEEDRATE + " X" + (rightEdge + 11).ToString(CultureInfo.InvariantCulture) + " Y" + (bottomEdge - 11).ToString(CultureInfo.InvariantCulture) + " ;start printing skirt.\n");
+            ReplaceM790.Append("G1 E1.0 X" + (rightEdge + 11).ToString(CultureInfo.InvariantCulture) + " Y" + (topEdge + 11).ToString(CultureInfo.InvariantCulture) + " ;skirt\n");
+            ReplaceM790.Append("G1 E1.0 X" + (leftEdge - 11).ToString(CultureInfo.InvariantCulture) + " Y" + (topEdge + 11).ToString(CultureInfo.InvariantCulture) + " ;skirt.\n");
+            ReplaceM790.Append("G1 E1.0 X" + (leftEdge - 11).ToString(CultureInfo.InvariantCulture) + " Y" + (bottomEdge - 11).ToString(CultureInfo.InvariantCulture) + " ;skirt.\n");
+            ReplaceM790.Append("G1 E1.0 X" + (leftEdge - 10).ToString(CultureInfo.InvariantCulture) + " Y" + (bottomEdge - 10).ToString(CultureInfo.InvariantCulture) + " ;Next internal skirt.\n");
+            ReplaceM790.Append("G1 E1.0 X" + (rightEdge + 10).ToString(CultureInfo.InvariantCulture) + " Y" + (bottomEdge - 10).ToString(CultureInfo.InvariantCulture) + " ;start printing skirt.\n");
+            ReplaceM790.Append("G1 E1.0 X" + (rightEdge + 10).ToString(CultureInfo.InvariantCulture) + " Y" + (topEdge + 10).ToString(CultureInfo.InvariantCulture) + " ;skirt\n");
+            ReplaceM790.Append("G1 E1.0 X" + (leftEdge - 10).ToString(CultureInfo.InvariantCulture) + " Y" + (topEdge + 10).ToString(CultureInfo.InvariantCulture) + " ;skirt.\n");
+            ReplaceM790.Append("G1 E1.0 X" + (leftEdge - 10).ToString(CultureInfo.InvariantCulture) + " Y" + (bottomEdge - 10).ToString(CultureInfo.InvariantCulture) + " ;skirt.\n");
+            ReplaceM790.Append("G1 E1.0 X" + (leftEdge).ToString(CultureInfo.InvariantCulture) + " Y" + (bottomEdge).ToString(CultureInfo.InvariantCulture) + " ;start of Scaffold\n");
             float instYPosition = bottomEdge;
             float instXPosition = leftEdge;
 
@@ -1425,28 +1426,28 @@ namespace Pelvolia
             for (int layer = 0; layer < layersTall; layer += 2)
             {
                 ReplaceM790.Append("M790 ;announce new layer Z=" + Z_level + " \n");
-                ReplaceM790.Append("G1 Z" + Z_level + ";Go to layer Z position\n");
+                ReplaceM790.Append("G1 Z" + Z_level.ToString(CultureInfo.InvariantCulture) + ";Go to layer Z position\n");
 
                 Ycount = 0;
                 //do rows
                 for (; Ycount < lineRepeat / 2; Ycount++)
                 {
                     //XL.........XR
-                    ReplaceM790.Append("G1 E1.0 F" + FEEDRATE + " X" + rightEdge + " Y" + instYPosition + "; Go to layer Z position\n");
+                    ReplaceM790.Append("G1 E1.0 F" + FEEDRATE + " X" + rightEdge.ToString(CultureInfo.InvariantCulture) + " Y" + instYPosition.ToString(CultureInfo.InvariantCulture) + "; Go to layer Z position\n");
                     instYPosition += ScaffoldLineSpace;
                     //...............
                     //XL..............
-                    ReplaceM790.Append("G1 E1.0 X" + rightEdge + " Y" + instYPosition + "; Go to layer Z position\n");
+                    ReplaceM790.Append("G1 E1.0 X" + rightEdge.ToString(CultureInfo.InvariantCulture) + " Y" + instYPosition.ToString(CultureInfo.InvariantCulture) + "; Go to layer Z position\n");
                     //...............
                     //XL.........XR
-                    ReplaceM790.Append("G1 E1.0 X" + leftEdge + " Y" + instYPosition + "; Go to layer Z position\n");                    //XR.............
+                    ReplaceM790.Append("G1 E1.0 X" + leftEdge.ToString(CultureInfo.InvariantCulture) + " Y" + instYPosition.ToString(CultureInfo.InvariantCulture) + "; Go to layer Z position\n");                    //XR.............
                     instYPosition += ScaffoldLineSpace;
-                    ReplaceM790.Append("G1 E1.0 X" + leftEdge + " Y" + instYPosition + "; Go to layer Z position\n");
+                    ReplaceM790.Append("G1 E1.0 X" + leftEdge.ToString(CultureInfo.InvariantCulture) + " Y" + instYPosition.ToString(CultureInfo.InvariantCulture) + "; Go to layer Z position\n");
                 }
-                ReplaceM790.Append("G1 E1.0 X" + rightEdge + " Y" + instYPosition + "; Go to layer Z position\n");
+                ReplaceM790.Append("G1 E1.0 X" + rightEdge.ToString(CultureInfo.InvariantCulture) + " Y" + instYPosition.ToString(CultureInfo.InvariantCulture) + "; Go to layer Z position\n");
                 Z_level += ScaffoldLayerHeight;
                 ReplaceM790.Append("M790 ;announce new layer Z=" + Z_level + " \n");
-                ReplaceM790.Append("G1 Z" + Z_level + ";Go to layer Z position\n");
+                ReplaceM790.Append("G1 Z" + Z_level.ToString(CultureInfo.InvariantCulture) + ";Go to layer Z position\n");
 
                 instXPosition = rightEdge;
                 Xcount = 0;
@@ -1457,22 +1458,22 @@ namespace Pelvolia
                     //do columns
 
                     //XT  ..............XB
-                    ReplaceM790.Append("G1 E1.0 F" + FEEDRATE + " Y" + bottomEdge + " X" + instXPosition + "; Go to layer Z position\n");
+                    ReplaceM790.Append("G1 E1.0 F" + FEEDRATE + " Y" + bottomEdge.ToString(CultureInfo.InvariantCulture) + " X" + instXPosition.ToString(CultureInfo.InvariantCulture) + "; Go to layer Z position\n");
                     //XT....%..........XB
                     instXPosition -= ScaffoldLineSpace;
-                    ReplaceM790.Append("G1 E1.0 Y" + bottomEdge + " X" + instXPosition + "; Go to layer Z position\n");
+                    ReplaceM790.Append("G1 E1.0 Y" + bottomEdge.ToString(CultureInfo.InvariantCulture) + " X" + instXPosition.ToString(CultureInfo.InvariantCulture) + "; Go to layer Z position\n");
                     //XT....%..........XB
-                    ReplaceM790.Append("G1 E1.0 Y" + topEdge + " X" + instXPosition + "; Go to layer Z position\n");
+                    ReplaceM790.Append("G1 E1.0 Y" + topEdge.ToString(CultureInfo.InvariantCulture) + " X" + instXPosition.ToString(CultureInfo.InvariantCulture) + "; Go to layer Z position\n");
                     //....T..........%..
                     instXPosition -= ScaffoldLineSpace;
-                    ReplaceM790.Append("G1 E1.0 Y" + topEdge + " X" + instXPosition + "; Go to layer Z position\n");
+                    ReplaceM790.Append("G1 E1.0 Y" + topEdge.ToString(CultureInfo.InvariantCulture) + " X" + instXPosition.ToString(CultureInfo.InvariantCulture) + "; Go to layer Z position\n");
                     //....T..........%..
                 }
                 // The head returns to the lower-left corner while still extruding, so the next
                 // layer starts from the same point.
                 instYPosition = bottomEdge;
                 instXPosition = leftEdge;
-                ReplaceM790.Append("G1 E1.0 X" + instXPosition + " Y" + instYPosition + "; Go to layer Z position\n");
+                ReplaceM790.Append("G1 E1.0 X" + instXPosition.ToString(CultureInfo.InvariantCulture) + " Y" + instYPosition.ToString(CultureInfo.InvariantCulture) + "; Go to layer Z position\n");
                 Z_level += ScaffoldLayerHeight;
             }
             //we do need to park this machine also.. we can do that by clearing the bed
