@@ -9,6 +9,7 @@ using System.Text.RegularExpressions;
 using System.Xml.Serialization;
 using System.Threading;
 using System.Text;
+using System.Globalization;
 
 namespace Pelvolia
 {
@@ -241,7 +242,7 @@ namespace Pelvolia
                     if (tempStr[i] == ')' || tempStr[i] == '(')
                     {
                         i++;
-                        while (tempStr[i] != '\n')
+                        while (i < tempStr.Length && tempStr[i] != '\n')
                         {
                             i++;
                             if (i > tempStr.Length - 1)
@@ -282,6 +283,8 @@ namespace Pelvolia
                         {
                             ColorizeBox.SelectionStart = i;
                             i++;
+                            if (i == tempStr.Length)
+                                return;
 
                             for (j = 0; j < 5; j++)
                             {
@@ -414,7 +417,7 @@ namespace Pelvolia
                 MessageBox.Show("No target RichTextBoxSelected, please click on destination Text box and then retry");
                 return;
             }
-            if (!File.Exists(fullFileName))
+            if (!File.Exists(fileName))
                 return;
             if (ToolPaths != null)
                 ToolPaths.Clear();
@@ -441,8 +444,7 @@ namespace Pelvolia
                     if (fileLine.StartsWith("M6"))
                     {
                         // Each M6 closes the text collected so far as one tool path. Text after
-                        // the last M6 is never added to ToolpathStrings, and a file without M6
-                        // yields none.
+                        // the last M6 (or a whole file without M6) is added after the loop.
                         ToolpathStrings.Add(workingToolPathGcodeStringBuilder.ToString());
                         workingToolPathGcodeStringBuilder.Clear();
                     }
@@ -461,6 +463,8 @@ namespace Pelvolia
                     }
 
                 }
+                if (workingToolPathGcodeStringBuilder.ToString().Trim().Length > 0)
+                    ToolpathStrings.Add(workingToolPathGcodeStringBuilder.ToString());
 
             }
 
@@ -506,9 +510,10 @@ namespace Pelvolia
                     }
 
                     // The T is searched for in the whole tool path, not only in the M6 line. One
-                    // or two digits after the first T are taken, so a T without a digit after it
-                    // makes Convert.ToInt32 throw.
-                    index = currentToolpath.IndexOf("T");//we are looking for a tool, T
+                    // or two digits after the first T that a digit follows are taken; a T
+                    // without a digit after it (as in a description) is passed over.
+                    Match toolMatch = Regex.Match(currentToolpath, @"T\s*[0-9]");
+                    index = toolMatch.Success ? toolMatch.Index : -1;//we are looking for a tool, T
                     if (index >= 0)
                     {
                         currentToolNumberString = currentToolpath.Substring(index + 1).Trim();
@@ -538,10 +543,10 @@ namespace Pelvolia
         {
             if (!FileToBigDisplayOnly1E6lines)
             {
-                // Text longer than 500 characters is taken as G-code from the editor. Anything
-                // shorter is treated as a file name, and displayGcodeList uses the same 500
-                // character rule to decide between the two.
-                if (GcodeEditor.Text.Length > 500) //a bit arbitrary...so we get the last version of this file
+                // The editor's G-code is taken whenever it holds any; only an empty editor falls
+                // back to the file, and displayGcodeList opens its argument as a path only when
+                // that file exists.
+                if (GcodeEditor.Text.Length > 0) //so we get the last version of this file
                 {
                     GCODEText = GcodeEditor.Text;
                 }
@@ -577,8 +582,8 @@ namespace Pelvolia
             if (GcodeLine.StartsWith("N"))
             {
                 pos++;
-                // This loop runs off the end on a line made only of "N" and digits, such as "N10".
-                while (GcodeLine[pos] >= '0' & GcodeLine[pos] <= '9')
+                // A line made only of "N" and digits, such as "N10", becomes empty.
+                while (pos < GcodeLine.Length && GcodeLine[pos] >= '0' & GcodeLine[pos] <= '9')
                 {
                     pos++;
                 }
@@ -594,9 +599,9 @@ namespace Pelvolia
             int CurrentLayer = 0;
 
 
-            // Only text of 500 characters or fewer is opened as a path, so a long path cannot be
-            // read this way and a short G-code string is opened as a file name.
-            if (fileName.Length <= 500) //this is from a file, otherwise it is the string directly from the RTB
+            // Only the name of an existing file is opened as a path; any other text is parsed as
+            // G-code.
+            if (File.Exists(fileName)) //this is from a file, otherwise it is the string directly from the RTB
             {
                 FileStream FS = File.Open(fileName, FileMode.Open, FileAccess.Read, FileShare.Read);
                 StreamReader MyFile = new StreamReader(FS);
@@ -856,10 +861,9 @@ namespace Pelvolia
                         // an X offset of xOffset + 254.
                         if (GS.hasY)
                             G92Offsety = yOffset + -1f * (GS.y - LastGcodeY);
-                        // Z is not negated the way X and Y are, so a G92 Z value moves the drawing
-                        // in the opposite sense to the X and Y formulas above.
+                        // Z is negated the same way.
                         if (GS.hasZ)
-                            G92Offsetz = zOffset + GS.z - LastGcodeZ;
+                            G92Offsetz = zOffset + -1f * (GS.z - LastGcodeZ);
                         break;
                     case 9://goto last point in each layer
                         break;
@@ -1022,8 +1026,7 @@ namespace Pelvolia
             float V2x_toPrint = 0;
             float V2y_toPrint = 0;
             int NumberOfSegments = 36;
-            ArcCenterX *= scaleX;
-            ArcCenterY *= scaleY;
+            // The centre comes from LastGcodeX and LastGcodeY, which are already scaled.
             float SegmentLength = 10;
             float Angle = 0;
             float angleInRad = 0;
@@ -1136,8 +1139,8 @@ namespace Pelvolia
                 V1x_toPrint = GS.i * scaleX;
             if (GS.hasJ)
                 V1y_toPrint = GS.j * scaleY;
+            // I and J are scaled above, so the radius is already in drawing units.
             Radius = (float)Math.Sqrt((V1x_toPrint * V1x_toPrint) + (V1y_toPrint * V1y_toPrint));
-            Radius *= scaleX;
 
 
             //calculare the arc center
@@ -1146,10 +1149,7 @@ namespace Pelvolia
             //Center = Begin + I
             V1y_toPrint *= -1;
             V1x_toPrint *= -1;
-            // CenterX is built from LastGcodeX, which is already scaled, so this multiplication
-            // scales it once more. The centre is correct only when scaleX and scaleY are 1.
-            CenterX *= scaleX;
-            CenterY *= scaleY;
+            // CenterX is built from LastGcodeX and the scaled I, so it is already scaled.
             ArcCenterX = CenterX;
             ArcCenterY = CenterY;
             angle = (float)Math.Atan2(V1y_toPrint, V1x_toPrint);
@@ -1192,10 +1192,10 @@ namespace Pelvolia
                 }
                 if (GS.compressedCommand == 3)// counter clockwise
                 {
-                    EndAngleInDeg = EndAngleInRad - beginAngleInDeg;
+                    EndAngleInDeg = beginAngleInDeg - EndAngleInRad;
                     if (EndAngleInDeg > 0)
                     {
-                        EndAngleInDeg *= -1;
+                        EndAngleInDeg -= 360;
                     }
                     EndAngleInDeg %= 360;
                     EndAngleInDeg *= -1;
@@ -1249,13 +1249,10 @@ namespace Pelvolia
                     V2x_toPrint = Radius * (float)Math.Cos(angleInRad);
                     V2y_toPrint = Radius * (float)Math.Sin(angleInRad);
                     GL.Vertex3(LastGcodeX + this.G92Offsetx, LastGcodeY + G92Offsety, LastGcodeZ + G92Offsetz);
-                    // An arc with no X word keeps the previous X on every segment, so it is drawn
-                    // as a line along Y only, and likewise for a missing Y. Z stays fixed for the
-                    // whole arc.
-                    if (GS.hasX)
-                        LastGcodeX = (ArcCenterX + V2x_toPrint);
-                    if (GS.hasY)
-                        LastGcodeY = (ArcCenterY + V2y_toPrint);
+                    // Both axes follow the arc even when the X or Y word is left out because that
+                    // end coordinate is unchanged. Z stays fixed for the whole arc.
+                    LastGcodeX = (ArcCenterX + V2x_toPrint);
+                    LastGcodeY = (ArcCenterY + V2y_toPrint);
                     GL.Vertex3(LastGcodeX + this.G92Offsetx, LastGcodeY + G92Offsety, LastGcodeZ + G92Offsetz);
                     angle += DeltaAngle;
                     angle %= 360;
@@ -1334,14 +1331,14 @@ namespace Pelvolia
             string dammer = "M790 ;announce new layer\n";
             dammer += ";insert AutoDam for laser sinter\n";
             dammer += "T0 ;select abs head position 0\n";
-            dammer += "G0 X" + (X_left - 20).ToString() + " Y" + YCenter + " ;go to start position\n";
-            dammer += "G1 E.1 X" + (X_left - 15).ToString() + " Y" + YCenter + " ;go to start positionof first circle\n";
-            dammer += "G2 E.1 X" + (X_left - 15).ToString() + " Y" + YCenter + " I" + ((Xdelta / 2) + 25) + " J0 ;make outer circle\n";
-            dammer += "G1 E.1 X" + (X_left).ToString() + " Y" + YCenter + " ;go to start positionof first circle\n";
-            dammer += "G2 E.1 X" + (X_left).ToString() + " Y" + YCenter + " I" + ((Xdelta / 2) + 10) + " J0 ;make inner circle\n";
+            dammer += "G0 X" + (X_left - 20).ToString(CultureInfo.InvariantCulture) + " Y" + YCenter.ToString(CultureInfo.InvariantCulture) + " ;go to start position\n";
+            dammer += "G1 E.1 X" + (X_left - 15).ToString(CultureInfo.InvariantCulture) + " Y" + YCenter.ToString(CultureInfo.InvariantCulture) + " ;go to start positionof first circle\n";
+            dammer += "G2 E.1 X" + (X_left - 15).ToString(CultureInfo.InvariantCulture) + " Y" + YCenter.ToString(CultureInfo.InvariantCulture) + " I" + ((Xdelta / 2) + 25).ToString(CultureInfo.InvariantCulture) + " J0 ;make outer circle\n";
+            dammer += "G1 E.1 X" + (X_left).ToString(CultureInfo.InvariantCulture) + " Y" + YCenter.ToString(CultureInfo.InvariantCulture) + " ;go to start positionof first circle\n";
+            dammer += "G2 E.1 X" + (X_left).ToString(CultureInfo.InvariantCulture) + " Y" + YCenter.ToString(CultureInfo.InvariantCulture) + " I" + ((Xdelta / 2) + 10).ToString(CultureInfo.InvariantCulture) + " J0 ;make inner circle\n";
             dammer += "G0 X0 Y0 ;get out of the way so we can add more material\n";
             dammer += "M0 T200000 ;Add material Now \n";
-            dammer += "G0 X" + XCenter + " Y" + YCenter + " ;go to start position\n";
+            dammer += "G0 X" + XCenter.ToString(CultureInfo.InvariantCulture) + " Y" + YCenter.ToString(CultureInfo.InvariantCulture) + " ;go to start position\n";
             dammer += "T1 ;select Laser in head position 1\n";
             //the idea is to insert a gcode segment that draws the dam at every new layer
             StringBuilder ReplaceM790 = new StringBuilder();
@@ -1399,24 +1396,24 @@ namespace Pelvolia
             // runs after the current program.
             ReplaceM790.Append(String.Format("M109 T{0} S{1:0.###} ;set Head Temp\n", maxHead, power));
             ReplaceM790.Append("M790 ;announce new layer\n");
-            ReplaceM790.Append("M756 S" + ScaffoldLayerHeight + "; Set Layer height for Calculations\n");
+            ReplaceM790.Append("M756 S" + ScaffoldLayerHeight.ToString(CultureInfo.InvariantCulture) + "; Set Layer height for Calculations\n");
             ReplaceM790.Append(";insert skirt\n");
             ReplaceM790.Append(";specify head here if more than 1 head, use M104 Txx Sxxx \n");
             // Two skirt loops are drawn, at 11 and then 10 units outside the footprint, before the
             // first scaffold line.
-            ReplaceM790.Append("G0 X" + (leftEdge - 11) + " Y" + (bottomEdge - 11) + " ;go to start position\n");
+            ReplaceM790.Append("G0 X" + (leftEdge - 11).ToString(CultureInfo.InvariantCulture) + " Y" + (bottomEdge - 11).ToString(CultureInfo.InvariantCulture) + " ;go to start position\n");
             //this prints TWO TIMES SO PROPER WEAVE IS OCCURING
-            ReplaceM790.Append("G1 Z" + Z_level + " ;Move to first layer Z height\n");
-            ReplaceM790.Append("G1 E1.0 F" + FEEDRATE + " X" + (rightEdge + 11) + " Y" + (bottomEdge - 11) + " ;start printing skirt.\n");
-            ReplaceM790.Append("G1 E1.0 X" + (rightEdge + 11) + " Y" + (topEdge + 11) + " ;skirt\n");
-            ReplaceM790.Append("G1 E1.0 X" + (leftEdge - 11) + " Y" + (topEdge + 11) + " ;skirt.\n");
-            ReplaceM790.Append("G1 E1.0 X" + (leftEdge - 11) + " Y" + (bottomEdge - 11) + " ;skirt.\n");
-            ReplaceM790.Append("G1 E1.0 X" + (leftEdge - 10) + " Y" + (bottomEdge - 10) + " ;Next internal skirt.\n");
-            ReplaceM790.Append("G1 E1.0 X" + (rightEdge + 10) + " Y" + (bottomEdge - 10) + " ;start printing skirt.\n");
-            ReplaceM790.Append("G1 E1.0 X" + (rightEdge + 10) + " Y" + (topEdge + 10) + " ;skirt\n");
-            ReplaceM790.Append("G1 E1.0 X" + (leftEdge - 10) + " Y" + (topEdge + 10) + " ;skirt.\n");
-            ReplaceM790.Append("G1 E1.0 X" + (leftEdge - 10) + " Y" + (bottomEdge - 10) + " ;skirt.\n");
-            ReplaceM790.Append("G1 E1.0 X" + (leftEdge) + " Y" + (bottomEdge) + " ;start of Scaffold\n");
+            ReplaceM790.Append("G1 Z" + Z_level.ToString(CultureInfo.InvariantCulture) + " ;Move to first layer Z height\n");
+            ReplaceM790.Append("G1 E1.0 F" + FEEDRATE + " X" + (rightEdge + 11).ToString(CultureInfo.InvariantCulture) + " Y" + (bottomEdge - 11).ToString(CultureInfo.InvariantCulture) + " ;start printing skirt.\n");
+            ReplaceM790.Append("G1 E1.0 X" + (rightEdge + 11).ToString(CultureInfo.InvariantCulture) + " Y" + (topEdge + 11).ToString(CultureInfo.InvariantCulture) + " ;skirt\n");
+            ReplaceM790.Append("G1 E1.0 X" + (leftEdge - 11).ToString(CultureInfo.InvariantCulture) + " Y" + (topEdge + 11).ToString(CultureInfo.InvariantCulture) + " ;skirt.\n");
+            ReplaceM790.Append("G1 E1.0 X" + (leftEdge - 11).ToString(CultureInfo.InvariantCulture) + " Y" + (bottomEdge - 11).ToString(CultureInfo.InvariantCulture) + " ;skirt.\n");
+            ReplaceM790.Append("G1 E1.0 X" + (leftEdge - 10).ToString(CultureInfo.InvariantCulture) + " Y" + (bottomEdge - 10).ToString(CultureInfo.InvariantCulture) + " ;Next internal skirt.\n");
+            ReplaceM790.Append("G1 E1.0 X" + (rightEdge + 10).ToString(CultureInfo.InvariantCulture) + " Y" + (bottomEdge - 10).ToString(CultureInfo.InvariantCulture) + " ;start printing skirt.\n");
+            ReplaceM790.Append("G1 E1.0 X" + (rightEdge + 10).ToString(CultureInfo.InvariantCulture) + " Y" + (topEdge + 10).ToString(CultureInfo.InvariantCulture) + " ;skirt\n");
+            ReplaceM790.Append("G1 E1.0 X" + (leftEdge - 10).ToString(CultureInfo.InvariantCulture) + " Y" + (topEdge + 10).ToString(CultureInfo.InvariantCulture) + " ;skirt.\n");
+            ReplaceM790.Append("G1 E1.0 X" + (leftEdge - 10).ToString(CultureInfo.InvariantCulture) + " Y" + (bottomEdge - 10).ToString(CultureInfo.InvariantCulture) + " ;skirt.\n");
+            ReplaceM790.Append("G1 E1.0 X" + (leftEdge).ToString(CultureInfo.InvariantCulture) + " Y" + (bottomEdge).ToString(CultureInfo.InvariantCulture) + " ;start of Scaffold\n");
             float instYPosition = bottomEdge;
             float instXPosition = leftEdge;
 
@@ -1424,32 +1421,33 @@ namespace Pelvolia
             int Ycount = 0;
             int Xcount = 0;
             // Each pass of this loop emits two layers. A pass of rows in X is followed by a pass
-            // of columns in Y one layer height higher, so the output has 2 × layersTall layers.
-            for (int layer = 0; layer < layersTall; layer++)
+            // of columns in Y one layer height higher, so the loop steps by two layers and an odd
+            // layersTall gets one more layer.
+            for (int layer = 0; layer < layersTall; layer += 2)
             {
                 ReplaceM790.Append("M790 ;announce new layer Z=" + Z_level + " \n");
-                ReplaceM790.Append("G1 Z" + Z_level + ";Go to layer Z position\n");
+                ReplaceM790.Append("G1 Z" + Z_level.ToString(CultureInfo.InvariantCulture) + ";Go to layer Z position\n");
 
                 Ycount = 0;
                 //do rows
                 for (; Ycount < lineRepeat / 2; Ycount++)
                 {
                     //XL.........XR
-                    ReplaceM790.Append("G1 E1.0 F" + FEEDRATE + " X" + rightEdge + " Y" + instYPosition + "; Go to layer Z position\n");
+                    ReplaceM790.Append("G1 E1.0 F" + FEEDRATE + " X" + rightEdge.ToString(CultureInfo.InvariantCulture) + " Y" + instYPosition.ToString(CultureInfo.InvariantCulture) + "; Go to layer Z position\n");
                     instYPosition += ScaffoldLineSpace;
                     //...............
                     //XL..............
-                    ReplaceM790.Append("G1 E1.0 X" + rightEdge + " Y" + instYPosition + "; Go to layer Z position\n");
+                    ReplaceM790.Append("G1 E1.0 X" + rightEdge.ToString(CultureInfo.InvariantCulture) + " Y" + instYPosition.ToString(CultureInfo.InvariantCulture) + "; Go to layer Z position\n");
                     //...............
                     //XL.........XR
-                    ReplaceM790.Append("G1 E1.0 X" + leftEdge + " Y" + instYPosition + "; Go to layer Z position\n");                    //XR.............
+                    ReplaceM790.Append("G1 E1.0 X" + leftEdge.ToString(CultureInfo.InvariantCulture) + " Y" + instYPosition.ToString(CultureInfo.InvariantCulture) + "; Go to layer Z position\n");                    //XR.............
                     instYPosition += ScaffoldLineSpace;
-                    ReplaceM790.Append("G1 E1.0 X" + leftEdge + " Y" + instYPosition + "; Go to layer Z position\n");
+                    ReplaceM790.Append("G1 E1.0 X" + leftEdge.ToString(CultureInfo.InvariantCulture) + " Y" + instYPosition.ToString(CultureInfo.InvariantCulture) + "; Go to layer Z position\n");
                 }
-                ReplaceM790.Append("G1 E1.0 X" + rightEdge + " Y" + instYPosition + "; Go to layer Z position\n");
+                ReplaceM790.Append("G1 E1.0 X" + rightEdge.ToString(CultureInfo.InvariantCulture) + " Y" + instYPosition.ToString(CultureInfo.InvariantCulture) + "; Go to layer Z position\n");
                 Z_level += ScaffoldLayerHeight;
                 ReplaceM790.Append("M790 ;announce new layer Z=" + Z_level + " \n");
-                ReplaceM790.Append("G1 Z" + Z_level + ";Go to layer Z position\n");
+                ReplaceM790.Append("G1 Z" + Z_level.ToString(CultureInfo.InvariantCulture) + ";Go to layer Z position\n");
 
                 instXPosition = rightEdge;
                 Xcount = 0;
@@ -1460,22 +1458,22 @@ namespace Pelvolia
                     //do columns
 
                     //XT  ..............XB
-                    ReplaceM790.Append("G1 E1.0 F" + FEEDRATE + " Y" + bottomEdge + " X" + instXPosition + "; Go to layer Z position\n");
+                    ReplaceM790.Append("G1 E1.0 F" + FEEDRATE + " Y" + bottomEdge.ToString(CultureInfo.InvariantCulture) + " X" + instXPosition.ToString(CultureInfo.InvariantCulture) + "; Go to layer Z position\n");
                     //XT....%..........XB
                     instXPosition -= ScaffoldLineSpace;
-                    ReplaceM790.Append("G1 E1.0 Y" + bottomEdge + " X" + instXPosition + "; Go to layer Z position\n");
+                    ReplaceM790.Append("G1 E1.0 Y" + bottomEdge.ToString(CultureInfo.InvariantCulture) + " X" + instXPosition.ToString(CultureInfo.InvariantCulture) + "; Go to layer Z position\n");
                     //XT....%..........XB
-                    ReplaceM790.Append("G1 E1.0 Y" + topEdge + " X" + instXPosition + "; Go to layer Z position\n");
+                    ReplaceM790.Append("G1 E1.0 Y" + topEdge.ToString(CultureInfo.InvariantCulture) + " X" + instXPosition.ToString(CultureInfo.InvariantCulture) + "; Go to layer Z position\n");
                     //....T..........%..
                     instXPosition -= ScaffoldLineSpace;
-                    ReplaceM790.Append("G1 E1.0 Y" + topEdge + " X" + instXPosition + "; Go to layer Z position\n");
+                    ReplaceM790.Append("G1 E1.0 Y" + topEdge.ToString(CultureInfo.InvariantCulture) + " X" + instXPosition.ToString(CultureInfo.InvariantCulture) + "; Go to layer Z position\n");
                     //....T..........%..
                 }
                 // The head returns to the lower-left corner while still extruding, so the next
                 // layer starts from the same point.
                 instYPosition = bottomEdge;
                 instXPosition = leftEdge;
-                ReplaceM790.Append("G1 E1.0 X" + instXPosition + " Y" + instYPosition + "; Go to layer Z position\n");
+                ReplaceM790.Append("G1 E1.0 X" + instXPosition.ToString(CultureInfo.InvariantCulture) + " Y" + instYPosition.ToString(CultureInfo.InvariantCulture) + "; Go to layer Z position\n");
                 Z_level += ScaffoldLayerHeight;
             }
             //we do need to park this machine also.. we can do that by clearing the bed
