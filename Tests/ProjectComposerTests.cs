@@ -190,20 +190,25 @@ namespace Pelvolia.Tests
         }
 
         [Fact]
-        public void DxfGcodeNumbersKeepTheirPointUnderACommaCulture()
+        public void GcodeNumbersKeepTheirPointUnderACommaCulture()
         {
             DXFActionObject dxf = (DXFActionObject)composer.AddFile(Path.Combine(data, "shapes.dxf")).ACTIONOBJECT;
+            DrillActionObject drill = (DrillActionObject)composer.AddFile(Path.Combine(data, "board.drl")).ACTIONOBJECT;
             dxf.LINEWIDTH = 2;
             dxf.Create3DVectors();
             CultureInfo culture = Thread.CurrentThread.CurrentCulture;
             Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
             try
             {
+                composer.toolStripButtonGenerate.PerformClick();
                 RichTextBox box = new RichTextBox();
                 dxf.generateGCodeFromDxfObjectList(dxf.SortedDxfObjectsList, box);
-                string gcode = box.Text + dxf.createOffsetGcodeFromClipperPathPoints();
-                Assert.Contains(".", gcode);
-                Assert.DoesNotContain(",", gcode);
+                string gcode = box.Text + dxf.createOffsetGcodeFromClipperPathPoints() + dxf.GcodeEditor.Text + drill.GcodeEditor.Text
+                    + drill.toolList[0].generateG13GCode(12, 0, 0, 0, false);
+                // The words of each line, its comment left off.
+                string[] words = gcode.Split('\n').Select(line => line.Split(';')[0]).ToArray();
+                Assert.Contains(words, line => line.Contains("."));
+                Assert.DoesNotContain(words, line => line.Contains(","));
             }
             finally
             {

@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Drawing;
 using System.Drawing.Drawing2D;
+using System.Globalization;
 using System.IO;
 using System.Runtime.CompilerServices;
 using System.Text;
@@ -1674,7 +1675,7 @@ namespace Pelvolia
             if (!(XOFFSET == 0 && YOFFSET == 0 && ZOFFSET == 0))
             {
                 streamWriter.Write(";Using Fixture Offsets G54 \n");
-                streamWriter.Write("G54 X" + XOFFSET + " Y" + YOFFSET + " Z" + ZOFFSET + " \n");
+                streamWriter.Write("G54 X" + XOFFSET.ToString(CultureInfo.InvariantCulture) + " Y" + YOFFSET.ToString(CultureInfo.InvariantCulture) + " Z" + ZOFFSET.ToString(CultureInfo.InvariantCulture) + " \n");
             }
         }
 
@@ -1821,17 +1822,17 @@ namespace Pelvolia
             // Checked before moves[0] is read, so an empty array yields an empty string rather
             // than an exception.
             if (moves.Length == 0) return "";
-            SofB.Append("G0 Z" + (zUpClear + zOffset) + "\n");
+            SofB.Append("G0 Z" + (zUpClear + zOffset).ToString(CultureInfo.InvariantCulture) + "\n");
             InsertG0(SofB, moves[0]);
             // A 0.1 mm nudge in X from the first point carries the F word, so the feed rate is set
             // before any cutting move. The G0 that follows returns to the exact start point.
-            SofB.Append("G1 X" + (moves[0].X + 0.1f) + " Y" + moves[0].Y + " ");
-            SofB.Append(string.Format("F{0:0.###} ;Set Feedrate\n", feedrate));
+            SofB.Append("G1 X" + (moves[0].X + 0.1f).ToString(CultureInfo.InvariantCulture) + " Y" + moves[0].Y.ToString(CultureInfo.InvariantCulture) + " ");
+            SofB.Append(string.Format(CultureInfo.InvariantCulture, "F{0:0.###} ;Set Feedrate\n", feedrate));
             InsertG0(SofB, moves[0]);
             currentPoint = moves[0];
             // Pair 0 (indices 0 and 1) is cut here from the start the head is on; the loop
             // starts at pair 1.
-            SofB.Append(("G1 X" + string.Format("{0:0.###} ", moves[1].X) + string.Format(" Y{0:0.###} E.1 \n", moves[1].Y)));
+            SofB.Append(("G1 X" + string.Format(CultureInfo.InvariantCulture, "{0:0.###} ", moves[1].X) + string.Format(CultureInfo.InvariantCulture, " Y{0:0.###} E.1 \n", moves[1].Y)));
             count = 2;
             while (count < numMoves)
             {
@@ -1856,7 +1857,7 @@ namespace Pelvolia
                     // clear and down heights differ.
                     if ((ZUPCLEAR != ZDOWN) && HeadTypeIndex >4)
                     {
-                        SofB.Append("G1 Z" + (ZDOWN + zOffset) + " F" + FEEDRATE + "\n");
+                        SofB.Append("G1 Z" + (ZDOWN + zOffset).ToString(CultureInfo.InvariantCulture) + " F" + FEEDRATE + "\n");
                     }
                 }
 
@@ -1871,12 +1872,12 @@ namespace Pelvolia
                     if (angleZ < 0) angleZ += (float)(2 * Math.PI);
                     // radians scales one full turn to 50. For example, 2π × 7.957747 ≈ 50 and π ≈
                     // 25, so A runs from 0 up to just under 50 per revolution.
-                    SofB.Append("G1 X" + string.Format("{0:0.###} ", moves[count + 1].X) + " A" + (angleZ * radians) + string.Format(" Y{0:0.###} E.1 \n", moves[count + 1].Y));
+                    SofB.Append("G1 X" + string.Format(CultureInfo.InvariantCulture, "{0:0.###} ", moves[count + 1].X) + " A" + (angleZ * radians).ToString(CultureInfo.InvariantCulture) + string.Format(CultureInfo.InvariantCulture, " Y{0:0.###} E.1 \n", moves[count + 1].Y));
                     currentPoint = moves[count + 1];
                 }
                 else
                 {
-                    SofB.Append(("G1 X" + string.Format("{0:0.###} ", moves[count + 1].X) + string.Format(" Y{0:0.###} E.1 \n", moves[count + 1].Y)));
+                    SofB.Append(("G1 X" + string.Format(CultureInfo.InvariantCulture, "{0:0.###} ", moves[count + 1].X) + string.Format(CultureInfo.InvariantCulture, " Y{0:0.###} E.1 \n", moves[count + 1].Y)));
                     currentPoint = moves[count + 1];
                 }
                 // Advances one start/end pair.
@@ -1885,7 +1886,7 @@ namespace Pelvolia
 
             // Always lifts to the clear height, including the item's zOffset, at the end of the
             // path.
-            SofB.Append("G1 Z" + (zUpClear + zOffset) + " F" + FEEDRATE + "\n");
+            SofB.Append("G1 Z" + (zUpClear + zOffset).ToString(CultureInfo.InvariantCulture) + " F" + FEEDRATE + "\n");
             return SofB.ToString();
         }
 
@@ -1908,7 +1909,7 @@ namespace Pelvolia
             float radians = 7.957747f;
             // An empty Moves3D produces no output at all, not even the lift.
             if (Moves3D.Count == 0) return "";
-            SofB.Append("G0 Z" + (zUpClear + zOffset) + "\n");
+            SofB.Append("G0 Z" + (zUpClear + zOffset).ToString(CultureInfo.InvariantCulture) + "\n");
             // The first rapid goes to the first move's start plus the item offset, before any move
             // is processed.
             currentPoint = new PointF(Moves3D[0].start.X + _xOffset, Moves3D[0].start.Y + _yOffset);
@@ -1924,7 +1925,7 @@ namespace Pelvolia
 
                     if ((ZUPCLEAR != ZDOWN) && HeadTypeIndex > 4)
                     {
-                        SofB.Append("G1 Z" + (ZDOWN + zOffset) + " F" + FEEDRATE + "\n");
+                        SofB.Append("G1 Z" + (ZDOWN + zOffset).ToString(CultureInfo.InvariantCulture) + " F" + FEEDRATE + "\n");
                     }
                     currentPoint.X = m.end.X;
                     currentPoint.Y = m.end.Y;
@@ -1943,20 +1944,20 @@ namespace Pelvolia
 
                     if ((ZUPCLEAR != ZDOWN) && HeadTypeIndex > 4)
                     {
-                        SofB.Append("G1 Z" + (ZDOWN + zOffset) + " F" + FEEDRATE + "\n");
+                        SofB.Append("G1 Z" + (ZDOWN + zOffset).ToString(CultureInfo.InvariantCulture) + " F" + FEEDRATE + "\n");
                     }
                 }
                 // Only the first cutting move carries the F word. Later G1 lines rely on the
                 // controller keeping the last feed.
                 if (firstitme)
                 {
-                    SofB.Append(("G1 X" + string.Format("{0:0.###} ", (m.end.X + _xOffset))) + string.Format(" Y{0:0.###} E.1 ", (m.end.Y + _yOffset)));
-                    SofB.Append(string.Format("F{0:0.###} ;Set Feedrate\n", feedrate));
+                    SofB.Append(("G1 X" + string.Format(CultureInfo.InvariantCulture, "{0:0.###} ", (m.end.X + _xOffset))) + string.Format(CultureInfo.InvariantCulture, " Y{0:0.###} E.1 ", (m.end.Y + _yOffset)));
+                    SofB.Append(string.Format(CultureInfo.InvariantCulture, "F{0:0.###} ;Set Feedrate\n", feedrate));
                     firstitme = false;
                 }
                 else
                 {
-                    SofB.Append(("G1 X" + string.Format("{0:0.###} ", (m.end.X + _xOffset))) + string.Format(" Y{0:0.###} E.1 \n", (m.end.Y + _yOffset)));
+                    SofB.Append(("G1 X" + string.Format(CultureInfo.InvariantCulture, "{0:0.###} ", (m.end.X + _xOffset))) + string.Format(CultureInfo.InvariantCulture, " Y{0:0.###} E.1 \n", (m.end.Y + _yOffset)));
                 }
 
                 // The time added is the gap from the previous end to this move's start at the
@@ -1970,7 +1971,7 @@ namespace Pelvolia
 
             }
 
-            SofB.Append("G1 Z" + (zUpClear + zOffset) + " F" + FEEDRATE + "\n");
+            SofB.Append("G1 Z" + (zUpClear + zOffset).ToString(CultureInfo.InvariantCulture) + " F" + FEEDRATE + "\n");
 
             return SofB.ToString();
         }
@@ -2018,7 +2019,7 @@ namespace Pelvolia
         public string CreateEndingGcode()
         {
             StringBuilder SofB = new StringBuilder();
-            SofB.Append("G1 Z" + (zUpClear + zOffset) + " F" + FEEDRATE + "\n");
+            SofB.Append("G1 Z" + (zUpClear + zOffset).ToString(CultureInfo.InvariantCulture) + " F" + FEEDRATE + "\n");
 
             if (HeadTypeIndex <3)
             {
@@ -2053,14 +2054,14 @@ namespace Pelvolia
                 // laser-style flat job run on a non-laser head.
                 if (zUpClear != ZDOWN)        //This is an override so if you use the laser control make sure it gets turned on BEFORE this command
                 {
-                    SofB.Append(("G0 Z" + string.Format("{0:0.###} \n", (ZUPCLEAR + zOffset))));
+                    SofB.Append(("G0 Z" + string.Format(CultureInfo.InvariantCulture, "{0:0.###} \n", (ZUPCLEAR + zOffset))));
                 }
             }
-            SofB.Append(("G0 X" + string.Format("{0:0.###} ", DesiredG0Destination.X)) + string.Format(" Y{0:0.###}  \n", DesiredG0Destination.Y));
+            SofB.Append(("G0 X" + string.Format(CultureInfo.InvariantCulture, "{0:0.###} ", DesiredG0Destination.X)) + string.Format(CultureInfo.InvariantCulture, " Y{0:0.###}  \n", DesiredG0Destination.Y));
 
             if (HeadTypeIndex > 3) // don't do this for laser
             {
-                if (zUpClear != ZDOWN) SofB.Append(("G1 Z" + string.Format("{0:0.###} \n", (ZDOWN + zOffset))));//z needs to be down to cut
+                if (zUpClear != ZDOWN) SofB.Append(("G1 Z" + string.Format(CultureInfo.InvariantCulture, "{0:0.###} \n", (ZDOWN + zOffset))));//z needs to be down to cut
             }
 
         }

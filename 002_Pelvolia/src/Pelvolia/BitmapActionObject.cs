@@ -486,11 +486,11 @@ namespace Pelvolia
             if (!ISLASERENABLED)
             {
                 if (zUpClear != ZDOWN)
-                    SofB.Append(string.Format(CultureInfo.InvariantCulture, "G0 Z{0:0.###} \n", ZUPCLEAR));
+                    SofB.Append(string.Format(CultureInfo.InvariantCulture, "G0 Z{0:0.###} \n", ZUPCLEAR + zOffset));
             }
             SofB.Append(string.Format(CultureInfo.InvariantCulture, "G0 X{0:0.###} ", DesiredG0Destination.X) + string.Format(CultureInfo.InvariantCulture, " Y{0:0.###}  \n", DesiredG0Destination.Y));
             if (!ISLASERENABLED)
-                SofB.Append(string.Format(CultureInfo.InvariantCulture, "G1 Z{0:0.###} \n", ZDOWN));
+                SofB.Append(string.Format(CultureInfo.InvariantCulture, "G1 Z{0:0.###} \n", ZDOWN + zOffset));
         }
 
         public void CreateGcode()

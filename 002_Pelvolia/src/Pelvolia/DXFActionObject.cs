@@ -911,7 +911,7 @@ namespace Pelvolia
             gcodesb.Append(";Rough Percent=" + OverLap + " \n" + ";\n");
 
             gcodesb.Append("M5 T" + GetHeadAddress() + ";stop motor spinning\n");
-            gcodesb.Append("G0 X" + ToolChangeLocationX.ToString(CultureInfo.InvariantCulture) + " Y" + ToolChangeLocationY.ToString(CultureInfo.InvariantCulture) + " Z" + ToolChangeLocationZ.ToString(CultureInfo.InvariantCulture) + "H0 \n");
+            gcodesb.Append("G0 X" + ToolChangeLocationX.ToString(CultureInfo.InvariantCulture) + " Y" + ToolChangeLocationY.ToString(CultureInfo.InvariantCulture) + " Z" + ToolChangeLocationZ.ToString(CultureInfo.InvariantCulture) + " H0 \n");
             gcodesb.Append("M0 ;load" + toolDiameter + "mm and press START\n");
             gcodesb.Append("M3 T" + GetHeadAddress() + " S" + power + ";start motor spinning\n" + ";\n");
             if (CBCoolant)
@@ -1650,6 +1650,10 @@ namespace Pelvolia
         {
             for (int i = index + 1; i < path.PointCount; i++)
             {
+                // The next figure's start ends the search, so an open figure finds no closing point.
+                if (IsStartingPoint(path, i))
+                    break;
+
                 if (IsClosingPoint(path, i))
                 {
                     index = i;

@@ -2,6 +2,7 @@ using netDxf.Entities;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Globalization;
 using System.Text;
 using OpenTK.Graphics;
 using OpenTK.Graphics.OpenGL;
@@ -129,11 +130,11 @@ namespace Pelvolia
                 sb.Append("M5 T" + drillMotorYokePosition + ";stop motor spinning\n");
                 // Z is raised before any XY move so the tool is clear of the work while travelling
                 // to the change point.
-                sb.Append("G0 +Z" + ToolChangeLocationZ + " ; raise up the drill first before moving to prevent drill damage \n");
+                sb.Append("G0 +Z" + ToolChangeLocationZ.ToString(CultureInfo.InvariantCulture) + " ; raise up the drill first before moving to prevent drill damage \n");
                 // Tool change moves are made with offsets cleared and G54 is restored only after
                 // the spindle restarts, so this order must be kept.
                 sb.Append("G53 ;clear out the tool offset so we can return back to the same place \n");
-                sb.Append("G0 X" + ToolChangeLocationXY.X + " Y" + ToolChangeLocationXY.Y + " Z" + ToolChangeLocationZ + "\n");
+                sb.Append("G0 X" + ToolChangeLocationXY.X.ToString(CultureInfo.InvariantCulture) + " Y" + ToolChangeLocationXY.Y.ToString(CultureInfo.InvariantCulture) + " Z" + ToolChangeLocationZ.ToString(CultureInfo.InvariantCulture) + "\n");
                 sb.Append("M0 ;load " + diameter + "mm tool and press START\n");
                 sb.Append("M3 T" + drillMotorYokePosition + " S" + RPM +";start motor spinning\n");
                 sb.Append("G54 ;turn back on any offset that might have been used \n");
@@ -147,7 +148,7 @@ namespace Pelvolia
             {
                 scaledPoint.X = p.X * SCALE;
                 scaledPoint.Y = p.Y * SCALE;
-                sb.Append("G0 X" + (scaledPoint.X + offsetX).ToString() + " Y" + (scaledPoint.Y + offsetY).ToString() + "\n");
+                sb.Append("G0 X" + (scaledPoint.X + offsetX).ToString(CultureInfo.InvariantCulture) + " Y" + (scaledPoint.Y + offsetY).ToString(CultureInfo.InvariantCulture) + "\n");
                 if (IsInspector)
                 {
                     // The comment says 12 seconds for S1200; the real wait depends on how the
@@ -159,8 +160,8 @@ namespace Pelvolia
                 else
                 {
 
-                    sb.Append("G1 Z" + zDepth + " F" + zFeedRate + "\n");
-                    sb.Append("G0 Z" + Zclear + "\n");
+                    sb.Append("G1 Z" + zDepth.ToString(CultureInfo.InvariantCulture) + " F" + zFeedRate.ToString(CultureInfo.InvariantCulture) + "\n");
+                    sb.Append("G0 Z" + Zclear.ToString(CultureInfo.InvariantCulture) + "\n");
                 }
             }
             return sb.ToString();
@@ -183,7 +184,7 @@ namespace Pelvolia
             if(CBCoolant)sb.Append("M9;turn OFF coolant\n");
             // H0 cancels the tool length offset for the move to the change point; the first hole
             // then applies H with toolNumber.
-            sb.Append("G0 X" + ToolChangeLocationXY.X + " Y" + ToolChangeLocationXY.Y + " H0 Z" + ToolChangeLocationZ + "\n");
+            sb.Append("G0 X" + ToolChangeLocationXY.X.ToString(CultureInfo.InvariantCulture) + " Y" + ToolChangeLocationXY.Y.ToString(CultureInfo.InvariantCulture) + " H0 Z" + ToolChangeLocationZ.ToString(CultureInfo.InvariantCulture) + "\n");
             sb.Append("M0 ;load" + diameter + "mm tool and press START\n;\n");
             sb.Append("M3 T" + drillMotorYokePosition + " S" + RPM +";start motor spinning\n");
             if (CBCoolant) sb.Append("M7;turn on coolant\n");
@@ -198,13 +199,13 @@ namespace Pelvolia
                         {
                             // Rapid to Z20 with the tool offset on, before the first peck cycle
                             // starts.
-                            sb.Append("G0 Z20 H" + toolNumber + " X" + (scaledPoint.X + offsetX).ToString() + " Y" + (scaledPoint.Y + offsetY).ToString() + "\n");
-                            sb.Append("G83 Z" + zDepth + " F" + zFeedRate + " I" + Zclear + " X" + (scaledPoint.X + offsetX).ToString() + " Y" + (scaledPoint.Y + offsetY).ToString() + " P" + ZIncrement + "\n");
+                            sb.Append("G0 Z20 H" + toolNumber + " X" + (scaledPoint.X + offsetX).ToString(CultureInfo.InvariantCulture) + " Y" + (scaledPoint.Y + offsetY).ToString(CultureInfo.InvariantCulture) + "\n");
+                            sb.Append("G83 Z" + zDepth.ToString(CultureInfo.InvariantCulture) + " F" + zFeedRate.ToString(CultureInfo.InvariantCulture) + " I" + Zclear.ToString(CultureInfo.InvariantCulture) + " X" + (scaledPoint.X + offsetX).ToString(CultureInfo.InvariantCulture) + " Y" + (scaledPoint.Y + offsetY).ToString(CultureInfo.InvariantCulture) + " P" + ZIncrement.ToString(CultureInfo.InvariantCulture) + "\n");
                             first = false;
                         }//end if first
                         else
                         {
-                            sb.Append("G83 X" + (scaledPoint.X + offsetX).ToString() + " Y" + (scaledPoint.Y + offsetY).ToString() + "\n");
+                            sb.Append("G83 X" + (scaledPoint.X + offsetX).ToString(CultureInfo.InvariantCulture) + " Y" + (scaledPoint.Y + offsetY).ToString(CultureInfo.InvariantCulture) + "\n");
                         }
                }
 
@@ -230,10 +231,10 @@ namespace Pelvolia
                 scaledPoint.Y = p.Y * SCALE;
                     // Lift happens before every XY move, not just the first, so travel never runs
                     // at cutting depth.
-                    sb.Append("G0 Z" + Zclear + "\t\t\t\t;lift head to be sure we are clear\n");
-                    sb.Append("G0 X" + (scaledPoint.X + offsetX).ToString() + " Y" + (scaledPoint.Y + offsetY).ToString() + "\t\t;go to center of hole to be bored\n");
-                    sb.Append("G1 Z" + zDepth + " F" + feedrate + "\t\t\t;Drop down into clearance hole\n");
-                    sb.Append("G13 D" + ToolDiameter + " F" + feedrate + " I" + roughCutDiamter  + " J" + diameter + " E1.0;\n");
+                    sb.Append("G0 Z" + Zclear.ToString(CultureInfo.InvariantCulture) + "\t\t\t\t;lift head to be sure we are clear\n");
+                    sb.Append("G0 X" + (scaledPoint.X + offsetX).ToString(CultureInfo.InvariantCulture) + " Y" + (scaledPoint.Y + offsetY).ToString(CultureInfo.InvariantCulture) + "\t\t;go to center of hole to be bored\n");
+                    sb.Append("G1 Z" + zDepth.ToString(CultureInfo.InvariantCulture) + " F" + feedrate + "\t\t\t;Drop down into clearance hole\n");
+                    sb.Append("G13 D" + ToolDiameter.ToString(CultureInfo.InvariantCulture) + " F" + feedrate + " I" + roughCutDiamter.ToString(CultureInfo.InvariantCulture) + " J" + diameter.ToString(CultureInfo.InvariantCulture) + " E1.0;\n");
             }
             sb.Append(";\n");
             return sb.ToString();

@@ -1177,7 +1177,7 @@ namespace Pelvolia
             float singleLineX = tempX1;
             int CurrentXsteps = 0;
             int CurrentYsteps = 0;
-            for (int i = 0; i < numberofLayersZ; i++)
+            for (int i = 0; i < numberofLayersZ; i += 2)
             {
                 ab.Append("M790 ;announce new layer Z=" + Zheight.ToString(CultureInfo.InvariantCulture) + " \n");
                 ab.Append("G1 Z" + Zheight.ToString(CultureInfo.InvariantCulture) + ";Go to layer Z position\n");
@@ -1200,7 +1200,7 @@ namespace Pelvolia
                 ab.Append("G1 E1.0 X" + (tempX2).ToString(CultureInfo.InvariantCulture) + " Y" + (singleLineY).ToString(CultureInfo.InvariantCulture) +
                                         "; Go to layer Z position\n");
                 // Each loop pass makes two layers, first along X and then along Y, and raises Z
-                // once for each.
+                // once for each, so the loop steps by two layers and an odd count gets one more.
                 Zheight += ScaffoldLayerHeight;
                 ab.Append("M790 ;announce new layer Z=" + Zheight.ToString(CultureInfo.InvariantCulture) + " \n");
                 ab.Append("G1 Z" + Zheight.ToString(CultureInfo.InvariantCulture) + ";Go to layer Z position\n");

@@ -910,6 +910,10 @@ namespace Pelvolia
         {
             for (int i = index + 1; i < path.PointCount; i++)
             {
+                // The next figure's start ends the search, so an open figure finds no closing point.
+                if (IsStartingPoint(path, i))
+                    break;
+
                 if (IsClosingPoint(path, i))
                 {
                     index = i;
