@@ -1,4 +1,5 @@
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using Pelvolia.view;
@@ -126,6 +127,66 @@ namespace Pelvolia.Tests
             bed.NUDDesiredHotBedTemp.Value = 60;
             bed.TBHotBedHeaterEnable.PerformClick();
             Assert.Contains("M140 S60 T91", fixture.Sent());
+        }
+
+        // Head 15 as a pick-and-place head, registered, on the page that shows its buttons.
+        private FDMExtruder PickPlaceHead(int page)
+        {
+            FDMExtruder head = panel.Extruders[4];
+            panel.ProcessZalnotraMessage(">RG:15\n");
+            head.HEADTYPE = HeadType.PickPlace;
+            for (int turn = 0; turn < page; turn++) head.Controls.OfType<Button>().First(b => b.Text == ">>").PerformClick();
+            fixture.Sent();
+            return head;
+        }
+
+        [Fact]
+        public void RightVacuumToggleSwitchesTheRightVacuum()
+        {
+            FDMExtruder head = PickPlaceHead(0);
+            head.TBSuckLeft.STATE = head.TBSuckRight.STATE = false;
+            head.TBSuckRight.PerformClick();
+            Assert.StartsWith("M632 H0 S7 V1", fixture.Sent());
+            head.TBSuckRight.PerformClick();
+            Assert.StartsWith("M632 H0 S7 V0", fixture.Sent());
+        }
+
+        [Fact]
+        public void VacuumSenseInTheRightTipGroupGoesToTheRightTipsMotionSettings()
+        {
+            FDMExtruder head = PickPlaceHead(1);
+            head.GBPnPSettingsRight.Controls.OfType<NumericUpDown>().Single(n => n.Name.Contains("VacSense")).Value = 7;
+            head.GBPnPSettingsLeft.Controls.OfType<NumericUpDown>().Single(n => n.Name.Contains("VacSense")).Value = 9;
+            head.Controls.Find("buttonInitializePnPMotionParameters", true).OfType<Button>().Single().PerformClick();
+            string[] sent = fixture.Sent().Split('\n');
+            Assert.EndsWith(" D7 T15", sent.Single(l => l.StartsWith("M631 H0 P2")));
+            Assert.EndsWith(" D9 T15", sent.Single(l => l.StartsWith("M631 H1 P2")));
+        }
+
+        [Fact]
+        public void HeadSettingsReadBackWhereTheDecimalSeparatorIsAComma()
+        {
+            FDMExtruder head = panel.Extruders[4];
+            CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                head.NudNozzleDiameter.Value = 0.4m;
+                head.NudXOffset.Value = 1.5m;
+                head.NUDPnPVacSenseRight.Value = 123;
+                string settings = head.serializeTool();
+                head.NudNozzleDiameter.Value = 0.5m;
+                head.NudXOffset.Value = 0;
+                head.NUDPnPVacSenseRight.Value = 100;
+                panel.ProcessZalnotraMessage(">RI:15:SOP:" + settings + "\n");
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+            Assert.Equal(0.4m, head.NudNozzleDiameter.Value);
+            Assert.Equal(1.5m, head.NudXOffset.Value);
+            Assert.Equal(123m, head.NUDPnPVacSenseRight.Value);
         }
 
         [Fact]

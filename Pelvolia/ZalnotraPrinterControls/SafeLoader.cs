@@ -11,7 +11,7 @@ namespace ZalnotraPrinterControls
         public bool Load(NumericUpDown nud, string value)
         {
             decimal number;
-            if (!decimal.TryParse(value, out number)) return false;
+            if (!decimal.TryParse(value, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out number)) return false;
             nud.Value = Math.Max(nud.Minimum, Math.Min(nud.Maximum, number));
             return true;
         }

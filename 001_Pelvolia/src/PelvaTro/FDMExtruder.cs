@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Media;
+using System.Globalization;
 
 namespace PelvaTro
 {
@@ -133,7 +134,7 @@ namespace PelvaTro
            ColorDialog MyDialog = new ColorDialog();
            
            DialogResult result = MyDialog.ShowDialog();
-           // The dialog is disposed only when OK is chosen.
+           // The dialog is disposed on OK here and otherwise below.
            if (result == DialogResult.OK)
            {
              
@@ -142,6 +143,8 @@ namespace PelvaTro
 
                TrySetPlotColor((int)NudExtruderAddress.Value, buttonMaterialColor.BackColor);
            }
+           else
+               MyDialog.Dispose();
        }
 
        public FDMExtruder()
@@ -232,29 +235,29 @@ namespace PelvaTro
            string S = PackerVersion;
 
 
-           // Decimal ToString uses the current culture, so a culture with a comma decimal
-           // separator would split one value into two fields on reading.
-           S += "," + NudDesiredTemperature.Value.ToString();
+           // Decimals are written with the invariant culture, so a culture with a comma decimal
+           // separator cannot split one value into two fields on reading.
+           S += "," + NudDesiredTemperature.Value.ToString(CultureInfo.InvariantCulture);
 
 
 
 
 
-           S += "," + NudExtrudeAmount.Value.ToString();
+           S += "," + NudExtrudeAmount.Value.ToString(CultureInfo.InvariantCulture);
 
-           S += "," + NudExtruderAddress.Value.ToString();
+           S += "," + NudExtruderAddress.Value.ToString(CultureInfo.InvariantCulture);
 
        
 
-           S += "," + NudExtrudeSpeed.Value.ToString();
+           S += "," + NudExtrudeSpeed.Value.ToString(CultureInfo.InvariantCulture);
 
          
-           S += "," + NudMaterialDiameter.Value.ToString();
+           S += "," + NudMaterialDiameter.Value.ToString(CultureInfo.InvariantCulture);
 
         
-           S += "," + NudRetractAmount.Value.ToString();
+           S += "," + NudRetractAmount.Value.ToString(CultureInfo.InvariantCulture);
 
-           S += "," + NudNozzleDiameter.Value.ToString();
+           S += "," + NudNozzleDiameter.Value.ToString(CultureInfo.InvariantCulture);
 
            S += "," + buttonMaterialColor.BackColor.ToArgb().ToString();
          
@@ -364,15 +367,16 @@ namespace PelvaTro
        }
 
        /// <summary>
-       /// After the flow factor is applied, the motor is stopped and restarted so the new factor is
-       /// used; this restart is sent even when the motor toggle is off.
+       /// After the flow factor is applied, the motor is stopped and, when its toggle is on, restarted
+       /// so the new factor is used.
        /// </summary>
        private void numericUpDown1_ValueChanged(object sender, EventArgs e)
        {
            TryGetInjectLock();
            TryInjectManualCommandFirst("M221 S" + NUDFudgeFactor.Value.ToString() + " T" + NudExtruderAddress.Value.ToString());
            TryInjectManualCommand("M103 S0 E0 T" + NudExtruderAddress.Value.ToString());
-           TryInjectManualCommand("M101 S" + NudExtrudeSpeed.Value.ToString() + " E1 T" + NudExtruderAddress.Value.ToString());
+           if (TBExtruderMotorEnable.STATE)
+               TryInjectManualCommand("M101 S" + NudExtrudeSpeed.Value.ToString() + " E1 T" + NudExtruderAddress.Value.ToString());
            TryReturnInjectLock();
 
        }

@@ -585,7 +585,7 @@ namespace Pelvolia
             // 
             this.GBPnPSettingsRight.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.GBPnPSettingsRight.Controls.Add(this.label55);
-            this.GBPnPSettingsRight.Controls.Add(this.NUDPnPVacSenseLeft);
+            this.GBPnPSettingsRight.Controls.Add(this.NUDPnPVacSenseRight);
             this.GBPnPSettingsRight.Controls.Add(this.label54);
             this.GBPnPSettingsRight.Controls.Add(this.label53);
             this.GBPnPSettingsRight.Controls.Add(this.label48);
@@ -746,7 +746,7 @@ namespace Pelvolia
             // 
             this.GBPnPSettingsLeft.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.GBPnPSettingsLeft.Controls.Add(this.label65);
-            this.GBPnPSettingsLeft.Controls.Add(this.NUDPnPVacSenseRight);
+            this.GBPnPSettingsLeft.Controls.Add(this.NUDPnPVacSenseLeft);
             this.GBPnPSettingsLeft.Controls.Add(this.label56);
             this.GBPnPSettingsLeft.Controls.Add(this.label57);
             this.GBPnPSettingsLeft.Controls.Add(this.label58);

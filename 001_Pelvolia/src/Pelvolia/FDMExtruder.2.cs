@@ -434,7 +434,7 @@ namespace Pelvolia
             // ADDRESS 13 skips head13 (3). Stepping past the last option falls to default and
             // wraps back to none.
             headCloneAlias += 1;
-            if ((int)headCloneAlias == (int)ADDRESS - 10)
+            if (headCloneAlias.ToString() == "head" + (int)ADDRESS)
                 headCloneAlias += 1;
             switch (headCloneAlias)
             {
@@ -883,7 +883,7 @@ namespace Pelvolia
 
         private void TBSuckRight_Click(object sender, EventArgs e)
         {
-            if (TBSuckLeft.STATE) TryInjectManualCommandFirst("M632 H0 S7 V1; Right manually turn on vac");
+            if (TBSuckRight.STATE) TryInjectManualCommandFirst("M632 H0 S7 V1; Right manually turn on vac");
             else TryInjectManualCommandFirst("M632 H0 S7 V0; Right manually turn on vac");
         }
 

@@ -256,7 +256,10 @@ namespace Pelvolia
       ColorDialog colorDialog = new ColorDialog();
       DialogResult result = colorDialog.ShowDialog();
       if (result != DialogResult.OK)
+      {
+        colorDialog.Dispose();
         return;
+      }
       buttonMaterialColor.BackColor = colorDialog.Color;
       colorDialog.Dispose();
       TrySetPlotColor((int)NudExtruderAddress.Value, buttonMaterialColor.BackColor);
@@ -485,7 +488,7 @@ namespace Pelvolia
       {
         if (NUDArray[i] == null)
           break;
-        settings = settings + "," + NUDArray[i].Value.ToString();
+        settings = settings + "," + NUDArray[i].Value.ToString(System.Globalization.CultureInfo.InvariantCulture);
       }
       settings = settings + "," + GetComboBoxSelectedItem(ComboBoxInkJetCartridgeType);
       settings = settings + "," + GetComboBoxSelectedItem(comboBoxProbeType);
