@@ -190,6 +190,27 @@ namespace Pelvolia.Tests
         }
 
         [Fact]
+        public void HeadNumbersGoOutAndComeInWithAPointWhereTheDecimalSeparatorIsAComma()
+        {
+            FDMExtruder head = panel.Extruders[4];
+            head.NUDFudgeFactor.Value = 1;
+            fixture.Sent();
+            CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                head.NUDFudgeFactor.Value = 1.05m;
+                panel.ProcessZalnotraMessage(">RT:T15 195.5 40 25 50\n");
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+            Assert.StartsWith("M221 S1.05 P", fixture.Sent());
+            Assert.Equal(195.5f, head.ActualTemperature);
+        }
+
+        [Fact]
         public void MachineIOButtonsSendTheirCommands()
         {
             panel.tabControlMain.SelectedTab = panel.tabPageMachineIO;

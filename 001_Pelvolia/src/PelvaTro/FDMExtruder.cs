@@ -373,7 +373,7 @@ namespace PelvaTro
        private void numericUpDown1_ValueChanged(object sender, EventArgs e)
        {
            TryGetInjectLock();
-           TryInjectManualCommandFirst("M221 S" + NUDFudgeFactor.Value.ToString() + " T" + NudExtruderAddress.Value.ToString());
+           TryInjectManualCommandFirst("M221 S" + NUDFudgeFactor.Value.ToString(CultureInfo.InvariantCulture) + " T" + NudExtruderAddress.Value.ToString());
            TryInjectManualCommand("M103 S0 E0 T" + NudExtruderAddress.Value.ToString());
            if (TBExtruderMotorEnable.STATE)
                TryInjectManualCommand("M101 S" + NudExtrudeSpeed.Value.ToString() + " E1 T" + NudExtruderAddress.Value.ToString());

@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using System.IO;
+using System.Globalization;
 using System.Drawing.Drawing2D;
 using Microsoft.VisualBasic;
 using ZalnotraPrinterControls;
@@ -58,7 +59,7 @@ namespace Pelvolia
         {
             TryInjectManualCommandFirst("M721 S" + NudRetractRate.Value.ToString() + " E" + NudRetractSteps.Value.ToString() + " P" + NudRetractPreamble.Value.ToString() + " T" + NudExtruderAddress.Value.ToString());
             TryInjectManualCommandFirst("M722 S" + NudPrimeRate.Value.ToString() + " E" + NudPrimeSteps.Value.ToString() + " P" + NudPrimePreamble.Value.ToString() + " T" + NudExtruderAddress.Value.ToString());
-            TryInjectManualCommandFirst("M221 S" + NUDFudgeFactor.Value.ToString() + " T" + NudExtruderAddress.Value.ToString() + " P" + NUDPulsesPerNanoliter.Value.ToString() + " W" + NudNozzleDiameter.Value.ToString() + " Z" + ZlayerHeightInMillimeters.ToString());
+            TryInjectManualCommandFirst("M221 S" + NUDFudgeFactor.Value.ToString(CultureInfo.InvariantCulture) + " T" + NudExtruderAddress.Value.ToString() + " P" + NUDPulsesPerNanoliter.Value.ToString(CultureInfo.InvariantCulture) + " W" + NudNozzleDiameter.Value.ToString(CultureInfo.InvariantCulture) + " Z" + ZlayerHeightInMillimeters.ToString(CultureInfo.InvariantCulture));
         }
         /// <summary>
         /// Maps the address in NudExtruderAddress to a zero-based head index. Addresses 11 to 15
@@ -110,9 +111,9 @@ namespace Pelvolia
             // and also sends O6, but address 16 writes O11 here while DetermineHeadOffset returns
             // 0 for it.
             streamWriter.Write("M6 T" + NudExtruderAddress.Value.ToString() + " O" +
-                (GetHeadIndex() + 1).ToString() + " X" + NudXOffset.Value.ToString()
-                + " Y" + NudYOffset.Value.ToString() +
-                " Z" + NudZOffset.Value.ToString() + "\n");
+                (GetHeadIndex() + 1).ToString() + " X" + NudXOffset.Value.ToString(CultureInfo.InvariantCulture)
+                + " Y" + NudYOffset.Value.ToString(CultureInfo.InvariantCulture) +
+                " Z" + NudZOffset.Value.ToString(CultureInfo.InvariantCulture) + "\n");
             streamWriter.Write("M721 S" + NudRetractRate.Value.ToString() +
                 " E" + NudRetractSteps.Value.ToString() + " P" + NudRetractPreamble.Value.ToString()
                 + " T" + NudExtruderAddress.Value.ToString() + "\n");
@@ -121,9 +122,9 @@ namespace Pelvolia
                 " T" + NudExtruderAddress.Value.ToString() + "\n");
             // Layer height comes from NudDefaultLayerHeight when writing to a file. The live send
             // takes it as a parameter instead.
-            streamWriter.Write("M221 S" + NUDFudgeFactor.Value.ToString() +
-                " T" + NudExtruderAddress.Value.ToString() + " P" + NUDPulsesPerNanoliter.Value.ToString()
-                + " W" + NudNozzleDiameter.Value.ToString() + " Z" + ZLayerHeight.ToString() + "\n");
+            streamWriter.Write("M221 S" + NUDFudgeFactor.Value.ToString(CultureInfo.InvariantCulture) +
+                " T" + NudExtruderAddress.Value.ToString() + " P" + NUDPulsesPerNanoliter.Value.ToString(CultureInfo.InvariantCulture)
+                + " W" + NudNozzleDiameter.Value.ToString(CultureInfo.InvariantCulture) + " Z" + ZLayerHeight.ToString(CultureInfo.InvariantCulture) + "\n");
         }
 
         /// <summary>
@@ -173,8 +174,8 @@ namespace Pelvolia
         {
             TryInjectManualCommand("M6 T" + NudExtruderAddress.Value.ToString() + " O" +
                  DetermineHeadOffset((int)NudExtruderAddress.Value) + " X" +
-                 NudXOffset.Value.ToString() + " Y" + NudYOffset.Value.ToString() +
-                 " Z" + NudZOffset.Value.ToString());
+                 NudXOffset.Value.ToString(CultureInfo.InvariantCulture) + " Y" + NudYOffset.Value.ToString(CultureInfo.InvariantCulture) +
+                 " Z" + NudZOffset.Value.ToString(CultureInfo.InvariantCulture));
             TryInjectManualCommand("M721 S" + NudRetractRate.Value.ToString() +
                 " E" + NudRetractSteps.Value.ToString() + " P" + NudRetractPreamble.Value.ToString()
                 + " T" + NudExtruderAddress.Value.ToString());
@@ -182,9 +183,9 @@ namespace Pelvolia
                 " E" + NudPrimeSteps.Value.ToString() + " P" + NudPrimePreamble.Value.ToString()
                 + " T" + NudExtruderAddress.Value.ToString());
 
-            TryInjectManualCommand("M221 S" + NUDFudgeFactor.Value.ToString() +
-                " T" + NudExtruderAddress.Value.ToString() + " P" + NUDPulsesPerNanoliter.Value.ToString()
-                + " W" + NudNozzleDiameter.Value.ToString() + " Z" + ZlayerHeightInMillimeters.ToString());
+            TryInjectManualCommand("M221 S" + NUDFudgeFactor.Value.ToString(CultureInfo.InvariantCulture) +
+                " T" + NudExtruderAddress.Value.ToString() + " P" + NUDPulsesPerNanoliter.Value.ToString(CultureInfo.InvariantCulture)
+                + " W" + NudNozzleDiameter.Value.ToString(CultureInfo.InvariantCulture) + " Z" + ZlayerHeightInMillimeters.ToString(CultureInfo.InvariantCulture));
 
             if (headCloneAlias == cloneOptions.none) return;
             // This derives the address from the enum's integer value instead of the switch used in
@@ -264,14 +265,14 @@ namespace Pelvolia
                 if (tokens.Length >= 5)
                 {
                     heaterTemperature = tokens[1];
-                    ActualTemperature = Convert.ToSingle(heaterTemperature);
+                    ActualTemperature = Convert.ToSingle(heaterTemperature, CultureInfo.InvariantCulture);
 
                     heaterDuty = tokens[2];
 
                     fanTemperature = tokens[3];
-                    ChamberTemp = Convert.ToSingle(fanTemperature);
+                    ChamberTemp = Convert.ToSingle(fanTemperature, CultureInfo.InvariantCulture);
                     humiditySensor = tokens[4];
-                    Humidity = Convert.ToSingle(humiditySensor);
+                    Humidity = Convert.ToSingle(humiditySensor, CultureInfo.InvariantCulture);
                     labelChamberHumidity.Text = "H=" + humiditySensor + "%";
                     labelChamberTemp.Text = "T=" + ChamberTemp + "°C";
                     if (TBFanControl.STATE)
@@ -287,7 +288,7 @@ namespace Pelvolia
 
                     // Token 4 is reused as the raw laser power reading, scaled by both the stored
                     // multiplier and the on-screen multiplier.
-                    uncalibratedLaserPower = Convert.ToDouble(humiditySensor);
+                    uncalibratedLaserPower = Convert.ToDouble(humiditySensor, CultureInfo.InvariantCulture);
                     adjustedLaserPower = uncalibratedLaserPower * laserPowerMultiplier
                         * (double)NUDLaserPowerMultiplier.Value;
                     laserPower = adjustedLaserPower.ToString("0.#");
@@ -328,11 +329,11 @@ namespace Pelvolia
 
                         // High-power lasers report current in token 3 and voltage in token 2, in
                         // tenths. For example, 125 means 12.5.
-                        uncalibratedLaserPower = Convert.ToDouble(tokens[3]);
+                        uncalibratedLaserPower = Convert.ToDouble(tokens[3], CultureInfo.InvariantCulture);
                         uncalibratedLaserPower /= 10.0; //resolve hundreds
                         adjustedLaserPower = uncalibratedLaserPower * (double)NUDLaserPowerMultiplier.Value;
                         labelLaserCurrent.Text = uncalibratedLaserPower.ToString();
-                        labelLaserVoltage.Text = (Convert.ToDouble(tokens[2]) / 10.0).ToString();
+                        labelLaserVoltage.Text = (Convert.ToDouble(tokens[2], CultureInfo.InvariantCulture) / 10.0).ToString();
                         LabelAdjustedLaserPower.Text = adjustedLaserPower.ToString();
                         break;
                     case HeadType.Emo_25:
@@ -388,9 +389,9 @@ namespace Pelvolia
             // Uses the last digit of the address as the offset slot. For example, 23 gives O3,
             // which differs from DetermineHeadOffset's 8.
             MSB = (int)NudExtruderAddress.Value % 10;
-            TryInjectManualCommand("M6 I0 T" + NudExtruderAddress.Value.ToString() + " O" + (MSB).ToString() + " X" + NudXOffset.Value.ToString()
-                                                   + " Y" + NudYOffset.Value.ToString() +
-                                                   " Z" + NudZOffset.Value.ToString());
+            TryInjectManualCommand("M6 I0 T" + NudExtruderAddress.Value.ToString() + " O" + (MSB).ToString() + " X" + NudXOffset.Value.ToString(CultureInfo.InvariantCulture)
+                                                   + " Y" + NudYOffset.Value.ToString(CultureInfo.InvariantCulture) +
+                                                   " Z" + NudZOffset.Value.ToString(CultureInfo.InvariantCulture));
         }
 
         private void comboBoxModelNumber_SelectedIndexChanged(object sender, EventArgs e)
@@ -693,7 +694,7 @@ namespace Pelvolia
             ResetRealitiveMoveOffsetCounters((int)NudExtruderAddress.Value);
             injectManualCommand("G28 X0 Y0");
             injectManualCommand("G92 X0 Y0");
-            injectManualCommand("G1 F1200 X" + tempXOffset.ToString()+" Y" + tempYOffset.ToString());
+            injectManualCommand("G1 F1200 X" + tempXOffset.ToString(CultureInfo.InvariantCulture)+" Y" + tempYOffset.ToString(CultureInfo.InvariantCulture));
 
         }
 
@@ -895,8 +896,8 @@ namespace Pelvolia
 
         private void NUDPulsesPerNanoliter_MouseClick(object sender, MouseEventArgs e)
         {
-            TryInjectManualCommandFirst("M221 S" + NUDFudgeFactor.Value.ToString()
-                + " P" + NUDPulsesPerNanoliter.Value.ToString() + " T" + NudExtruderAddress.Value.ToString());
+            TryInjectManualCommandFirst("M221 S" + NUDFudgeFactor.Value.ToString(CultureInfo.InvariantCulture)
+                + " P" + NUDPulsesPerNanoliter.Value.ToString(CultureInfo.InvariantCulture) + " T" + NudExtruderAddress.Value.ToString());
         }
     }
 

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace Pelvolia
@@ -66,7 +67,7 @@ namespace Pelvolia
                     return;
                 // The axis letter and the max move are joined with no space, so "Z" and 5 give
                 // "Z5".
-                this.TryInjectManualCommandFirst("G38 D" + this.comboBoxProbeType.SelectedIndex + " F" + this.NUDTouchFeedRate.Value.ToString() + " P" + this.GetPinSourceIndexFromComboBoxSelectedItem().ToString() + " " + this.comboBoxTouchMotionAxis.SelectedItem.ToString() + this.NUDMaxMoveWhenProbing.Value.ToString() + " T" + this.NudExtruderAddress.Value.ToString());
+                this.TryInjectManualCommandFirst("G38 D" + this.comboBoxProbeType.SelectedIndex + " F" + this.NUDTouchFeedRate.Value.ToString() + " P" + this.GetPinSourceIndexFromComboBoxSelectedItem().ToString() + " " + this.comboBoxTouchMotionAxis.SelectedItem.ToString() + this.NUDMaxMoveWhenProbing.Value.ToString(CultureInfo.InvariantCulture) + " T" + this.NudExtruderAddress.Value.ToString());
             }
             else
                 this.TryInjectManualCommandFirst("M630 S1 D" + this.comboBoxProbeType.SelectedIndex + " C" + this.NudProbeReadCycles.Value.ToString() + " P" + this.NudProbeIntervalTimeInMilliseconds.Value.ToString() + " T" + this.NudExtruderAddress.Value.ToString());
@@ -212,7 +213,7 @@ namespace Pelvolia
             this.TryInjectManualCommandFirst("M631 H2 P0 A" + this.NUDPnPHomeHysterisis.Value.ToString() + " B" + this.NUDPnPPopOff.Value.ToString() + " C" + this.NUDPnPParkPosition.Value.ToString() + " D" + this.NUDPnPMaxTravel.Value.ToString() + " T" + this.NudExtruderAddress.Value.ToString());
             // Speeds are derived from the home speed using decimal division, so fractions are
             // kept. A home speed of 5 gives A2.5 B1.25 C5 D5.
-            this.TryInjectManualCommandFirst("M631 H2 P1 A" + ((this.NUDPnPHomeSpeed.Value / 2M).ToString()) + " B" + ((this.NUDPnPHomeSpeed.Value / 4M).ToString()) + " C" + this.NUDPnPHomeSpeed.Value.ToString() + " D" + this.NUDPnPHomeSpeed.Value.ToString() + " T" + this.NudExtruderAddress.Value.ToString());
+            this.TryInjectManualCommandFirst("M631 H2 P1 A" + ((this.NUDPnPHomeSpeed.Value / 2M).ToString(CultureInfo.InvariantCulture)) + " B" + ((this.NUDPnPHomeSpeed.Value / 4M).ToString(CultureInfo.InvariantCulture)) + " C" + this.NUDPnPHomeSpeed.Value.ToString() + " D" + this.NUDPnPHomeSpeed.Value.ToString() + " T" + this.NudExtruderAddress.Value.ToString());
             this.TryInjectManualCommandFirst("M631 H0 P0 A10 B800 C0 D3200 T" + this.NudExtruderAddress.Value.ToString());
             this.TryInjectManualCommandFirst("M631 H0 P1 A1600 B800 C1600 D3200 T" + this.NudExtruderAddress.Value.ToString());
             this.TryInjectManualCommandFirst("M631 H0 P2 A" + this.NUDPnPPickRight.Value.ToString() + " B" + this.NUDPnPPickSuckPositionRight.Value.ToString() + " C" + this.NUDPnPPickDwellRight.Value.ToString() + " D" + this.NUDPnPVacSenseRight.Value.ToString() + " T" + this.NudExtruderAddress.Value.ToString());

@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace Pelvolia
@@ -488,7 +489,7 @@ namespace Pelvolia
       {
         if (NUDArray[i] == null)
           break;
-        settings = settings + "," + NUDArray[i].Value.ToString(System.Globalization.CultureInfo.InvariantCulture);
+        settings = settings + "," + NUDArray[i].Value.ToString(CultureInfo.InvariantCulture);
       }
       settings = settings + "," + GetComboBoxSelectedItem(ComboBoxInkJetCartridgeType);
       settings = settings + "," + GetComboBoxSelectedItem(comboBoxProbeType);
@@ -600,7 +601,7 @@ namespace Pelvolia
 
     private void NudFudgeFactor_ValueChanged(object sender, EventArgs e)
     {
-      TryInjectManualCommandFirst("M221 S" + NUDFudgeFactor.Value.ToString() + " P" + NUDPulsesPerNanoliter.Value.ToString() + " T" + NudExtruderAddress.Value.ToString());
+      TryInjectManualCommandFirst("M221 S" + NUDFudgeFactor.Value.ToString(CultureInfo.InvariantCulture) + " P" + NUDPulsesPerNanoliter.Value.ToString(CultureInfo.InvariantCulture) + " T" + NudExtruderAddress.Value.ToString());
     }
 
     private void NUDPulsesPerNanoliter_ValueChanged(object sender, EventArgs e)
