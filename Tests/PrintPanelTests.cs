@@ -190,6 +190,18 @@ namespace Pelvolia.Tests
         }
 
         [Fact]
+        public void SavingHeadSettingsWithNoMaterialChosenKeepsTheNozzleTemperature()
+        {
+            FDMExtruder head = panel.Extruders[3];
+            head.comboBoxMaterialType.SelectedIndex = -1;
+            head.NudDesiredFushionTemp.Value = 200;
+            string settings = head.serializeTool();
+            Assert.Equal(200m, head.NudDesiredFushionTemp.Value);
+            Assert.Equal(-1, head.comboBoxMaterialType.SelectedIndex);
+            Assert.Contains(",200,", settings);
+        }
+
+        [Fact]
         public void HeadNumbersGoOutAndComeInWithAPointWhereTheDecimalSeparatorIsAComma()
         {
             FDMExtruder head = panel.Extruders[4];

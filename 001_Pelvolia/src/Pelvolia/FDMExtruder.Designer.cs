@@ -344,7 +344,7 @@ namespace Pelvolia
     public string GetComboBoxSelectedItem(ComboBox BoxToRead)
     {
       if (BoxToRead.SelectedIndex < 0)
-        BoxToRead.SelectedIndex = 0;
+        return "";
       return BoxToRead.SelectedItem.ToString();
     }
 
