@@ -536,8 +536,8 @@ namespace Pelvolia
             int count = 0;
             foreach (DataGridViewRow DGVR in WorkingPickPlaceDGV.Rows)
             {
-                GLx = Convert.ToSingle(DGVR.Cells[2].Value);
-                GLy = Convert.ToSingle(DGVR.Cells[3].Value);
+                GLx = Convert.ToSingle(DGVR.Cells[2].Value, System.Globalization.CultureInfo.InvariantCulture);
+                GLy = Convert.ToSingle(DGVR.Cells[3].Value, System.Globalization.CultureInfo.InvariantCulture);
 
 
                 if (DGVR.Selected)

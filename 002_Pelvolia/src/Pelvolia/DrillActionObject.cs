@@ -132,8 +132,8 @@ namespace Pelvolia
                                 string[] vals = line.Substring(1).Split('Y');
                                 try
                                 {
-                                    xValue = Convert.ToDouble(vals[0]);
-                                    yValue = Convert.ToDouble(vals[1]);
+                                    xValue = Convert.ToDouble(vals[0], CultureInfo.InvariantCulture);
+                                    yValue = Convert.ToDouble(vals[1], CultureInfo.InvariantCulture);
                                     if (isMetric)
                                     {
                                         // Metric coordinates use hundredths of a mm, so X1000
