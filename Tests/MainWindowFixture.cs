@@ -1,5 +1,7 @@
 using System;
+using System.Globalization;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -30,6 +32,21 @@ namespace Pelvolia.Tests
         public void Dispose()
         {
             Window.Dispose();
+        }
+
+        // Runs the action under a culture whose decimal separator is a comma, then gives the thread its culture back.
+        public static void UnderCommaCulture(Action action)
+        {
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                action();
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
         }
     }
 

@@ -98,18 +98,12 @@ namespace Pelvolia.Tests
         [Fact]
         public void PlacingUnderACommaCultureReadsAndSendsPointDecimals()
         {
-            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
-            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
-            try
+            MainWindowFixture.UnderCommaCulture(() =>
             {
                 panel.NUDZPicknPlaceRun.Value = 2.5m;
                 pcb.CurrentCell = pcb.Rows[1].Cells[0];
                 panel.buttonPlaceComponent.PerformClick();
-            }
-            finally
-            {
-                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
-            }
+            });
             InOrder(Warm(), "G0 Z2.5", "G0 X100 Y50", "G0 X15.5 Y20");
         }
 

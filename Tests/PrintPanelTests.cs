@@ -1,5 +1,4 @@
 using System.Drawing;
-using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using Pelvolia.view;
@@ -75,9 +74,7 @@ namespace Pelvolia.Tests
         [Fact]
         public void UnderACommaCultureG928SendsAndProbeReportsReadPointDecimals()
         {
-            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
-            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
-            try
+            MainWindowFixture.UnderCommaCulture(() =>
             {
                 panel.CBEnableXYZeroCalibrate.Checked = true;
                 panel.CBFineMove.Checked = true;
@@ -87,11 +84,7 @@ namespace Pelvolia.Tests
                 Assert.Equal("G928 X-0.05", fixture.Sent());
                 panel.ProcessZalnotraMessage(">TR:T11:Z0.5\n");
                 Assert.Equal("0,5", panel.Extruders[0].labelProbeZValue.Text);
-            }
-            finally
-            {
-                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
-            }
+            });
         }
 
         [Fact]
@@ -189,9 +182,7 @@ namespace Pelvolia.Tests
         public void HeadSettingsReadBackWhereTheDecimalSeparatorIsAComma()
         {
             FDMExtruder head = panel.Extruders[4];
-            CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
-            System.Threading.Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
-            try
+            MainWindowFixture.UnderCommaCulture(() =>
             {
                 head.NudNozzleDiameter.Value = 0.4m;
                 head.NudXOffset.Value = 1.5m;
@@ -201,11 +192,7 @@ namespace Pelvolia.Tests
                 head.NudXOffset.Value = 0;
                 head.NUDPnPVacSenseRight.Value = 100;
                 panel.ProcessZalnotraMessage(">RI:15:SOP:" + settings + "\n");
-            }
-            finally
-            {
-                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
-            }
+            });
             Assert.Equal(0.4m, head.NudNozzleDiameter.Value);
             Assert.Equal(1.5m, head.NudXOffset.Value);
             Assert.Equal(123m, head.NUDPnPVacSenseRight.Value);
@@ -229,17 +216,11 @@ namespace Pelvolia.Tests
             FDMExtruder head = panel.Extruders[4];
             head.NUDFudgeFactor.Value = 1;
             fixture.Sent();
-            CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
-            System.Threading.Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
-            try
+            MainWindowFixture.UnderCommaCulture(() =>
             {
                 head.NUDFudgeFactor.Value = 1.05m;
                 panel.ProcessZalnotraMessage(">RT:T15 195.5 40 25 50\n");
-            }
-            finally
-            {
-                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
-            }
+            });
             Assert.StartsWith("M221 S1.05 P", fixture.Sent());
             Assert.Equal(195.5f, head.ActualTemperature);
         }

@@ -1,7 +1,5 @@
 using System.ComponentModel;
-using System.Globalization;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using Pelvolia.view;
 using Xunit;
@@ -73,19 +71,20 @@ namespace Pelvolia.Tests
         [Fact]
         public void OffsetsAndParametersAreSentWithAPointUnderACommaCulture()
         {
-            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
-            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
             NumericUpDown pulsesPerMM = Field<NumericUpDown>("NUDXPulsesPerMM");
             decimal pulses = pulsesPerMM.Value;
-            pulsesPerMM.Value = 80.5m;
-            fixture.Window.printPanel.XDeltaOffset = 12.5f;
-            fixture.Window.printPanel.YDeltaOffset = -3.25f;
-            Field<TabControl>("tabControl1").SelectedTab = Field<TabPage>("TPG54Offsets");
-            Field<Button>("button12").PerformClick();
-            Field<Button>("button5").PerformClick();
-            string block = settings.GetPrinterSettingsStrings();
+            string block = null;
+            MainWindowFixture.UnderCommaCulture(() =>
+            {
+                pulsesPerMM.Value = 80.5m;
+                fixture.Window.printPanel.XDeltaOffset = 12.5f;
+                fixture.Window.printPanel.YDeltaOffset = -3.25f;
+                Field<TabControl>("tabControl1").SelectedTab = Field<TabPage>("TPG54Offsets");
+                Field<Button>("button12").PerformClick();
+                Field<Button>("button5").PerformClick();
+                block = settings.GetPrinterSettingsStrings();
+            });
             pulsesPerMM.Value = pulses;
-            Thread.CurrentThread.CurrentCulture = culture;
             Assert.Equal("G56 X12.5 Y-3.25", fixture.Sent());
             Assert.Contains("M92 X80.5 ", block);
         }

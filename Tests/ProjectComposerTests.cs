@@ -4,7 +4,6 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Text;
-using System.Threading;
 using System.Windows.Forms;
 using FastColoredTextBoxNS;
 using Xunit;
@@ -196,9 +195,7 @@ namespace Pelvolia.Tests
             DrillActionObject drill = (DrillActionObject)composer.AddFile(Path.Combine(data, "board.drl")).ACTIONOBJECT;
             dxf.LINEWIDTH = 2;
             dxf.Create3DVectors();
-            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
-            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
-            try
+            MainWindowFixture.UnderCommaCulture(() =>
             {
                 composer.toolStripButtonGenerate.PerformClick();
                 RichTextBox box = new RichTextBox();
@@ -209,11 +206,7 @@ namespace Pelvolia.Tests
                 string[] words = gcode.Split('\n').Select(line => line.Split(';')[0]).ToArray();
                 Assert.Contains(words, line => line.Contains("."));
                 Assert.DoesNotContain(words, line => line.Contains(","));
-            }
-            finally
-            {
-                Thread.CurrentThread.CurrentCulture = culture;
-            }
+            });
         }
 
         [Fact]
