@@ -1,6 +1,6 @@
-// Designer part 1 of the head panel FDMExtruder, written anew for the lost InitializeComponent and its
-// Parts 1-3: it creates every control, lays out the pages that InitializeComponentPart4/Part5 do not,
-// wires the event handlers, and then calls Part4 and Part5, which set up the rest and resume layout.
+// Designer code of the head panel FDMExtruder: InitializeComponent creates every control, lays out the
+// pages that InitializeToolPages and InitializeToggleButtonsAndResumeLayout do not, wires the event
+// handlers, and then calls those two, which set up the rest and resume layout.
 namespace Pelvolia
 {
     partial class FDMExtruder
@@ -3244,8 +3244,8 @@ namespace Pelvolia
             this.GBLaserControl.ForeColor = System.Drawing.Color.Yellow;
             this.GBLaserControl.Location = new System.Drawing.Point(261, 288);
             this.GBLaserControl.Name = "GBLaserControl";
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
+            this.InitializeToolPages();
+            this.InitializeToggleButtonsAndResumeLayout();
         }
     }
 }

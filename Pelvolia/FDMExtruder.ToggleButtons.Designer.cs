@@ -11,7 +11,7 @@ namespace Pelvolia
         /// <summary>
         /// Must run last: it ends initialization and resumes layout for every control.
         /// </summary>
-        private void InitializeComponentPart5()
+        private void InitializeToggleButtonsAndResumeLayout()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FDMExtruder));
             // 

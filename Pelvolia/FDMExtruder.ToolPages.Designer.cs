@@ -2,7 +2,7 @@ namespace Pelvolia
 {
     partial class FDMExtruder
     {
-        void InitializeComponentPart4()
+        void InitializeToolPages()
         {
             // 
             // GBLaserControl
