@@ -30,26 +30,26 @@ namespace Pelvolia
         {
             if (e.Button != MouseButtons.Right)
                 return;
-            string text = "Warning this will write the head option bytes on the standard revision of the \nHothead controller pcb with the 4988 motor chip on it\nIt should ONLY be DONE BY A FACTORY TRAINED PERSON\nYOU CAN DO SERIOUS DAMGAGE and VOID WARRANTY\n Are you Sure Y/N";
+            string warning = "Warning this will write the head option bytes on the standard revision of the \nHothead controller pcb with the 4988 motor chip on it\nIt should ONLY be DONE BY A FACTORY TRAINED PERSON\nYOU CAN DO SERIOUS DAMGAGE and VOID WARRANTY\n Are you Sure Y/N";
             bool shiftHeld = (Control.ModifierKeys & Keys.Shift) != Keys.None;
             if (shiftHeld)
-                text = "Warning this will write the head option bytes on the Early revision of the \nHothead controller pcb with the 4982 motor chip on it\nIt should ONLY be DONE BY A FACTORY TRAINED PERSON\nYOU CAN DO SERIOUS DAMGAGE and VOID WARRANTY\n Are you Sure Y/N";
+                warning = "Warning this will write the head option bytes on the Early revision of the \nHothead controller pcb with the 4982 motor chip on it\nIt should ONLY be DONE BY A FACTORY TRAINED PERSON\nYOU CAN DO SERIOUS DAMGAGE and VOID WARRANTY\n Are you Sure Y/N";
             // Nothing is sent unless the user confirms. A missing model or RTD selection after
             // that still sends nothing, without any message.
-            if (MessageBox.Show(text, "Flash Head OPTION BYTES", MessageBoxButtons.YesNo) != DialogResult.Yes)
+            if (MessageBox.Show(warning, "Flash Head OPTION BYTES", MessageBoxButtons.YesNo) != DialogResult.Yes)
                 return;
-            int num1 = this.comboBoxModelNumber.SelectedIndex;
-            if (num1 < 0)
+            int modelIndex = this.comboBoxModelNumber.SelectedIndex;
+            if (modelIndex < 0)
                 return;
             // S is one-based: model index 0 is sent as S1.
-            int num2 = num1 + 1;
-            int selectedIndex = this.comboBoxRtdType.SelectedIndex;
-            if (selectedIndex < 0)
+            int modelNumber = modelIndex + 1;
+            int rtdTypeIndex = this.comboBoxRtdType.SelectedIndex;
+            if (rtdTypeIndex < 0)
                 return;
-            int num3 = selectedIndex * 4;
+            int optionByte = rtdTypeIndex * 4;
             if (!shiftHeld)
-                ++num3;
-            this.TryInjectManualCommandFirst("M236 P666 T" + this.NudExtruderAddress.Value.ToString() + " S" + num2 + " I" + num3);
+                ++optionByte;
+            this.TryInjectManualCommandFirst("M236 P666 T" + this.NudExtruderAddress.Value.ToString() + " S" + modelNumber + " I" + optionByte);
         }
 
         private void buttonArmProbe_Click(object sender, EventArgs e)
@@ -79,101 +79,101 @@ namespace Pelvolia
         /// </summary>
         public int GetPinSourceIndexFromComboBoxSelectedItem()
         {
-            int num = 0;
+            int pinSource = 0;
             switch (this.comboBoxEventSource.SelectedIndex)
             {
                 case 0:
-                    num = 0;
+                    pinSource = 0;
                     break;
                 case 1:
-                    num = 1;
+                    pinSource = 1;
                     break;
                 case 2:
-                    num = 2;
+                    pinSource = 2;
                     break;
                 case 3:
-                    num = 3;
+                    pinSource = 3;
                     break;
                 case 4:
-                    num = 4;
+                    pinSource = 4;
                     break;
                 case 5:
-                    num = 0;
+                    pinSource = 0;
                     break;
                 case 6:
-                    num = 6;
+                    pinSource = 6;
                     break;
                 case 7:
-                    num = 7;
+                    pinSource = 7;
                     break;
                 case 8:
-                    num = 8;
+                    pinSource = 8;
                     break;
                 case 9:
-                    num = 9;
+                    pinSource = 9;
                     break;
                 case 10:
-                    num = 0;
+                    pinSource = 0;
                     break;
                 case 11:
-                    num = 11;
+                    pinSource = 11;
                     break;
                 case 12:
-                    num = 12;
+                    pinSource = 12;
                     break;
                 case 13:
-                    num = 13;
+                    pinSource = 13;
                     break;
                 case 14:
-                    num = 14;
+                    pinSource = 14;
                     break;
                 case 15:
-                    num = 0;
+                    pinSource = 0;
                     break;
                 case 16:
-                    num = 16;
+                    pinSource = 16;
                     break;
                 case 17:
-                    num = 17;
+                    pinSource = 17;
                     break;
                 case 18:
-                    num = 18;
+                    pinSource = 18;
                     break;
                 case 19:
-                    num = 19;
+                    pinSource = 19;
                     break;
                 case 20:
-                    num = 0;
+                    pinSource = 0;
                     break;
                 case 21:
-                    num = 21;
+                    pinSource = 21;
                     break;
                 case 22:
-                    num = 22;
+                    pinSource = 22;
                     break;
                 case 23:
-                    num = 23;
+                    pinSource = 23;
                     break;
                 case 24:
-                    num = 24;
+                    pinSource = 24;
                     break;
                 case 25:
-                    num = 0;
+                    pinSource = 0;
                     break;
                 case 26:
-                    num = 26;
+                    pinSource = 26;
                     break;
                 case 27:
-                    num = 27;
+                    pinSource = 27;
                     break;
                 case 28:
-                    num = 28;
+                    pinSource = 28;
                     break;
                 case 29:
-                    num = 29;
+                    pinSource = 29;
                     break;
             }
-            return num;
+            return pinSource;
         }
 
         private void buttonStopProbe_Click(object sender, EventArgs e)

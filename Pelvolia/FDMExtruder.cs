@@ -558,27 +558,26 @@ namespace Pelvolia
         /// </summary>
         public void SetMaxTemperature(float NewMaxTemperature)
         {
-            decimal num = (decimal)NewMaxTemperature;
+            decimal maxTemperature = (decimal)NewMaxTemperature;
             // Value is lowered before Maximum is set. NumericUpDown pulls Value down to a new,
             // lower Maximum on its own, so setting Maximum first would leave the setpoint at the
             // cap and never reach the half-cap rule.
-            if (this.NudDesiredFushionTemp.Value > num)
+            if (this.NudDesiredFushionTemp.Value > maxTemperature)
             {
-                this.NudDesiredFushionTemp.Value = num / 2M;
+                this.NudDesiredFushionTemp.Value = maxTemperature / 2M;
             }
-            this.NudDesiredFushionTemp.Maximum = num;
-            if (this.NUDDesiredHotBedTemp.Value > num)
+            this.NudDesiredFushionTemp.Maximum = maxTemperature;
+            if (this.NUDDesiredHotBedTemp.Value > maxTemperature)
             {
-                this.NUDDesiredHotBedTemp.Value = num / 2M;
+                this.NUDDesiredHotBedTemp.Value = maxTemperature / 2M;
             }
-            this.NUDDesiredHotBedTemp.Maximum = num;
+            this.NUDDesiredHotBedTemp.Maximum = maxTemperature;
         }
 
         public void SetupHeadDisplay(GroupBox[] WorkGBox, string HeadLabel, bool ShowHeatereEnble, bool ShowMotor, bool ShowFan)
         {
             // This overload always passes true for ShowTemperature.
-            bool showTemperature = true;
-            this.SetupHeadDisplay(WorkGBox, HeadLabel, ShowHeatereEnble, ShowMotor, ShowFan, showTemperature);
+            this.SetupHeadDisplay(WorkGBox, HeadLabel, ShowHeatereEnble, ShowMotor, ShowFan, true);
         }
 
         /// <summary>
@@ -609,21 +608,12 @@ namespace Pelvolia
             WorkGBox[0].Text = HeadLabel;
             // One flag drives two controls: the heater toggle and the extruder-address box are
             // always shown or hidden together.
-            ZalnotraPrinterControls.ToggleButton fusionChamberHeaterEnable = this.TBFusionChamberHeaterEnable;
-            NumericUpDown nudExtruderAddress = this.NudExtruderAddress;
-            bool flag = ShowHeatereEnble;
-            nudExtruderAddress.Visible = fusionChamberHeaterEnable.Visible = flag;
-            ZalnotraPrinterControls.ToggleButton tbfanControl = this.TBFanControl;
-            NumericUpDown nudFanDutyCycle = this.NUDFanDutyCycle;
+            this.NudExtruderAddress.Visible = this.TBFusionChamberHeaterEnable.Visible = ShowHeatereEnble;
             // The fan toggle and the fan duty-cycle box are always shown or hidden together.
-            flag = ShowFan;
-            nudFanDutyCycle.Visible = tbfanControl.Visible = flag;
-            ZalnotraPrinterControls.ToggleButton tBExtruderMotorEnable = this.TBExtruderMotorEnable;
-            NumericUpDown numericUpDown = this.NudExtrudeSpeed;
+            this.NUDFanDutyCycle.Visible = this.TBFanControl.Visible = ShowFan;
             // The motor-enable toggle and the extrude-speed box are always shown or hidden
             // together.
-            flag = ShowMotor;
-            numericUpDown.Visible = tBExtruderMotorEnable.Visible = flag;
+            this.NudExtrudeSpeed.Visible = this.TBExtruderMotorEnable.Visible = ShowMotor;
         }
     }
 }
