@@ -33,23 +33,23 @@ namespace Pelvolia
         {
             switch (CanAddress)
             {
-                case 1: return (int)1;
-                case 2: return (int)2;
-                case 3: return (int)3;
-                case 4: return (int)4;
-                case 5: return (int)21;
+                case 1: return 1;
+                case 2: return 2;
+                case 3: return 3;
+                case 4: return 4;
+                case 5: return 21;
 
-                case 11: return (int)1;
-                case 12: return (int)2;
-                case 13: return (int)3;
-                case 14: return (int)4;
-                case 15: return (int)5;
+                case 11: return 1;
+                case 12: return 2;
+                case 13: return 3;
+                case 14: return 4;
+                case 15: return 5;
 
-                case 21: return (int)6;
-                case 22: return (int)7;
-                case 23: return (int)8;
-                case 24: return (int)9;
-                case 25: return (int)10;
+                case 21: return 6;
+                case 22: return 7;
+                case 23: return 8;
+                case 24: return 9;
+                case 25: return 10;
 
                 default:
                     return 0;

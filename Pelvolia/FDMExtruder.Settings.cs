@@ -295,7 +295,7 @@ namespace Pelvolia
     private void TBExtruderMotorEnable_Click(object sender, EventArgs e)
     {
       CurrentNUD = NudExtrudeSpeed;
-      ((Control)TBExtruderMotorEnable).Text = NudExtrudeSpeed.Value.ToString();
+      TBExtruderMotorEnable.Text = NudExtrudeSpeed.Value.ToString();
       if (!TBExtruderMotorEnable.STATE)
       {
         if (groupMkFamily.Text.Contains("Laser"))
@@ -336,7 +336,7 @@ namespace Pelvolia
     private void NudDesiredTemperature_ValueChanged(object sender, EventArgs e)
     {
       string temperatureText = NudDesiredFushionTemp.Value.ToString();
-      ((Control)TBFusionChamberHeaterEnable).Text = temperatureText;
+      TBFusionChamberHeaterEnable.Text = temperatureText;
       TBFusionChamberHeaterEnable.CheckedText = temperatureText;
       TBFusionChamberHeaterEnable.UncheckedText = temperatureText;
     }
@@ -596,7 +596,7 @@ namespace Pelvolia
     {
       CurrentNUD = NudExtrudeSpeed;
       TBExtruderMotorEnable.CheckedText = NudExtrudeSpeed.Value.ToString();
-      ((Control)TBExtruderMotorEnable).Text = NudExtrudeSpeed.Value.ToString();
+      TBExtruderMotorEnable.Text = NudExtrudeSpeed.Value.ToString();
     }
 
     private void NudFudgeFactor_ValueChanged(object sender, EventArgs e)
@@ -630,8 +630,8 @@ namespace Pelvolia
 
     public void SetFanSpeed(int DesiredFanSpeed)
     {
-      ((Control)TBMillDrillControl).Text = ((Control)TBFanControl).Text = DesiredFanSpeed.ToString() + " %";
-      ((Control)TBLaserPowerSupplyControl).Text = ((Control)TBFanControl).Text;
+      TBMillDrillControl.Text = TBFanControl.Text = DesiredFanSpeed.ToString() + " %";
+      TBLaserPowerSupplyControl.Text = TBFanControl.Text;
       if (WorkingGroupBoxArray == GBArrayMillHead)
       {
         if (TBMillDrillControl.STATE)
@@ -642,12 +642,12 @@ namespace Pelvolia
             TryInjectManualCommandFirst("M4 S" + NUDFanDutyCycle.Value.ToString() + " T" + NudExtruderAddress.Value.ToString());
           else
             TryInjectManualCommandFirst("M3 S" + NUDFanDutyCycle.Value.ToString() + " T" + NudExtruderAddress.Value.ToString());
-          ((Control)TBMillDrillControl).Text = NUDFanDutyCycle.Value + "%";
+          TBMillDrillControl.Text = NUDFanDutyCycle.Value + "%";
         }
         else
         {
           TryInjectManualCommandFirst("M5 S0 T" + NudExtruderAddress.Value.ToString());
-          ((Control)TBMillDrillControl).Text = "OFF";
+          TBMillDrillControl.Text = "OFF";
         }
       }
       else
@@ -818,7 +818,7 @@ namespace Pelvolia
     private void NUDFanDutyCycle_ValueChanged(object sender, EventArgs e)
     {
       string dutyText = "Duty \n" + NUDFanDutyCycle.Value.ToString();
-      ((Control)TBFanControl).Text = dutyText;
+      TBFanControl.Text = dutyText;
       TBFanControl.CheckedText = dutyText;
       TBFanControl.UncheckedText = "OFF";
     }

@@ -594,15 +594,15 @@ namespace Pelvolia
                 // For the EMO/Volcano/Krakatoa/SDS set, the fan toggle shows LED on/off images
                 // instead of fan images. Image and OFFIMAGE are set to the same picture so the
                 // button starts out in its off look.
-                this.TBFanControl.Image = (Image)Resources.COD_LED_OFf_48x48;
-                this.TBFanControl.ONIMAGE = (Image)Resources.COD_LED_ON_48x48;
-                this.TBFanControl.OFFIMAGE = (Image)Resources.COD_LED_OFf_48x48;
+                this.TBFanControl.Image = Resources.COD_LED_OFf_48x48;
+                this.TBFanControl.ONIMAGE = Resources.COD_LED_ON_48x48;
+                this.TBFanControl.OFFIMAGE = Resources.COD_LED_OFf_48x48;
             }
             else
             {
-                this.TBFanControl.Image = (Image)Resources.FAN2_48X48;
-                this.TBFanControl.ONIMAGE = (Image)Resources.FAN_RUNNING_48X48;
-                this.TBFanControl.OFFIMAGE = (Image)Resources.FAN2_48X48;
+                this.TBFanControl.Image = Resources.FAN2_48X48;
+                this.TBFanControl.ONIMAGE = Resources.FAN_RUNNING_48X48;
+                this.TBFanControl.OFFIMAGE = Resources.FAN2_48X48;
             }
             this.WorkingGroupBoxArray = WorkGBox;
             WorkGBox[0].Text = HeadLabel;
