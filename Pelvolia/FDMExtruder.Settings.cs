@@ -460,8 +460,8 @@ namespace Pelvolia
         headIndex = 0;
       if (headIndex > 255)
         headIndex = 0;
-      headIndex += 48;
-      if (headIndex > 57)
+      headIndex += '0';
+      if (headIndex > '9')
         headIndex++;
       return (char)headIndex;
     }
@@ -517,9 +517,9 @@ namespace Pelvolia
           return false;
         string header = parts[0];
         int headIndex = header[0];
-        if (headIndex > 57)
+        if (headIndex > '9')
           headIndex--;
-        headIndex -= 48;
+        headIndex -= '0';
         if (headIndex < 0)
           headIndex = 0;
         ExtruderModel = parts[1];
