@@ -403,7 +403,7 @@ namespace Pelvolia
             int ii;
             if (string.IsNullOrEmpty(RECIPEFORGCODE))
             {
-                RECIPEFORGCODE = ProjectComposer.getRecipe(6);
+                RECIPEFORGCODE = ProjectComposer.getRecipe(RecipeInformation.RecipeType.RcpDrill);
             }
 
             if (!File.Exists(RECIPEFORGCODE))

@@ -220,7 +220,7 @@ namespace Pelvolia
             sb.Append(";" + RECIPEFORGCODE + "\n;\n");
             if (string.IsNullOrEmpty(RECIPEFORGCODE))
             {
-                RECIPEFORGCODE = ProjectComposer.getRecipe(6);
+                RECIPEFORGCODE = ProjectComposer.getRecipe(RecipeInformation.RecipeType.RcpDrill);
             }
             if (!File.Exists(RECIPEFORGCODE))
             {
