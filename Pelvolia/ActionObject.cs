@@ -1427,42 +1427,42 @@ namespace Pelvolia
         public float LINEWIDTH
         {
             get { return lineWidth; }
-            set { lineWidth = (float)value; }
+            set { lineWidth = value; }
         }
         public float LINESPACE
         {
             get { return lineSpace; }
-            set { lineSpace = (float)value; }
+            set { lineSpace = value; }
         }
         public float OVERLAP
         {
             get { return OverLap; }
-            set { OverLap = (float)value; }
+            set { OverLap = value; }
         }
         public float XOFFSET
         {
             get { return xOffset; }
-            set { xOffset = (float)value; }
+            set { xOffset = value; }
         }
         public float YOFFSET
         {
             get { return yOffset; }
-            set { yOffset = (float)value; }
+            set { yOffset = value; }
         }
         public float ZOFFSET
         {
             get { return zOffset; }
-            set { zOffset = (float)value; }
+            set { zOffset = value; }
         }
         public float SCALE
         {
             get { return scaleX; }
-            set { scaleX = (float)value; }
+            set { scaleX = value; }
         }
         public float ROTATIONX
         {
             get { return rotationX; }
-            set { rotationX = (float)value; }
+            set { rotationX = value; }
         }
 
         public float ZUPCLEAR
@@ -2102,9 +2102,9 @@ namespace Pelvolia
                 Shortest = 10000000;
                 for (i = 0; i < Moves3D.Count; i++)
                 {
-                    BeginEndMove3D movest = (BeginEndMove3D)Moves3D[i];
-                    TestPt.X = (float)movest.start.X;
-                    TestPt.Y = (float)movest.start.Y;
+                    BeginEndMove3D movest = Moves3D[i];
+                    TestPt.X = movest.start.X;
+                    TestPt.Y = movest.start.Y;
                     dist = calculateDistanceBetweenPoints(TestPt, CurrentCuttingPt);
                     if (dist < Shortest)
                     {
@@ -2114,8 +2114,8 @@ namespace Pelvolia
                         reverse = false;
                     }
 
-                    TestPt.X = (float)movest.end.X;
-                    TestPt.Y = (float)movest.end.Y;
+                    TestPt.X = movest.end.X;
+                    TestPt.Y = movest.end.Y;
                     dist = calculateDistanceBetweenPoints(TestPt, CurrentCuttingPt);
                     // The end is tested after the start with a strict <, so when both are equally
                     // close the move keeps its original direction.
@@ -2138,8 +2138,8 @@ namespace Pelvolia
                     MoveToRemove.end = MoveToRemove.start;
                     MoveToRemove.start = temp3d;
                 }
-                TestPt.X = (float)MoveToRemove.end.X;
-                TestPt.Y = (float)MoveToRemove.end.Y;
+                TestPt.X = MoveToRemove.end.X;
+                TestPt.Y = MoveToRemove.end.Y;
                 // The next search starts from where this move finishes cutting.
                 CurrentCuttingPt = TestPt;
                 sortedMoves.Add(MoveToRemove);

@@ -252,7 +252,7 @@ namespace Pelvolia
 
             // The sign of offset picks the side. Example: segment (0,0) to (10,0) with offset 2
             // gives a vector of length 2 at right angles.
-            v = v.DegreeRotate((float)Math.Sign(offset) * 90);
+            v = v.DegreeRotate(Math.Sign(offset) * 90);
             v = v.Normalize() * Math.Abs(offset);
 
             //new vectors

@@ -52,15 +52,15 @@ namespace Pelvolia
         public void AddLineToDXFObjectList(PointF SegmentStartPoint, PointF SegmentEndPoint)
         {
             workingDXFElement = new DxfElement();
-            LineStart = new PointF((float) SegmentStartPoint.X, SegmentStartPoint.Y);
-            LineEnd = new PointF((float) SegmentEndPoint.X, SegmentEndPoint.Y);
+            LineStart = new PointF(SegmentStartPoint.X, SegmentStartPoint.Y);
+            LineEnd = new PointF(SegmentEndPoint.X, SegmentEndPoint.Y);
             workingDXFElement.CenterPoint = new PointF((LineStart.X + LineEnd.X)/2, (LineStart.Y + LineEnd.Y)/2);
             workingDXFElement.Selected = false;
             workingDXFElement.startPoint = LineStart;
             workingDXFElement.endPoint = LineEnd;
             workingDXFElement.DxfShapeType = dxfElementType.Line;
-            workingDXFElement.Length = (float) Math.Sqrt((double) ((LineStart.X - LineEnd.X) * (LineStart.X - LineEnd.X) +
-                                                                   (LineStart.Y - LineEnd.Y) * (LineStart.Y - LineEnd.Y)));
+            workingDXFElement.Length = (float) Math.Sqrt((LineStart.X - LineEnd.X) * (LineStart.X - LineEnd.X) +
+                                                         (LineStart.Y - LineEnd.Y) * (LineStart.Y - LineEnd.Y));
             workingDXFElement.DxfShapeType = dxfElementType.Line;
             AddToDxfObjectsToWorkingFontObjectList(workingDXFElement);
         }
@@ -287,22 +287,22 @@ namespace Pelvolia
             // added as a chain of short lines.
             PointF[] LinePoints = (PointF[]) SplineToLines.PathPoints.Clone();
             int pointCount2 = LinePoints.Count();
-            segmentStart = new PointF((float) LinePoints[0].X, (float) LinePoints[0].Y);
+            segmentStart = new PointF(LinePoints[0].X, LinePoints[0].Y);
             i++;
 
             while (i < pointCount2)
             {
                 workingDXFElement = new DxfElement();
-                segmentEnd = new PointF((float) LinePoints[i].X, (float) LinePoints[i].Y);
-                LineStart = new PointF((float) segmentStart.X, segmentStart.Y);
-                LineEnd = new PointF((float) segmentEnd.X, segmentEnd.Y);
+                segmentEnd = new PointF(LinePoints[i].X, LinePoints[i].Y);
+                LineStart = new PointF(segmentStart.X, segmentStart.Y);
+                LineEnd = new PointF(segmentEnd.X, segmentEnd.Y);
                 workingDXFElement.CenterPoint = new PointF((LineStart.X + LineEnd.X)/2, (LineStart.Y + LineEnd.Y)/2);
                 workingDXFElement.Selected = false;
                 workingDXFElement.startPoint = LineStart;
                 workingDXFElement.endPoint = LineEnd;
                 workingDXFElement.DxfShapeType = dxfElementType.Line;
-                workingDXFElement.Length = (float) Math.Sqrt((double) ((LineStart.X - LineEnd.X)*(LineStart.X - LineEnd.X) +
-                                                                       (LineStart.Y - LineEnd.Y)*(LineStart.Y - LineEnd.Y)));
+                workingDXFElement.Length = (float) Math.Sqrt((LineStart.X - LineEnd.X)*(LineStart.X - LineEnd.X) +
+                                                             (LineStart.Y - LineEnd.Y)*(LineStart.Y - LineEnd.Y));
                 segmentStart = segmentEnd;
                 i++;
                 // workingDXFElement is assigned before this call, which keeps the bounding-box
@@ -487,8 +487,8 @@ namespace Pelvolia
             workingDXFElement.startPoint = LineStart;
             workingDXFElement.endPoint = LineEnd;
             workingDXFElement.DxfShapeType = dxfElementType.Line;
-            workingDXFElement.Length = (float) Math.Sqrt((double) ((LineStart.X - LineEnd.X)*(LineStart.X - LineEnd.X) +
-                                                                   (LineStart.Y - LineEnd.Y)*(LineStart.Y - LineEnd.Y)));
+            workingDXFElement.Length = (float) Math.Sqrt((LineStart.X - LineEnd.X)*(LineStart.X - LineEnd.X) +
+                                                         (LineStart.Y - LineEnd.Y)*(LineStart.Y - LineEnd.Y));
         }
 
         public void ConvertAndCheckX(string xString, out double x1)
@@ -1088,12 +1088,12 @@ namespace Pelvolia
             String outputString;
             float angle = 0;
             float DegreeToRadianConversionFactor = 360/(2*(float) Math.PI);
-            float ArcAngleInRadians = (float) (workObject.sweepAngle);
+            float ArcAngleInRadians = workObject.sweepAngle;
             int nbPoints = Math.Max(1, (int) Math.Abs(workObject.sweepAngle/10));
 
             PointF offsetvalue = new PointF(0, 0); //used to test if the current move end point is the start of the arc
             float angleIncrement = (float) (workObject.sweepAngle/nbPoints);
-            float currentAngle = (float) (workObject.startAngle);
+            float currentAngle = workObject.startAngle;
             angle = (float) (currentAngle/DegreeToRadianConversionFactor);
             x = workObject.Radius*(float) Math.Cos(angle);
             y = workObject.Radius*(float) Math.Sin(angle);
@@ -1459,7 +1459,7 @@ namespace Pelvolia
             else
             {
                 float angleIncrement = ArcAngleInRadians/nbPoints;
-                float currentAngle = (float) workObject.startAngle;
+                float currentAngle = workObject.startAngle;
 
                 angle = currentAngle/DegreeToRadianConversionFactor;
                 x = workObject.Radius*(float) Math.Cos(angle);
@@ -1477,7 +1477,7 @@ namespace Pelvolia
                 nbPoints++;
                 for (int j = 1; j < nbPoints; j++)
                 {
-                    angle = (float) currentAngle/DegreeToRadianConversionFactor;
+                    angle = currentAngle/DegreeToRadianConversionFactor;
                     currentArcValueY = workObject.Radius*Math.Sin(angle);
                     currentArcValueX = workObject.Radius*Math.Cos(angle);
                     offsetvalue.Y = (float) (workObject.CenterPoint.Y + currentArcValueY);
