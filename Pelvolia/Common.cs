@@ -42,7 +42,7 @@ namespace Pelvolia
                 //split apart result v8.3 patch bug where very large figure is causing problems...
 
                 int pos = 0;
-                GraphicsPath path2 = new GraphicsPath();
+                GraphicsPath keptFigures = new GraphicsPath();
 
 
                 // Each pass skips one figure and copies the figure after it, so figures are kept
@@ -53,21 +53,21 @@ namespace Pelvolia
                     // figure is added before the loop ends.
                     pos += LineRoutines.CountNextFigure(outline.PathData, pos);
 
-                    int count2 = LineRoutines.CountNextFigure(outline.PathData, pos);
-                    PointF[] data = new PointF[count2];
-                    byte[] data2 = new byte[count2];
-                    Array.Copy(outline.PathPoints, pos, data, 0, count2);
-                    Array.Copy(outline.PathTypes, pos, data2, 0, count2);
-                    pos += count2;
+                    int figureLength = LineRoutines.CountNextFigure(outline.PathData, pos);
+                    PointF[] figurePoints = new PointF[figureLength];
+                    byte[] figureTypes = new byte[figureLength];
+                    Array.Copy(outline.PathPoints, pos, figurePoints, 0, figureLength);
+                    Array.Copy(outline.PathTypes, pos, figureTypes, 0, figureLength);
+                    pos += figureLength;
                     // Each figure is copied into its own path before being added, so the figures
                     // stay separate.
-                    path2.AddPath(new GraphicsPath(data, data2), false);
+                    keptFigures.AddPath(new GraphicsPath(figurePoints, figureTypes), false);
                 }
 
                 // Reset comes only after all figures are copied, because the result is rebuilt
                 // into the caller's own path.
                 path.Reset();
-                path.AddPath(path2, false);
+                path.AddPath(keptFigures, false);
                 return path;
             }
         }

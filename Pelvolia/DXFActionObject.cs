@@ -286,11 +286,11 @@ namespace Pelvolia
             // Each consecutive pair of flattened points becomes one line element, so the spline is
             // added as a chain of short lines.
             PointF[] LinePoints = (PointF[]) SplineToLines.PathPoints.Clone();
-            int pointCount2 = LinePoints.Count();
+            int linePointCount = LinePoints.Count();
             segmentStart = new PointF(LinePoints[0].X, LinePoints[0].Y);
             i++;
 
-            while (i < pointCount2)
+            while (i < linePointCount)
             {
                 workingDXFElement = new DxfElement();
                 segmentEnd = new PointF(LinePoints[i].X, LinePoints[i].Y);

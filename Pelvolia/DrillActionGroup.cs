@@ -78,7 +78,7 @@ namespace Pelvolia
             float min = 10000000f;
             PointF closestPoint = new PointF(0, 0);
             float currentDistance = 0;
-            int farthestPointPosition = 0;
+            int closestPointPosition = 0;
             do
             {
                 min = 10000000f;//reset minimum
@@ -92,16 +92,14 @@ namespace Pelvolia
                     {
                         closestPoint = p;
                         min = currentDistance;
-                        // Despite the name this is the index of the closest point, used to remove
-                        // the point just chosen.
-                        farthestPointPosition = j;
+                        closestPointPosition = j;
                     }
                 }//
                 SortedList.Add(closestPoint);//found it, so put it on the sorted list
                 lastTravLC = closestPoint;//set last point to this position
                 // Removing each chosen point makes the loop run exactly once per centre, so
                 // duplicate centres stay in the list as consecutive stops. Cost is O(n squared).
-                if (drillCenters.Count > 0) { drillCenters.RemoveAt(farthestPointPosition); }//remove it from the original list
+                if (drillCenters.Count > 0) { drillCenters.RemoveAt(closestPointPosition); }//remove it from the original list
 
             } while (drillCenters.Count > 0);
 

@@ -46,9 +46,9 @@ namespace Pelvolia
         public float calculateDistanceBetweenPoints(PointF P1, PointF P2)
         {
             // The sign does not matter once each difference is squared. (0,0) to (3,4) gives 5.
-            float x1 = Math.Abs(P1.X - P2.X);
-            float x2 = Math.Abs(P1.Y - P2.Y);
-            float distance = (float)Math.Sqrt((x1 * x1) + (x2 * x2));
+            float dx = Math.Abs(P1.X - P2.X);
+            float dy = Math.Abs(P1.Y - P2.Y);
+            float distance = (float)Math.Sqrt((dx * dx) + (dy * dy));
             return distance;
         }
 
