@@ -1,7 +1,7 @@
 namespace Pelvolia.Properties {
     
     
-    // The settings that the serial link, the print panel and the printer settings read beside Settings.Designer.cs.
+    // Printer link (baud rate, port), the printer settings' root folder, and the head and hot bed colours of the print panel.
     internal sealed partial class Settings {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
