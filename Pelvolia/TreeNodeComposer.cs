@@ -385,19 +385,19 @@ namespace Pelvolia
 				case ActionType.DrillFile:
 
 					
-					DrillActionObject newActionObject2 = new DrillActionObject();
-					newActionObject2.TEXT = this.text;
+					DrillActionObject drillObject = new DrillActionObject();
+					drillObject.TEXT = this.text;
 					// Stored settings are applied after the file is loaded and before the path is
 					// sorted and built. Keep that order when adding steps.
-					newActionObject2.LoadFile(fileName);
+					drillObject.LoadFile(fileName);
 					
-					setSerializableData(newActionObject2);
-					newActionObject2.sortDrillPath();
-					newActionObject2.CreatePathPoints();
+					setSerializableData(drillObject);
+					drillObject.sortDrillPath();
+					drillObject.CreatePathPoints();
 
 					
-					newActionObject2.FULLFILENAME = fileName;
-					return new ActionObjectTreeNode(newActionObject2);
+					drillObject.FULLFILENAME = fileName;
+					return new ActionObjectTreeNode(drillObject);
 				
 
 
@@ -406,87 +406,87 @@ namespace Pelvolia
 				case ActionType.DrillGroup:
 
 					
-					DrillActionGroup newActionObject3 = new DrillActionGroup();
-					newActionObject3.TEXT = this.text;
-					newActionObject3.FULLFILENAME = fileName;
+					DrillActionGroup drillGroup = new DrillActionGroup();
+					drillGroup.TEXT = this.text;
+					drillGroup.FULLFILENAME = fileName;
 
 
-					return new ActionObjectTreeNode(newActionObject3);
+					return new ActionObjectTreeNode(drillGroup);
                 case ActionType.DXFFile:
 			
 
-                    DXFActionObject newActionObject7 = new DXFActionObject();
-					newActionObject7.TEXT = this.text;
-					newActionObject7.FULLFILENAME = this.fileName;
+                    DXFActionObject dxfObject = new DXFActionObject();
+					dxfObject.TEXT = this.text;
+					dxfObject.FULLFILENAME = this.fileName;
 
 					
-					newActionObject7.loadFile(fileName);
+					dxfObject.loadFile(fileName);
 
-                    this.setSerializableData(newActionObject7);
-                    newActionObject7.SortDxfObjectsBynearestNeighbor();
-                    newActionObject7.Create3DVectors();
+                    this.setSerializableData(dxfObject);
+                    dxfObject.SortDxfObjectsBynearestNeighbor();
+                    dxfObject.Create3DVectors();
 
-                    return new ActionObjectTreeNode(newActionObject7);
+                    return new ActionObjectTreeNode(dxfObject);
                 case ActionType.Gcode:
-					GcodeActionObject newActionObject8 = new GcodeActionObject();
-					newActionObject8.TEXT = this.text;
+					GcodeActionObject gcodeObject = new GcodeActionObject();
+					gcodeObject.TEXT = this.text;
 					
 
-					this.setSerializableData(newActionObject8);
-					newActionObject8.FULLFILENAME = this.fileName;
-					newActionObject8.LoadFile(this.fileName);
-					return new ActionObjectTreeNode(newActionObject8);
+					this.setSerializableData(gcodeObject);
+					gcodeObject.FULLFILENAME = this.fileName;
+					gcodeObject.LoadFile(this.fileName);
+					return new ActionObjectTreeNode(gcodeObject);
 
 				case ActionType.PLYFile:
 					
-					PLYActionObject newActionObject5 = new PLYActionObject();
-					newActionObject5.TEXT = this.text;
-					newActionObject5.FULLFILENAME = fileName;
-					newActionObject5.LoadFile(fileName);
-					this.setSerializableData(newActionObject5);
-					newActionObject5.FULLFILENAME = this.fileName;
+					PLYActionObject plyObject = new PLYActionObject();
+					plyObject.TEXT = this.text;
+					plyObject.FULLFILENAME = fileName;
+					plyObject.LoadFile(fileName);
+					this.setSerializableData(plyObject);
+					plyObject.FULLFILENAME = this.fileName;
 
-					return new ActionObjectTreeNode(newActionObject5);
+					return new ActionObjectTreeNode(plyObject);
 
 				case ActionType.STLFile:
 					
-					STLActionObject newActionObject6 = new STLActionObject();
-					newActionObject6.TEXT = this.text;
-					newActionObject6.FULLFILENAME = fileName;
-					newActionObject6.loadFile(fileName);
+					STLActionObject stlObject = new STLActionObject();
+					stlObject.TEXT = this.text;
+					stlObject.FULLFILENAME = fileName;
+					stlObject.loadFile(fileName);
 
 
-					this.setSerializableData(newActionObject6);
+					this.setSerializableData(stlObject);
 
 
-					return new ActionObjectTreeNode(newActionObject6);
+					return new ActionObjectTreeNode(stlObject);
 
 				case ActionType.Text:
 					
-					FontActionObject newActionObject1 = new FontActionObject();
-					newActionObject1.TEXT = this.text;
+					FontActionObject textObject = new FontActionObject();
+					textObject.TEXT = this.text;
 					// Path points are created from the text before the stored settings are
 					// applied.
-					newActionObject1.CreatePathPoints();
+					textObject.CreatePathPoints();
 
-					this.setSerializableData(newActionObject1);
-					return new ActionObjectTreeNode(newActionObject1);
+					this.setSerializableData(textObject);
+					return new ActionObjectTreeNode(textObject);
 
 
 				case ActionType.Project:
 
 					// Project nodes are plain containers with no action object.
-					ActionObjectTreeNode newActionObject = new ActionObjectTreeNode(this.text);
-					newActionObject.TREENODETYPE = TreeNodeType.Project;
-					return newActionObject;
+					ActionObjectTreeNode projectNode = new ActionObjectTreeNode(this.text);
+					projectNode.TREENODETYPE = TreeNodeType.Project;
+					return projectNode;
 
 				case ActionType.TextMessage:
-					SMSActionObject newActionObject9 = new SMSActionObject();
-					newActionObject9.SMSNumber = this.SMSNUMBER;
-					newActionObject9.TEXT = this.text;
-					ActionObjectTreeNode retObj9 = new ActionObjectTreeNode(newActionObject9);
-					retObj9.Text = this.SMSNUMBER;
-					return retObj9;
+					SMSActionObject smsObject = new SMSActionObject();
+					smsObject.SMSNumber = this.SMSNUMBER;
+					smsObject.TEXT = this.text;
+					ActionObjectTreeNode smsNode = new ActionObjectTreeNode(smsObject);
+					smsNode.Text = this.SMSNUMBER;
+					return smsNode;
 
 				case ActionType.DXFPath:
 
