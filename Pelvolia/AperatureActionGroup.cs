@@ -210,9 +210,9 @@ namespace Pelvolia
         public void Add3DVectorsToGL(float xOffset, float yOffset, bool AllDrillSelected) {
             if (supressed) return;
             if (PadCenters.Count < 1) return;
-            bool classVariable = AllDrillSelected || ISSELECTED;
+            bool drawSelected = AllDrillSelected || ISSELECTED;
             System.Drawing.Color penColor = COLOR;
-            if (classVariable)
+            if (drawSelected)
                 penColor = System.Drawing.Color.Fuchsia;
             OpenTK.Graphics.OpenGL.GL.Material (OpenTK.Graphics.OpenGL.MaterialFace.FrontAndBack,
                 OpenTK.Graphics.OpenGL.MaterialParameter.AmbientAndDiffuse, new OpenTK.Graphics.Color4 (0, 0, 0, 255));

@@ -75,8 +75,8 @@ namespace Pelvolia
         {
             // The bitmap is read from an in-memory copy of the file so the file is not kept
             // locked; the stream must stay alive as long as the bitmap.
-            MemoryStream dxfstream = new MemoryStream(File.ReadAllBytes(BitMapFileName));
-            workingBitMap = (Bitmap)Image.FromStream(dxfstream);
+            MemoryStream bitmapStream = new MemoryStream(File.ReadAllBytes(BitMapFileName));
+            workingBitMap = (Bitmap)Image.FromStream(bitmapStream);
             // The texture is made from the unfiltered image, so the 3D view never shows the grey
             // or edge result.
             if (textureID != 0) GL.DeleteTexture(textureID);
@@ -433,8 +433,7 @@ namespace Pelvolia
             // With no moves recorded yet, the result is the origin (0,0).
             if (moves.Length<1)
             {
-                int[] centroid1 = new int[2];
-                return centroid1;
+                return new int[2];
             }
                 
             

@@ -552,8 +552,7 @@ namespace Pelvolia
         {
             if (moves.Length < 1)
             {
-                int[] array = new int[2];
-                return array;
+                return new int[2];
             }
             long minx = (long)moves[0].X;
             long miny = (long)moves[0].Y;
