@@ -114,8 +114,8 @@ namespace Pelvolia
             if (OutPutBitMap == null) return;
             float width, height;
             // Size in mm is pixel count times pitch: 500 px at 0.1 mm gives 50 mm.
-            width = (float)OutputPixelWidth * PixelPitchXinMM;
-            height = (float)OutputPixelHeight * PixelPitchYinMM;
+            width = OutputPixelWidth * PixelPitchXinMM;
+            height = OutputPixelHeight * PixelPitchYinMM;
             Moves3D.Clear();
             BeginEndMove3D theth1bmove = new BeginEndMove3D();
             BeginEndMove3D theth2bmove = new BeginEndMove3D();

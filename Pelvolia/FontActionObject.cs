@@ -407,7 +407,7 @@ namespace Pelvolia
 
                             foreach (IntPoint iip in liip)
                             {
-                                PointF tempPFinner = new PointF((float)iip.X / 100f, (float)iip.Y / 100f);
+                                PointF tempPFinner = new PointF(iip.X / 100f, iip.Y / 100f);
                                 //skip repeated points
                                 if ((tempPF == tempPFinner))
                                 {

@@ -787,8 +787,8 @@ namespace Pelvolia
             // we need the current angle to Source and the angle to target so we can find the swing
             tempX = currentX - ArcCenterX;
             tempY = currentY - ArcCenterY;
-            TheRadiusOfRotation = (float)Math.Sqrt((double)(ArcOffsetI * ArcOffsetI + ArcOffsetJ * ArcOffsetJ));
-            float TheRadiusOfMovement1 = (float)Math.Sqrt((double)(tempX * tempX + tempY * tempY));
+            TheRadiusOfRotation = (float)Math.Sqrt(ArcOffsetI * ArcOffsetI + ArcOffsetJ * ArcOffsetJ);
+            float TheRadiusOfMovement1 = (float)Math.Sqrt(tempX * tempX + tempY * tempY);
             float chkRadiusForArcError = 0.1f;
             // When the end point is more than 0.1 off the radius set by I/J, a beep sounds but the
             // arc is still drawn.
@@ -967,19 +967,19 @@ namespace Pelvolia
             float angle = 0.0f;
             if (x > 0 & y > 0)
             {
-                angle = (float)Math.Atan((double)(y / x));
+                angle = (float)Math.Atan(y / x);
             }
             else if (x < 0 & y > 0)
             {
-                angle = (float)(Math.Atan((double)(y / x)) + Math.PI);
+                angle = (float)(Math.Atan(y / x) + Math.PI);
             }
             else if (x < 0 & y < 0)
             {
-                angle = (float)(Math.Atan((double)(y / x)) + Math.PI);
+                angle = (float)(Math.Atan(y / x) + Math.PI);
             }
             else if (x > 0 & y < 0)
             {
-                angle = (float)(Math.Atan((double)(y / x)) + Math.PI * 2);
+                angle = (float)(Math.Atan(y / x) + Math.PI * 2);
             }
             // to handle special cases
             if (x > 0 & y == 0)
@@ -1053,10 +1053,10 @@ namespace Pelvolia
                 }
             }//end foreach
             // The limits are rounded to whole units before the center and span are worked out.
-            XmaxLimit = (float)Math.Round((double)XmaxLimit, 0);
-            YmaxLimit = (float)Math.Round((double)YmaxLimit, 0);
-            XminLimit = (float)Math.Round((double)XminLimit, 0);
-            YminLimit = (float)Math.Round((double)YminLimit, 0);
+            XmaxLimit = (float)Math.Round(XmaxLimit, 0);
+            YmaxLimit = (float)Math.Round(YmaxLimit, 0);
+            XminLimit = (float)Math.Round(XminLimit, 0);
+            YminLimit = (float)Math.Round(YminLimit, 0);
             XCenter = (float)(XmaxLimit + XminLimit) / 2.0f;
             Xdelta = (XmaxLimit - XminLimit);
             YCenter = (float)(YmaxLimit + YminLimit) / 2.0f;

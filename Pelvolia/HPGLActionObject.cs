@@ -119,8 +119,8 @@ namespace Pelvolia
                             // 4000 becomes 100. The terminator and carriage return are trimmed off
                             // the Y field, for example "PU4000,2000;\r" gives an X field of "4000"
                             // and a Y field of "2000".
-                            endx = (float)Convert.ToSingle(syntaxLineParts[0], CultureInfo.InvariantCulture) / 40f;
-                            endy = (float)Convert.ToSingle(syntaxLineParts[1].TrimEnd('\r', ';'), CultureInfo.InvariantCulture) / 40f;
+                            endx = Convert.ToSingle(syntaxLineParts[0], CultureInfo.InvariantCulture) / 40f;
+                            endy = Convert.ToSingle(syntaxLineParts[1].TrimEnd('\r', ';'), CultureInfo.InvariantCulture) / 40f;
                         }
                         // A pen-up line only advances the start point and is never added to
                         // Moves3D, so travel moves are not drawn or cut.

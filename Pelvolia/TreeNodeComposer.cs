@@ -581,8 +581,8 @@ namespace Pelvolia
 			this.storedVariables[20] = actionObject.lineSpace;
 			this.storedVariables[21] = actionObject.FontFunctionIndex;
 			this.storedVariables[22] = actionObject._SerialNumber;
-			this.storedVariables[23] = (float)actionObject.OVERLAP;
-			this.storedVariables[24] = (float)actionObject.zIncrement;
+			this.storedVariables[23] = actionObject.OVERLAP;
+			this.storedVariables[24] = actionObject.zIncrement;
 			this.storedBooleans[0] = actionObject.ShowEdges;
 			this.storedBooleans[1] = actionObject.ShowFaces;
 			this.storedBooleans[2] = actionObject.SUPPRESSED;
