@@ -52,7 +52,7 @@ namespace Pelvolia
         public bool isZebra = false;
 
         // constants
-        private const float ONE_RADIAN = (float)(Math.PI * 2.0);
+        private const float TWO_PI = (float)(Math.PI * 2.0);
 
         [XmlIgnore()]
         private GCodeVisual visual = null;
@@ -702,7 +702,7 @@ namespace Pelvolia
             float radius = Diameter / 2f;
             radius*= scaleX;
             float f = RADIANS_TO_DEGREES;
-            float twicePi = ONE_RADIAN;
+            float twicePi = TWO_PI;
             float theta = 0.0f;
             float Xpoint = 0.0f;
             float Ypoint = 0.0f;
@@ -735,7 +735,7 @@ namespace Pelvolia
         {
 
 #region loadmotionvariable
-            float TwicePi = ONE_RADIAN;
+            float TwicePi = TWO_PI;
             float AngleToStartForArc = 0, angleToEndForArc = 0;
             float AngleThatTheArcExtendsThrough = 0;
             float TheTargetCenterRelativeToStartX = 0;

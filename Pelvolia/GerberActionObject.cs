@@ -143,8 +143,8 @@ namespace Pelvolia
                     //%ADD12C,0.0450*%
 
 
-                    Regex regex10 = new Regex("%ADD");
-                    string[] toolNumberStringArray = regex10.Split(aperatureContent);
+                    Regex apertureDefineRegex = new Regex("%ADD");
+                    string[] toolNumberStringArray = apertureDefineRegex.Split(aperatureContent);
                     AperatureList = new List<AperatureActionGroup>();
 
                     //split toolNumbers:
