@@ -1,7 +1,7 @@
-// The print panel's designer part, written anew: the panel had no designer file. It creates the head panels,
-// the jog pad, the machine I/O buttons, the Z calibration boxes, the pick-and-place grids and the logs, and wires
-// the handlers of PrintPanel.cs and PrintPanelFrontStates.cs to them. The grids' Enabled and WillShow columns are text
-// columns: the grids show the files' text "True" and "False", and Mono's check box cells show and set bool values only.
+// The print panel's designer part: it creates the head panels, the jog pad, the machine I/O buttons, the Z
+// calibration boxes, the pick-and-place grids and the logs, and wires the handlers of PrintPanel.cs and
+// PrintPanelFrontStates.cs to them. The grids' Enabled and WillShow columns are text columns: the grids show the
+// files' text "True" and "False", and Mono's check box cells show and set bool values only.
 // The grids take no rows at their foot (Insert blank row adds them): Mono adds blank rows to the file's table whenever
 // the current cell leaves that new row.
 namespace Pelvolia.view

@@ -1,6 +1,5 @@
-// FormPrinterSettings.4.cs: written for this project in place of the missing parts of the printer settings window:
-// save (the mirror of load), the colour conversion, the control lists that load and save walk, and the flags that
-// other parts read.
+// The printer settings window's save (the mirror of load), the colour conversion, the control lists that load and
+// save walk, and the flags that other parts read.
 using System;
 using System.Drawing;
 using System.Windows.Forms;

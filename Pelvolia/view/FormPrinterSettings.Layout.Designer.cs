@@ -1,6 +1,5 @@
-// FormPrinterSettings.3.Designer.cs: written for this project in place of the missing designer code of the printer
-// settings window: the constructor and InitializeComponent. Every control the code reads, writes or wires is created
-// here under its field name (load and save index the registry by control Name) and placed on its tab page.
+// The printer settings window's constructor and InitializeComponent. Every control the code reads, writes or wires is
+// created here under its field name (load and save index the registry by control Name) and placed on its tab page.
 namespace Pelvolia.view
 {
     partial class FormPrinterSettings

@@ -1,6 +1,5 @@
-// The print panel's missing members, written anew: its constructor, the command queues it sends through, the
-// jog move, the head register/remove and connection calls, the placement CSV load, the host hooks of the head
-// panels, and the state the panel keeps.
+// The print panel's constructor, the command queues it sends through, the jog move, the head register/remove and
+// connection calls, the placement CSV load, the host hooks of the head panels, and the state the panel keeps.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
