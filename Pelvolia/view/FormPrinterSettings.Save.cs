@@ -153,22 +153,22 @@ namespace Pelvolia.view
             {
                 key.SetValue("filament" + (i + 1) + "Color", ((uint)this.HeadFilamentColors[i].ToArgb()).ToString());
             }
-            foreach (NumericUpDown down in this.SettingsNuds)
+            foreach (NumericUpDown nud in this.SettingsNuds)
             {
-                key.SetValue(down.Name, down.Value.ToString());
+                key.SetValue(nud.Name, nud.Value.ToString());
             }
             key.SetValue("NUDPrintBedGridSpace", this.NUDPrintBedGridSpace.Value.ToString());
             foreach (CheckBox box in this.settingsCheckBoxes)
             {
                 key.SetValue(box.Name, box.Checked ? "1" : "0");
             }
-            foreach (CheckBox box2 in this.TriStateBoxes)
+            foreach (CheckBox triStateBox in this.TriStateBoxes)
             {
-                key.SetValue(box2.Name, this.SetCharacterFromTriStateBox(box2));
+                key.SetValue(triStateBox.Name, this.SetCharacterFromTriStateBox(triStateBox));
             }
-            foreach (ComboBox box3 in this.ComboBoxes)
+            foreach (ComboBox comboBox in this.ComboBoxes)
             {
-                key.SetValue(box3.Name, box3.Text);
+                key.SetValue(comboBox.Name, comboBox.Text);
             }
             key.Flush();
         }

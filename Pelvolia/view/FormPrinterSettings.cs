@@ -38,7 +38,7 @@ namespace Pelvolia.view
             RegistryKey key = printerKey.CreateSubKey(printername);
             this.currentPrinterKey = key;
             // Read with Convert, so the value may be stored as an int or as a string.
-            bool flag = 1 == Convert.ToInt32(key.GetValue("hasDumpArea", 0));
+            bool hasDumpArea = 1 == Convert.ToInt32(key.GetValue("hasDumpArea", 0));
             // Each fallback is the control's current text, so a missing value leaves that text box
             // unchanged.
             this.TextBoxDumpAreaLeft.Text = (string) key.GetValue("dumpAreaLeft", this.TextBoxDumpAreaLeft.Text);
@@ -84,13 +84,13 @@ namespace Pelvolia.view
             this.selectedFilament.BackColor = this.SelectedColor;
             // The null checks skip empty slots in the control lists. A missing value loads as "0",
             // and SafeSetNUD then clamps it into the control's range.
-            foreach (NumericUpDown down in this.SettingsNuds)
+            foreach (NumericUpDown nud in this.SettingsNuds)
             {
-                if (down == null)
+                if (nud == null)
                 {
                     continue;
                 }
-                this.SafeSetNUD(down, (string) key.GetValue(down.Name, "0"));
+                this.SafeSetNUD(nud, (string) key.GetValue(nud.Name, "0"));
             }
             // This runs after the list loop, so a spacing of 10 is the fallback even if this
             // control is also in SettingsNuds.
@@ -115,60 +115,60 @@ namespace Pelvolia.view
             // Tri-state boxes encode "0" as Low, "1" as High and "2" as None. Text and colour are
             // set together because SetCharacterFromTriStateBox reads the state back from Text, not
             // from Checked.
-            foreach (CheckBox box2 in this.TriStateBoxes)
+            foreach (CheckBox triStateBox in this.TriStateBoxes)
             {
-                if (box2 == null)
+                if (triStateBox == null)
                 {
                     continue;
                 }
-                string str5 = (string) key.GetValue(box2.Name, "0");
-                if (str5 != null)
+                string storedState = (string) key.GetValue(triStateBox.Name, "0");
+                if (storedState != null)
                 {
-                    if (!(str5 == "0"))
+                    if (!(storedState == "0"))
                     {
-                        if (str5 == "1")
+                        if (storedState == "1")
                         {
-                            box2.Text = "High";
-                            box2.BackColor = System.Drawing.Color.FromArgb(0xff, 0xc0, 0xc0, 0xff);
-                            box2.Checked = true;
+                            triStateBox.Text = "High";
+                            triStateBox.BackColor = System.Drawing.Color.FromArgb(0xff, 0xc0, 0xc0, 0xff);
+                            triStateBox.Checked = true;
                             continue;
                         }
-                        if (str5 == "2")
+                        if (storedState == "2")
                         {
-                            box2.Text = "None";
-                            box2.BackColor = Color.Gray;
-                            box2.Checked = false;
+                            triStateBox.Text = "None";
+                            triStateBox.BackColor = Color.Gray;
+                            triStateBox.Checked = false;
                             continue;
                         }
                     }
                     else
                     {
-                        box2.Text = "Low";
-                        box2.BackColor = System.Drawing.Color.FromArgb(0xff, 0x80, 0xff, 0xff);
-                        box2.Checked = false;
+                        triStateBox.Text = "Low";
+                        triStateBox.BackColor = System.Drawing.Color.FromArgb(0xff, 0x80, 0xff, 0xff);
+                        triStateBox.Checked = false;
                         continue;
                     }
                 }
                 // A null value or any value other than 0, 1 or 2 falls through to here and is
                 // treated as Low.
-                box2.Text = "Low";
-                box2.BackColor = System.Drawing.Color.FromArgb(0xff, 0x80, 0xff, 0xff);
-                box2.Checked = false;
+                triStateBox.Text = "Low";
+                triStateBox.BackColor = System.Drawing.Color.FromArgb(0xff, 0x80, 0xff, 0xff);
+                triStateBox.Checked = false;
             }
-            foreach (ComboBox box3 in this.ComboBoxes)
+            foreach (ComboBox comboBox in this.ComboBoxes)
             {
-                if (box3 == null)
+                if (comboBox == null)
                 {
                     continue;
                 }
                 // An empty or missing value keeps the current selection. A stored text not in the
                 // list gives FindStringExact -1, which clears the selection.
-                string str = (string) key.GetValue(box3.Name, "");
-                if (str == "")
+                string storedText = (string) key.GetValue(comboBox.Name, "");
+                if (storedText == "")
                 {
                     continue;
                 }
-                box3.SelectedIndex = box3.FindStringExact(str);
+                comboBox.SelectedIndex = comboBox.FindStringExact(storedText);
             }
             // Bed size comes from the max-travel controls just loaded. Y travel is passed on as
             // depth and Z travel as height.
@@ -238,16 +238,16 @@ namespace Pelvolia.view
         /// </summary>
         public void SafeSetNUD(NumericUpDown workNud, string DesiredValue)
         {
-            decimal num = Convert.ToDecimal(DesiredValue);
-            if (num < workNud.Minimum)
+            decimal value = Convert.ToDecimal(DesiredValue);
+            if (value < workNud.Minimum)
             {
-                num = workNud.Minimum;
+                value = workNud.Minimum;
             }
-            if (num > workNud.Maximum)
+            if (value > workNud.Maximum)
             {
-                num = workNud.Maximum;
+                value = workNud.Maximum;
             }
-            workNud.Value = num;
+            workNud.Value = value;
         }
 
         /// <summary>
@@ -259,20 +259,20 @@ namespace Pelvolia.view
         {
             RegistryKey key = printerKey.CreateSubKey("Hydra");
             this.currentPrinterKey = key;
-            string[] strArray3 = Main.main.RTBGCodeEditor.Text.Split(new char[] { '\n' });
+            string[] editorLines = Main.main.RTBGCodeEditor.Text.Split(new char[] { '\n' });
             string valueName = "";
             string data = "";
-            foreach (string str3 in strArray3)
+            foreach (string editorLine in editorLines)
             {
-                if (!str3.StartsWith("*"))
+                if (!editorLine.StartsWith("*"))
                 {
                     // A line must hold exactly one "=". Lines with none or with several are
                     // ignored.
-                    string[] strArray = str3.Split(new char[] { '=' });
-                    if (strArray.Length == 2)
+                    string[] nameAndValue = editorLine.Split(new char[] { '=' });
+                    if (nameAndValue.Length == 2)
                     {
-                        valueName = strArray[0].Trim();
-                        data = strArray[1].Trim();
+                        valueName = nameAndValue[0].Trim();
+                        data = nameAndValue[1].Trim();
                         // Names with an unlisted prefix are dropped, and a stored value is always
                         // written as a string.
                         if (valueName.StartsWith("NUD"))
@@ -350,8 +350,8 @@ namespace Pelvolia.view
                 // For other printer types only the distance from the origin is tested. For
                 // example, x = 30 and y = 40 give 50, which is inside when rostockRadius is 50 or
                 // more.
-                float num = (float) Math.Sqrt((double) ((x * x) + (y * y)));
-                return (num <= this.rostockRadius);
+                float distance = (float) Math.Sqrt((x * x) + (y * y));
+                return (distance <= this.rostockRadius);
             }
             return true;
         }
@@ -419,37 +419,37 @@ namespace Pelvolia.view
         {
             Main.main.RTBGCodeEditor.Clear();
             RegistryKey key = printerKey.CreateSubKey("Hydra");
-            foreach (string str in key.GetValueNames())
+            foreach (string valueName in key.GetValueNames())
             {
-                string str2 = str + " = " + key.GetValue(str).ToString() + "\n";
-                Main.main.RTBGCodeEditor.AppendText(str2);
+                string listingLine = valueName + " = " + key.GetValue(valueName).ToString() + "\n";
+                Main.main.RTBGCodeEditor.AppendText(listingLine);
             }
             if (MessageBox.Show("Do you really want to Write Settings to 407 ", "", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                string[] strArray;
-                string str4;
+                string[] settingsLines;
+                string command;
                 Main.main.RTBGCodeEditor.Clear();
                 // The erase command goes straight to the serial port, ahead of the queued lines.
                 Main.main.serialCommTool1.SendStringToPrinterDirect("M762 P666 S0\n");
                 Main.main.RTBGCodeEditor.AppendText(";Erasing 407 settings flash \n");
-                // Waits 3000 ms (0xbb8) after the erase before the writes are queued. This blocks
+                // Waits 3000 ms after the erase before the writes are queued. This blocks
                 // the UI thread for that time.
-                System.Threading.Thread.Sleep(0xbb8);
-                foreach (string str in key.GetValueNames())
+                System.Threading.Thread.Sleep(3000);
+                foreach (string valueName in key.GetValueNames())
                 {
                     // Each registry value is stored as "name=value" after the S1 prefix.
-                    str4 = "M762 P666 S1;" + str + "=" + key.GetValue(str).ToString();
-                    Main.main.WarmInjectCommands.AddLast(str4);
-                    Main.main.RTBGCodeEditor.AppendText(str4 + "\n");
+                    command = "M762 P666 S1;" + valueName + "=" + key.GetValue(valueName).ToString();
+                    Main.main.WarmInjectCommands.AddLast(command);
+                    Main.main.RTBGCodeEditor.AppendText(command + "\n");
                 }
-                strArray = this.GetPrinterSettingsStrings().Split(new char[] { '\n' });
-                foreach (string str5 in strArray)
+                settingsLines = this.GetPrinterSettingsStrings().Split(new char[] { '\n' });
+                foreach (string settingsLine in settingsLines)
                 {
                     // The command lines get a "*" prefix inside the stored text, which lets the
                     // import skip them.
-                    str4 = "M762 P666 S1;*" + str5;
-                    Main.main.WarmInjectCommands.AddLast(str4);
-                    Main.main.RTBGCodeEditor.AppendText(str4 + "\n");
+                    command = "M762 P666 S1;*" + settingsLine;
+                    Main.main.WarmInjectCommands.AddLast(command);
+                    Main.main.RTBGCodeEditor.AppendText(command + "\n");
                 }
             }
             key.Close();
@@ -593,8 +593,8 @@ namespace Pelvolia.view
 
         private void NUDG57Zoffset_MouseDoubleClick(object sender, MouseEventArgs e)
         {
-            NumericUpDown down = (NumericUpDown)sender;
-            down.Value = (decimal)Main.main.printPanel.ZDeltaOffset;
+            NumericUpDown nud = (NumericUpDown)sender;
+            nud.Value = (decimal)Main.main.printPanel.ZDeltaOffset;
         }
 
         /// <summary>
@@ -604,31 +604,31 @@ namespace Pelvolia.view
         /// </summary>
         private void NUDG59Xoffset_MouseDoubleClick(object sender, MouseEventArgs e)
         {
-            NumericUpDown down = (NumericUpDown) sender;
+            NumericUpDown nud = (NumericUpDown) sender;
             float xDeltaOffset = Main.main.printPanel.XDeltaOffset;
             if (this.CBSubtractEdgefinderRadius.Checked)
             {
                 xDeltaOffset -= (float) this.NUDEdgeFinderRadius.Value;
             }
-            down.Value = (decimal) xDeltaOffset;
+            nud.Value = (decimal) xDeltaOffset;
         }
 
         private void NUDG59Yoffset_MouseDoubleClick(object sender, MouseEventArgs e)
         {
-            NumericUpDown down = (NumericUpDown) sender;
+            NumericUpDown nud = (NumericUpDown) sender;
             float yDeltaOffset = Main.main.printPanel.YDeltaOffset;
             if (this.CBSubtractEdgefinderRadius.Checked)
             {
                 yDeltaOffset -= (float) this.NUDEdgeFinderRadius.Value;
             }
-            down.Value = (decimal) yDeltaOffset;
+            nud.Value = (decimal) yDeltaOffset;
         }
 
         private void NUDTool10Length_MouseDoubleClick(object sender, MouseEventArgs e)
         {
-            NumericUpDown down = (NumericUpDown)sender;
+            NumericUpDown nud = (NumericUpDown)sender;
             float zDeltaOffset = Main.main.printPanel.ZDeltaOffset;
-            down.Value = (decimal)zDeltaOffset;
+            nud.Value = (decimal)zDeltaOffset;
         }
 
         /// <summary>
@@ -644,10 +644,10 @@ namespace Pelvolia.view
         /// </summary>
         public void SendG0ParametersToPrinter()
         {
-            string[] strArray = this.GetPrinterSettingsStrings().Split(new char[] { '\n' });
-            foreach (string str in strArray)
+            string[] settingsLines = this.GetPrinterSettingsStrings().Split(new char[] { '\n' });
+            foreach (string settingsLine in settingsLines)
             {
-                Main.main.WarmInjectCommands.AddLast(str);
+                Main.main.WarmInjectCommands.AddLast(settingsLine);
             }
         }
 
@@ -756,10 +756,10 @@ namespace Pelvolia.view
         /// </summary>
         public string SetCharacterFromCheckBoxState(CheckBox workBox)
         {
-            string str = "1";
+            string checkedCharacter = "1";
             if (workBox.Checked)
             {
-                return str;
+                return checkedCharacter;
             }
             return "0";
         }
@@ -770,11 +770,11 @@ namespace Pelvolia.view
         /// </summary>
         public string SetCharacterFromTriStateBox(CheckBox workBox)
         {
-            string str = "0";
+            string lowCharacter = "0";
             string text = workBox.Text;
             if (text == null)
             {
-                return str;
+                return lowCharacter;
             }
             if (!(text == "Low"))
             {
@@ -791,7 +791,7 @@ namespace Pelvolia.view
             {
                 return "0";
             }
-            return str;
+            return lowCharacter;
         }
 
         private void trackTempPeriod_ValueChanged(object sender, EventArgs e)
