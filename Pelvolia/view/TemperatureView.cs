@@ -150,8 +150,8 @@ namespace Pelvolia.view
 
                 k = 0;
 
-                int width2 = area.Width;
-                timespanInticks = workingTemperatureDataSet.CurrentZoomLevel * width2;
+                int plotWidth = area.Width;
+                timespanInticks = workingTemperatureDataSet.CurrentZoomLevel * plotWidth;
                 timespanInticks *= TimeSpan.TicksPerSecond;
                 HalfSpan = timespanInticks / 2;
                 // Keeps the window's center from passing the last sample (so a data set viewed
@@ -162,7 +162,7 @@ namespace Pelvolia.view
                 lefttime = centerTime - HalfSpan;
                 righttime = centerTime + HalfSpan;
 
-                timeScale = width2 / timespanInticks;
+                timeScale = plotWidth / timespanInticks;
 
                 // Splits the window into ten time divisions.
                 timeTick = timespanInticks / 10;
@@ -174,40 +174,40 @@ namespace Pelvolia.view
         private void drawGrid(Rectangle rect, bool isTemp, Graphics g)
             {
             Pen gridPen = new Pen(workingTemperatureDataSet.gridColor, 1f);
-            double num = this.lefttime;
+            double tickTime = this.lefttime;
             Pen axisPen = new Pen(currentTemperatureHistory.axisColor, 2f);
 
             float y1 = 0;       //top edge of grid is 0 
             float y2 = rect.Bottom;  //bottom edge is the bottom of the grid area
             float y3 = rect.Top;
             float x1 = rect.Left;  //left edge of grid is defined by the area variable called in
-            this.axisWidth = (float)rect.Width;
+            this.axisWidth = rect.Width;
             float x2 = x1 + this.axisWidth;
 
             float xValue = x1;
-            double num2 = this.righttime - this.timeTick;
-            float num3 = rect.Width / 10f;
+            double tickEndTime = this.righttime - this.timeTick;
+            float tickSpacing = rect.Width / 10f;
             SolidBrush solidBrush = new SolidBrush(currentTemperatureHistory.fontColor);
             DateTime dt;
-            string str;
+            string halfSpanText;
             // Vertical grid lines step a tenth of the plot width from its left edge, one per time
             // tick. Each label shows its tick time as hh:mm:ss on a 12-hour clock.
-            for (; num < num2; num += this.timeTick)
+            for (; tickTime < tickEndTime; tickTime += this.timeTick)
                 {
                 g.DrawLine(gridPen, xValue, y2, xValue, y3);
                 g.DrawLine(axisPen, xValue, y2, xValue, y2 + this.tickExtra);
 
-                // DateTime takes ticks, so num must lie within the DateTime tick range.
-                dt = new DateTime((long)num);
+                // DateTime takes ticks, so tickTime must lie within the DateTime tick range.
+                dt = new DateTime((long)tickTime);
                 string labelText = dt.ToString(@"hh:mm:ss");
 
                 g.DrawString(labelText, this.font, solidBrush,
-                                                              (float)((double)(xValue) - (double)(0.5f * this.timeWidth)),
-                                                              (float)((double)y2 + (double)tickExtra));
-                xValue += num3;
+                                                              xValue - 0.5f * this.timeWidth,
+                                                              y2 + tickExtra);
+                xValue += tickSpacing;
                 }
             dt = new DateTime((long)HalfSpan);
-            str = dt.ToString(@"hh:mm:ss");
+            halfSpanText = dt.ToString(@"hh:mm:ss");
             if (isTemp)
                 {
 
@@ -219,23 +219,23 @@ namespace Pelvolia.view
                     // Grid lines count up from the bottom edge y2. With minTemp at 0 here, the
                     // line for a temperature sits at the same height as a curve point of that
                     // value.
-                    float num4 = (float)((double)y2 - (temp - minTemp) * (double)this.tempScale);
-                    g.DrawLine(gridPen, x1, num4, x2, num4);
-                    g.DrawLine(axisPen, x1, num4, x1 - this.tickExtra, num4);
-                    g.DrawLine(axisPen, x2, num4, x2 + this.tickExtra, num4);
+                    float gridY = (float)(y2 - (temp - minTemp) * this.tempScale);
+                    g.DrawLine(gridPen, x1, gridY, x2, gridY);
+                    g.DrawLine(axisPen, x1, gridY, x1 - this.tickExtra, gridY);
+                    g.DrawLine(axisPen, x2, gridY, x2 + this.tickExtra, gridY);
                     string text = temp.ToString();
                     g.DrawString(text, this.font, solidBrush,
-                                                                  (float)((double)x1 - (double)this.tickExtra - (double)this.tempWidth - (double)this.spaceExtra),
-                                                                  (float)((double)num4 - 0.5 * (double)this.timeHeight));
+                                                                  (float)((double)x1 - this.tickExtra - this.tempWidth - this.spaceExtra),
+                                                                  (float)(gridY - 0.5 * this.timeHeight));
                     g.DrawString(text, this.font, solidBrush,
-                                                                  (float)((double)x2 + (double)this.tickExtra + (double)this.spaceExtra),
-                                                                  (float)((double)num4 - 0.5 * (double)this.timeHeight));
+                                                                  (float)((double)x2 + this.tickExtra + this.spaceExtra),
+                                                                  (float)(gridY - 0.5 * this.timeHeight));
                     }
                 }
             g.DrawRectangle(axisPen, x1, y3, x2 - x1, y2 - y3);
             // Clipping keeps the curves inside the plot frame; ResetClip below undoes it.
             g.SetClip(rect);
-            float num5 = y3 - y2;
+            float signedPlotHeight = y3 - y2;
 
             //we need to go through the actual and desired temp lists attached to each extruder and clear them
             //then we need to go through the temp data structure and plot all the points
@@ -251,14 +251,14 @@ namespace Pelvolia.view
             int extrd;
             double timediff;
             double temperature;
-            foreach (FDMExtruder extrd2 in Main.main.printPanel.Extruders)
+            foreach (FDMExtruder extruder in Main.main.printPanel.Extruders)
                 {
-                if (extrd2 == null) continue;
-                if (!extrd2.Enabled) continue;
-                extrd2.ActualTemperatureList.Clear();
-                extrd2.DesiredTemperatureList.Clear();
-                extrd2.HeaterDutyCycleList.Clear();
-                extrd2.FanDutyCycleList.Clear();
+                if (extruder == null) continue;
+                if (!extruder.Enabled) continue;
+                extruder.ActualTemperatureList.Clear();
+                extruder.DesiredTemperatureList.Clear();
+                extruder.HeaterDutyCycleList.Clear();
+                extruder.FanDutyCycleList.Clear();
                 }
             // The lists are cleared before this check, so a history with fewer than two entries
             // leaves no curves from the previous paint.
@@ -274,7 +274,7 @@ namespace Pelvolia.view
                 timediff = (workingTemperatureDataSet.currentHistory.entries[index].time - lefttime);
                 // Turns ticks into pixels from the plot's left edge, because the zoom level is seconds
                 // per pixel. With zoom 2, a sample 60 s after lefttime lands at 60 / 2 = 30 px.
-                float time = x1 + (float)timediff / (float)((float)(workingTemperatureDataSet.CurrentZoomLevel * TimeSpan.TicksPerSecond));
+                float time = x1 + (float)timediff / (float)(workingTemperatureDataSet.CurrentZoomLevel * TimeSpan.TicksPerSecond);
                 for (extrd = 0; extrd < extruderCount; extrd++)
                     {
                     FDMExtruder ext = Main.main.printPanel.Extruders[extrd];
@@ -287,13 +287,13 @@ namespace Pelvolia.view
                         // ExtrdrDataArray is indexed by extruder slot, so every entry must hold an
                         // element for each slot up to the last enabled extruder.
                         temperature = (workingTemperatureDataSet.currentHistory.entries[index].ExtrdrDataArray[extrd].ActualTemperature);
-                        ext.ActualTemperatureList.AddLast(new PointF((float)time, (float)(y2 - tempScale * temperature)));
+                        ext.ActualTemperatureList.AddLast(new PointF(time, (float)(y2 - tempScale * temperature)));
                         }
                     if (ext.TBPlotDesiredTemp.STATE)
                         {
 
                         temperature = workingTemperatureDataSet.currentHistory.entries[index].ExtrdrDataArray[extrd].TargetTemperature;
-                        ext.DesiredTemperatureList.AddLast(new PointF((float)time, (float)(y2 - tempScale * temperature)));
+                        ext.DesiredTemperatureList.AddLast(new PointF(time, (float)(y2 - tempScale * temperature)));
                         }
                     if (ext.TBPlotHeaterDuty.STATE)
                         {
@@ -301,21 +301,21 @@ namespace Pelvolia.view
 
                         // Duty values use the temperature scale too, so a duty of 100 lies on the
                         // 100° grid line.
-                        ext.HeaterDutyCycleList.AddLast(new PointF((float)time, (float)(y2 - tempScale * temperature)));
+                        ext.HeaterDutyCycleList.AddLast(new PointF(time, (float)(y2 - tempScale * temperature)));
                         }
                     if (ext.TBPlotDFanDuty.STATE)
                         {
                         temperature = (workingTemperatureDataSet.currentHistory.entries[index].ExtrdrDataArray[extrd].FanDuty);
-                        ext.FanDutyCycleList.AddLast(new PointF((float)time, (float)(y2 - tempScale * temperature)));
+                        ext.FanDutyCycleList.AddLast(new PointF(time, (float)(y2 - tempScale * temperature)));
                         }
                     }
 
                 // Humidity and chamber points are gathered for every in-window entry regardless of
                 // any toggle. They are drawn only when HotBed1's fan duty toggle is on.
                 temperature = workingTemperatureDataSet.currentHistory.entries[index].Humidity;
-                humidityList.AddLast(new PointF((float)time, (float)(y2 - tempScale * temperature)));
+                humidityList.AddLast(new PointF(time, (float)(y2 - tempScale * temperature)));
                 temperature = workingTemperatureDataSet.currentHistory.entries[index].ChamberTemp;
-                chamberTemperatureList.AddLast(new PointF((float)time, (float)(y2 - tempScale * temperature)));
+                chamberTemperatureList.AddLast(new PointF(time, (float)(y2 - tempScale * temperature)));
 
                 }
 
