@@ -4,16 +4,16 @@ namespace Pelvolia.view
     {
         private void CBFineMove_CheckedChanged(object sender, System.EventArgs e)
         {
-            this.arrowButtonAMinus.FineAdjust = ((System.Windows.Forms.CheckBox)(CBFineMove)).Checked;
-            this.arrowButtonAPlus.FineAdjust = ((System.Windows.Forms.CheckBox)(CBFineMove)).Checked;
+            this.arrowButtonAMinus.FineAdjust = CBFineMove.Checked;
+            this.arrowButtonAPlus.FineAdjust = CBFineMove.Checked;
 
-            this.arrowButtonXMinus.FineAdjust = ((System.Windows.Forms.CheckBox)(CBFineMove)).Checked;
-            this.arrowButtonXPlus.FineAdjust = ((System.Windows.Forms.CheckBox)(CBFineMove)).Checked;
-            this.arrowButtonYMinus.FineAdjust = ((System.Windows.Forms.CheckBox)(CBFineMove)).Checked;
-            this.arrowButtonYPlus.FineAdjust = ((System.Windows.Forms.CheckBox)(CBFineMove)).Checked;
-            this.arrowButtonZMinus.FineAdjust = ((System.Windows.Forms.CheckBox)(CBFineMove)).Checked;
-            this.arrowButtonZPlus.FineAdjust = ((System.Windows.Forms.CheckBox)(CBFineMove)).Checked;
-            this.arrowButtonZOverRideUp.FineAdjust = ((System.Windows.Forms.CheckBox)(CBFineMove)).Checked;
+            this.arrowButtonXMinus.FineAdjust = CBFineMove.Checked;
+            this.arrowButtonXPlus.FineAdjust = CBFineMove.Checked;
+            this.arrowButtonYMinus.FineAdjust = CBFineMove.Checked;
+            this.arrowButtonYPlus.FineAdjust = CBFineMove.Checked;
+            this.arrowButtonZMinus.FineAdjust = CBFineMove.Checked;
+            this.arrowButtonZPlus.FineAdjust = CBFineMove.Checked;
+            this.arrowButtonZOverRideUp.FineAdjust = CBFineMove.Checked;
             // The arrow buttons are repainted so they show the new fine-move state immediately.
             arrowButtonAMinus.Invalidate();
             arrowButtonAPlus.Invalidate();
@@ -401,15 +401,15 @@ namespace Pelvolia.view
         public string GetSelectedPartNumber()
         {
             string partNumberString = "";
-            int rowindex9 = GetCurrentDGV().CurrentCell.RowIndex;
-            partNumberString = GetCurrentDGV().Rows[rowindex9].Cells[7].FormattedValue.ToString();
+            int rowindex = GetCurrentDGV().CurrentCell.RowIndex;
+            partNumberString = GetCurrentDGV().Rows[rowindex].Cells[7].FormattedValue.ToString();
             return partNumberString;
         }
         public string GetSelectedPartRotation()
         {
             string partRotationString = "";
-            int rowindex9 = GetCurrentDGV().CurrentCell.RowIndex;
-            partRotationString = GetCurrentDGV().Rows[rowindex9].Cells[5].FormattedValue.ToString();
+            int rowindex = GetCurrentDGV().CurrentCell.RowIndex;
+            partRotationString = GetCurrentDGV().Rows[rowindex].Cells[5].FormattedValue.ToString();
             return partRotationString;
         }
 
@@ -463,7 +463,7 @@ namespace Pelvolia.view
                     //
                     //  GET COORDINATES IF THEY EXIST
                     //
-                    Coords = (string)(row.Cells[4].Value?.ToString());
+                    Coords = row.Cells[4].Value?.ToString();
                     // Cell 4 holds ':' separated pairs. A pair containing X sets the X pitch and
                     // one containing Y sets the Y pitch. A missing axis keeps its value of 0.
                     if (Coords != null)
