@@ -67,7 +67,7 @@ namespace Pelvolia
             set
             {
                 MaxNumberOfLinesToDisplay = value;
-                logBox1.NudMaxLinesToDisplay.Value = (decimal)MaxNumberOfLinesToDisplay;
+                logBox1.NudMaxLinesToDisplay.Value = MaxNumberOfLinesToDisplay;
             }
         }
 
@@ -388,18 +388,18 @@ namespace Pelvolia
         /// </summary>
         private void CB0x01Delta_X_Y_ScaleFactor_CheckedChanged(object sender, EventArgs e)
         {
-            int a = 0;
-            if (CB0x01Delta_X_Y_ScaleFactor.Checked) a += 1;
-            if (CB0x02NotUsed.Checked) a += 2;
-            if (CB0x04AdjustedFeedRate.Checked) a += 4;
-            if (CB0x08Steps_NL.Checked) a += 8;
-            if (CB0x10LookAhead.Checked) a += 16;
-            if (CB0x20FlowEinfo.Checked) a += 32;
-            if (CB0x40FlowInfo.Checked) a += 64;
-            if (CB0x80SendExtrusionInfo.Checked) a += 128;
-            if (cb0x0200SaveCrashData.Checked) a += 512;
+            int reportMask = 0;
+            if (CB0x01Delta_X_Y_ScaleFactor.Checked) reportMask += 1;
+            if (CB0x02NotUsed.Checked) reportMask += 2;
+            if (CB0x04AdjustedFeedRate.Checked) reportMask += 4;
+            if (CB0x08Steps_NL.Checked) reportMask += 8;
+            if (CB0x10LookAhead.Checked) reportMask += 16;
+            if (CB0x20FlowEinfo.Checked) reportMask += 32;
+            if (CB0x40FlowInfo.Checked) reportMask += 64;
+            if (CB0x80SendExtrusionInfo.Checked) reportMask += 128;
+            if (cb0x0200SaveCrashData.Checked) reportMask += 512;
 
-            Main.main.HotInjectCommand("M797 S" + a.ToString());
+            Main.main.HotInjectCommand("M797 S" + reportMask.ToString());
 
 
         }
@@ -509,11 +509,11 @@ namespace Pelvolia
                 portList = SerialPort.GetPortNames(); ;
             COMToolStripMenuItem.DropDownItems.Clear();
 
-            foreach (string s in portList)
+            foreach (string portName in portList)
             {
-                ToolStripMenuItem a=new ToolStripMenuItem(s, null, new EventHandler(comPortSelectionEventHandler));
-                a.Font = new Font("Times New Roman", 28f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-                COMToolStripMenuItem.DropDownItems.Add(a);
+                ToolStripMenuItem portItem=new ToolStripMenuItem(portName, null, new EventHandler(comPortSelectionEventHandler));
+                portItem.Font = new Font("Times New Roman", 28f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+                COMToolStripMenuItem.DropDownItems.Add(portItem);
             }
 
         }

@@ -173,7 +173,7 @@ namespace Pelvolia
                 NextStringToSendIndex++;
 
                 //Update progress bar
-                float pb = (int)(100 * (float)(NextStringToSendIndex / JobStringLength));
+                float pb = (int)(100 * (NextStringToSendIndex / JobStringLength));
                 if (pb != ProgressBarPrintJobValue)
                 {
                     Main.main.ProgressBarPrintJob.Value = pb;
@@ -262,27 +262,27 @@ namespace Pelvolia
                 // The comment text is kept from the ';' onward. It is empty when there is no ';'
                 // or when the line starts with one. An empty entry is still added, so each list
                 // has one entry per matching line.
-                int a = GcodeStringToSend.IndexOf(";");
-                string c = "";
-                if (a > 0)
-                    c = GcodeStringToSend.Substring(GcodeStringToSend.IndexOf(";"));
+                int commentStart = GcodeStringToSend.IndexOf(";");
+                string comment = "";
+                if (commentStart > 0)
+                    comment = GcodeStringToSend.Substring(GcodeStringToSend.IndexOf(";"));
 
                 // This is a prefix test, so any code starting with M0 lands in this list too.
                 if (GcodeStringToSend.StartsWith("M0"))
                 {
-                    M0MessageList.AddLast(c);
+                    M0MessageList.AddLast(comment);
                 }
                 if (GcodeStringToSend.StartsWith("M792"))
                 {
-                    M792ActionList.AddLast(c);
+                    M792ActionList.AddLast(comment);
                 }
                 if (GcodeStringToSend.StartsWith("M793"))
                 {
-                    M793ShellCommandList.AddLast(c);
+                    M793ShellCommandList.AddLast(comment);
                 }
                 if(GcodeStringToSend.StartsWith("M794"))
                 {
-                    M794ShellCommandList.AddLast(c);
+                    M794ShellCommandList.AddLast(comment);
                 }
             }
 
@@ -487,19 +487,19 @@ namespace Pelvolia
         }
         public byte getchar()
         {
-            byte controlCharcounter;
-            controlCharcounter = 10;
+            byte character;
+            character = 10;
             // When the ring is empty this returns 10 and clears commandWaitingFlag, so callers see
             // it as end of line.
             if (receivePointer2 == receivePointer1)
             {
                 commandWaitingFlag = 0;
-                return controlCharcounter;
+                return character;
             }
-            controlCharcounter = serialport1receivebuffer[receivePointer2];
+            character = serialport1receivebuffer[receivePointer2];
             receivePointer2++;
             receivePointer2 %= 4096;
-            return controlCharcounter;
+            return character;
         }
 
     }
