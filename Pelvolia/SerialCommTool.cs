@@ -149,11 +149,11 @@ namespace Pelvolia
         public char S = 'S';
         public char K = 'K';
         public char CR = (char)13;
-        public char RunResumeGoCharacter = (char)1;
-        public char PauseAtEndOfMoveCharacter = (char)2;
-        public char PauseAtEndOfLayerCharacter = (char)3;
+        public char RunResumeGoCharacter = (char)CharacterValues.SOH;
+        public char PauseAtEndOfMoveCharacter = (char)CharacterValues.STX;
+        public char PauseAtEndOfLayerCharacter = (char)CharacterValues.ETX;
         public char Ascii_ACK = (char)6;
-        public char Ping = (char)7;
+        public char Ping = (char)ASCII.BEL;
         public char lineFeed = ((char)13);
 
         public string Ascii_ACKString = "" + (char)12;
