@@ -1667,8 +1667,8 @@ namespace Pelvolia
         }
 
         /// <summary>
-        /// Same all-zero rule as InsertG53Offset. Values are written with the default ToString
-        /// formatting of the current culture.
+        /// Same all-zero rule as InsertG53Offset. Values are written with the invariant culture's
+        /// point.
         /// </summary>
         public void InsertG54Offset(StreamWriter streamWriter)
         {
